@@ -1,0 +1,478 @@
+namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockUnit
+{
+    partial class NewStockUnit_Inventery_form
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.PanelThemeRight = new System.Windows.Forms.Panel();
+            this.PanelThemeLeft = new System.Windows.Forms.Panel();
+            this.PanelThemeTop = new System.Windows.Forms.Panel();
+            this.PanelThemeBottam = new System.Windows.Forms.Panel();
+            this.PanelButtonsTop = new System.Windows.Forms.Panel();
+            this.LblText = new System.Windows.Forms.Label();
+            this.PanelClose = new System.Windows.Forms.Panel();
+            this.BtnClose = new System.Windows.Forms.Button();
+            this.PanelButtonsBottam = new System.Windows.Forms.Panel();
+            this.LblTotal = new System.Windows.Forms.Label();
+            this.BtnClear = new System.Windows.Forms.Button();
+            this.BtnSave = new System.Windows.Forms.Button();
+            this.BtnUpdate = new System.Windows.Forms.Button();
+            this.BtnDelete = new System.Windows.Forms.Button();
+            this.PaneSpace1 = new System.Windows.Forms.Panel();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.GroupBoxConversion = new System.Windows.Forms.GroupBox();
+            this.CmbStockUnit = new System.Windows.Forms.ComboBox();
+            this.label7 = new System.Windows.Forms.Label();
+            this.LblShortName = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.TxtConversionValue = new System.Windows.Forms.TextBox();
+            this.TxtDecimal_Numaric = new System.Windows.Forms.NumericUpDown();
+            this.label1 = new System.Windows.Forms.Label();
+            this.TxtPrintName = new System.Windows.Forms.TextBox();
+            this.TxtName = new System.Windows.Forms.TextBox();
+            this.LblUsed = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.errorProvider = new System.Windows.Forms.ErrorProvider(this.components);
+            this.PanelButtonsTop.SuspendLayout();
+            this.PanelClose.SuspendLayout();
+            this.PanelButtonsBottam.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.GroupBoxConversion.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.TxtDecimal_Numaric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // PanelThemeRight
+            // 
+            this.PanelThemeRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.PanelThemeRight.Location = new System.Drawing.Point(958, 20);
+            this.PanelThemeRight.Name = "PanelThemeRight";
+            this.PanelThemeRight.Size = new System.Drawing.Size(20, 554);
+            this.PanelThemeRight.TabIndex = 18;
+            // 
+            // PanelThemeLeft
+            // 
+            this.PanelThemeLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.PanelThemeLeft.Location = new System.Drawing.Point(0, 20);
+            this.PanelThemeLeft.Name = "PanelThemeLeft";
+            this.PanelThemeLeft.Size = new System.Drawing.Size(20, 554);
+            this.PanelThemeLeft.TabIndex = 16;
+            // 
+            // PanelThemeTop
+            // 
+            this.PanelThemeTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.PanelThemeTop.Location = new System.Drawing.Point(0, 0);
+            this.PanelThemeTop.Name = "PanelThemeTop";
+            this.PanelThemeTop.Size = new System.Drawing.Size(978, 20);
+            this.PanelThemeTop.TabIndex = 17;
+            // 
+            // PanelThemeBottam
+            // 
+            this.PanelThemeBottam.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.PanelThemeBottam.Location = new System.Drawing.Point(0, 574);
+            this.PanelThemeBottam.Name = "PanelThemeBottam";
+            this.PanelThemeBottam.Size = new System.Drawing.Size(978, 20);
+            this.PanelThemeBottam.TabIndex = 19;
+            // 
+            // PanelButtonsTop
+            // 
+            this.PanelButtonsTop.Controls.Add(this.LblText);
+            this.PanelButtonsTop.Controls.Add(this.PanelClose);
+            this.PanelButtonsTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.PanelButtonsTop.Location = new System.Drawing.Point(20, 20);
+            this.PanelButtonsTop.Name = "PanelButtonsTop";
+            this.PanelButtonsTop.Size = new System.Drawing.Size(938, 30);
+            this.PanelButtonsTop.TabIndex = 21;
+            // 
+            // LblText
+            // 
+            this.LblText.AutoSize = true;
+            this.LblText.Dock = System.Windows.Forms.DockStyle.Top;
+            this.LblText.Location = new System.Drawing.Point(0, 0);
+            this.LblText.Name = "LblText";
+            this.LblText.Size = new System.Drawing.Size(38, 21);
+            this.LblText.TabIndex = 3;
+            this.LblText.Text = "Text";
+            // 
+            // PanelClose
+            // 
+            this.PanelClose.Controls.Add(this.BtnClose);
+            this.PanelClose.Dock = System.Windows.Forms.DockStyle.Right;
+            this.PanelClose.Location = new System.Drawing.Point(908, 0);
+            this.PanelClose.Name = "PanelClose";
+            this.PanelClose.Size = new System.Drawing.Size(30, 30);
+            this.PanelClose.TabIndex = 15;
+            // 
+            // BtnClose
+            // 
+            this.BtnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.BtnClose.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.BtnClose.Font = new System.Drawing.Font("Microsoft Tai Le", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BtnClose.Image = global::DorreLix.Properties.Resources.Close_24x24;
+            this.BtnClose.Location = new System.Drawing.Point(0, 0);
+            this.BtnClose.Name = "BtnClose";
+            this.BtnClose.Size = new System.Drawing.Size(30, 30);
+            this.BtnClose.TabIndex = 0;
+            this.BtnClose.TabStop = false;
+            this.BtnClose.UseVisualStyleBackColor = true;
+            this.BtnClose.Click += new System.EventHandler(this.BtnClose_Click);
+            // 
+            // PanelButtonsBottam
+            // 
+            this.PanelButtonsBottam.Controls.Add(this.LblTotal);
+            this.PanelButtonsBottam.Controls.Add(this.BtnClear);
+            this.PanelButtonsBottam.Controls.Add(this.BtnSave);
+            this.PanelButtonsBottam.Controls.Add(this.BtnUpdate);
+            this.PanelButtonsBottam.Controls.Add(this.BtnDelete);
+            this.PanelButtonsBottam.Controls.Add(this.PaneSpace1);
+            this.PanelButtonsBottam.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.PanelButtonsBottam.Location = new System.Drawing.Point(20, 526);
+            this.PanelButtonsBottam.Name = "PanelButtonsBottam";
+            this.PanelButtonsBottam.Size = new System.Drawing.Size(938, 48);
+            this.PanelButtonsBottam.TabIndex = 22;
+            // 
+            // LblTotal
+            // 
+            this.LblTotal.AutoSize = true;
+            this.LblTotal.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.LblTotal.Location = new System.Drawing.Point(0, 17);
+            this.LblTotal.Name = "LblTotal";
+            this.LblTotal.Size = new System.Drawing.Size(44, 21);
+            this.LblTotal.TabIndex = 4;
+            this.LblTotal.Text = "Total";
+            // 
+            // BtnClear
+            // 
+            this.BtnClear.Dock = System.Windows.Forms.DockStyle.Right;
+            this.BtnClear.FlatAppearance.BorderSize = 0;
+            this.BtnClear.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.BtnClear.Image = global::DorreLix.Properties.Resources.Refresh_16x16;
+            this.BtnClear.Location = new System.Drawing.Point(458, 0);
+            this.BtnClear.Name = "BtnClear";
+            this.BtnClear.Size = new System.Drawing.Size(120, 38);
+            this.BtnClear.TabIndex = 0;
+            this.BtnClear.TabStop = false;
+            this.BtnClear.Text = " Clear";
+            this.BtnClear.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.BtnClear.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.BtnClear.UseVisualStyleBackColor = true;
+            this.BtnClear.Click += new System.EventHandler(this.BtnClear_Click);
+            // 
+            // BtnSave
+            // 
+            this.BtnSave.Dock = System.Windows.Forms.DockStyle.Right;
+            this.BtnSave.FlatAppearance.BorderSize = 0;
+            this.BtnSave.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.BtnSave.Image = global::DorreLix.Properties.Resources.Database2_16x16;
+            this.BtnSave.Location = new System.Drawing.Point(578, 0);
+            this.BtnSave.Name = "BtnSave";
+            this.BtnSave.Size = new System.Drawing.Size(120, 38);
+            this.BtnSave.TabIndex = 1;
+            this.BtnSave.Text = " Save";
+            this.BtnSave.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.BtnSave.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.BtnSave.UseVisualStyleBackColor = true;
+            this.BtnSave.Click += new System.EventHandler(this.BtnSave_Click);
+            // 
+            // BtnUpdate
+            // 
+            this.BtnUpdate.Dock = System.Windows.Forms.DockStyle.Right;
+            this.BtnUpdate.FlatAppearance.BorderSize = 0;
+            this.BtnUpdate.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.BtnUpdate.Image = global::DorreLix.Properties.Resources.Upload_16x16;
+            this.BtnUpdate.Location = new System.Drawing.Point(698, 0);
+            this.BtnUpdate.Name = "BtnUpdate";
+            this.BtnUpdate.Size = new System.Drawing.Size(120, 38);
+            this.BtnUpdate.TabIndex = 2;
+            this.BtnUpdate.Text = " Update";
+            this.BtnUpdate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.BtnUpdate.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.BtnUpdate.UseVisualStyleBackColor = true;
+            this.BtnUpdate.Click += new System.EventHandler(this.BtnUpdate_Click);
+            // 
+            // BtnDelete
+            // 
+            this.BtnDelete.Dock = System.Windows.Forms.DockStyle.Right;
+            this.BtnDelete.FlatAppearance.BorderSize = 0;
+            this.BtnDelete.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.BtnDelete.Image = global::DorreLix.Properties.Resources.Delete_16x16;
+            this.BtnDelete.Location = new System.Drawing.Point(818, 0);
+            this.BtnDelete.Name = "BtnDelete";
+            this.BtnDelete.Size = new System.Drawing.Size(120, 38);
+            this.BtnDelete.TabIndex = 3;
+            this.BtnDelete.TabStop = false;
+            this.BtnDelete.Text = " Delete";
+            this.BtnDelete.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.BtnDelete.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.BtnDelete.UseVisualStyleBackColor = true;
+            this.BtnDelete.Click += new System.EventHandler(this.BtnDelete_Click);
+            // 
+            // PaneSpace1
+            // 
+            this.PaneSpace1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.PaneSpace1.Location = new System.Drawing.Point(0, 38);
+            this.PaneSpace1.Name = "PaneSpace1";
+            this.PaneSpace1.Size = new System.Drawing.Size(938, 10);
+            this.PaneSpace1.TabIndex = 5;
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.GroupBoxConversion);
+            this.groupBox1.Controls.Add(this.TxtDecimal_Numaric);
+            this.groupBox1.Controls.Add(this.label1);
+            this.groupBox1.Controls.Add(this.TxtPrintName);
+            this.groupBox1.Controls.Add(this.TxtName);
+            this.groupBox1.Controls.Add(this.LblUsed);
+            this.groupBox1.Controls.Add(this.label4);
+            this.groupBox1.Controls.Add(this.label3);
+            this.groupBox1.Controls.Add(this.label2);
+            this.groupBox1.Location = new System.Drawing.Point(125, 72);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(729, 422);
+            this.groupBox1.TabIndex = 25;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "Stock Unit Detail";
+            // 
+            // GroupBoxConversion
+            // 
+            this.GroupBoxConversion.Controls.Add(this.CmbStockUnit);
+            this.GroupBoxConversion.Controls.Add(this.label7);
+            this.GroupBoxConversion.Controls.Add(this.LblShortName);
+            this.GroupBoxConversion.Controls.Add(this.label5);
+            this.GroupBoxConversion.Controls.Add(this.TxtConversionValue);
+            this.GroupBoxConversion.Location = new System.Drawing.Point(122, 283);
+            this.GroupBoxConversion.Name = "GroupBoxConversion";
+            this.GroupBoxConversion.Size = new System.Drawing.Size(485, 92);
+            this.GroupBoxConversion.TabIndex = 3;
+            this.GroupBoxConversion.TabStop = false;
+            this.GroupBoxConversion.Text = "Compound Unit  Conversion";
+            // 
+            // CmbStockUnit
+            // 
+            this.CmbStockUnit.FormattingEnabled = true;
+            this.CmbStockUnit.Location = new System.Drawing.Point(345, 38);
+            this.CmbStockUnit.Name = "CmbStockUnit";
+            this.CmbStockUnit.Size = new System.Drawing.Size(113, 29);
+            this.CmbStockUnit.TabIndex = 1;
+            this.CmbStockUnit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CmbStockUnit_KeyDown);
+            // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.label7.Font = new System.Drawing.Font("Microsoft Tai Le", 8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label7.Location = new System.Drawing.Point(158, 43);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(21, 21);
+            this.label7.TabIndex = 11;
+            this.label7.Text = "=";
+            // 
+            // LblShortName
+            // 
+            this.LblShortName.AutoSize = true;
+            this.LblShortName.Font = new System.Drawing.Font("Microsoft Tai Le", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LblShortName.Location = new System.Drawing.Point(73, 43);
+            this.LblShortName.Name = "LblShortName";
+            this.LblShortName.Size = new System.Drawing.Size(0, 21);
+            this.LblShortName.TabIndex = 11;
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Font = new System.Drawing.Font("Microsoft Tai Le", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label5.Location = new System.Drawing.Point(37, 43);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(19, 21);
+            this.label5.TabIndex = 11;
+            this.label5.Text = "1";
+            // 
+            // TxtConversionValue
+            // 
+            this.TxtConversionValue.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.TxtConversionValue.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TxtConversionValue.Location = new System.Drawing.Point(218, 36);
+            this.TxtConversionValue.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.TxtConversionValue.Name = "TxtConversionValue";
+            this.TxtConversionValue.ShortcutsEnabled = false;
+            this.TxtConversionValue.Size = new System.Drawing.Size(95, 31);
+            this.TxtConversionValue.TabIndex = 0;
+            this.TxtConversionValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.TxtConversionValue.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TxtConversionValue_KeyPress);
+            // 
+            // TxtDecimal_Numaric
+            // 
+            this.TxtDecimal_Numaric.Font = new System.Drawing.Font("Microsoft Tai Le", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TxtDecimal_Numaric.Location = new System.Drawing.Point(284, 210);
+            this.TxtDecimal_Numaric.Maximum = new decimal(new int[] {
+            3,
+            0,
+            0,
+            0});
+            this.TxtDecimal_Numaric.Name = "TxtDecimal_Numaric";
+            this.TxtDecimal_Numaric.Size = new System.Drawing.Size(128, 30);
+            this.TxtDecimal_Numaric.TabIndex = 2;
+            this.TxtDecimal_Numaric.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // label1
+            // 
+            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label1.ForeColor = System.Drawing.Color.Red;
+            this.label1.Location = new System.Drawing.Point(430, 78);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(25, 25);
+            this.label1.TabIndex = 12;
+            this.label1.Text = "*";
+            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // TxtPrintName
+            // 
+            this.TxtPrintName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.TxtPrintName.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TxtPrintName.Location = new System.Drawing.Point(284, 144);
+            this.TxtPrintName.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.TxtPrintName.Name = "TxtPrintName";
+            this.TxtPrintName.ShortcutsEnabled = false;
+            this.TxtPrintName.Size = new System.Drawing.Size(171, 31);
+            this.TxtPrintName.TabIndex = 1;
+            this.TxtPrintName.Leave += new System.EventHandler(this.TxtPrintName_Leave);
+            // 
+            // TxtName
+            // 
+            this.TxtName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.TxtName.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TxtName.Location = new System.Drawing.Point(284, 78);
+            this.TxtName.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.TxtName.Name = "TxtName";
+            this.TxtName.ShortcutsEnabled = false;
+            this.TxtName.Size = new System.Drawing.Size(128, 31);
+            this.TxtName.TabIndex = 0;
+            this.TxtName.TextChanged += new System.EventHandler(this.TxtName_TextChanged);
+            this.TxtName.Leave += new System.EventHandler(this.TxtName_Leave);
+            // 
+            // LblUsed
+            // 
+            this.LblUsed.AutoSize = true;
+            this.LblUsed.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.LblUsed.Font = new System.Drawing.Font("Microsoft Tai Le", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LblUsed.Location = new System.Drawing.Point(3, 401);
+            this.LblUsed.Name = "LblUsed";
+            this.LblUsed.Size = new System.Drawing.Size(39, 18);
+            this.LblUsed.TabIndex = 9;
+            this.LblUsed.Text = "Used";
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(123, 210);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(146, 21);
+            this.label4.TabIndex = 11;
+            this.label4.Text = "Number of Decimal";
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(123, 144);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(89, 21);
+            this.label3.TabIndex = 11;
+            this.label3.Text = "Print Name";
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(123, 78);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(108, 21);
+            this.label2.TabIndex = 11;
+            this.label2.Text = "Short  (Name)";
+            // 
+            // errorProvider
+            // 
+            this.errorProvider.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
+            this.errorProvider.ContainerControl = this;
+            this.errorProvider.RightToLeft = true;
+            // 
+            // NewStockUnit_Inventery_form
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 21F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.BtnClose;
+            this.ClientSize = new System.Drawing.Size(978, 594);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.PanelButtonsTop);
+            this.Controls.Add(this.PanelButtonsBottam);
+            this.Controls.Add(this.PanelThemeRight);
+            this.Controls.Add(this.PanelThemeLeft);
+            this.Controls.Add(this.PanelThemeTop);
+            this.Controls.Add(this.PanelThemeBottam);
+            this.Name = "NewStockUnit_Inventery_form";
+            this.Text = "Create New Stock Unit";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.NewStockUnit_Inventery_form_FormClosing);
+            this.Load += new System.EventHandler(this.NewStockUnit_Inventery_form_Load);
+            this.BackColorChanged += new System.EventHandler(this.NewStockUnit_Inventery_form_BackColorChanged);
+            this.PanelButtonsTop.ResumeLayout(false);
+            this.PanelButtonsTop.PerformLayout();
+            this.PanelClose.ResumeLayout(false);
+            this.PanelButtonsBottam.ResumeLayout(false);
+            this.PanelButtonsBottam.PerformLayout();
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            this.GroupBoxConversion.ResumeLayout(false);
+            this.GroupBoxConversion.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.TxtDecimal_Numaric)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Panel PanelThemeRight;
+        private System.Windows.Forms.Panel PanelThemeLeft;
+        private System.Windows.Forms.Panel PanelThemeTop;
+        private System.Windows.Forms.Panel PanelThemeBottam;
+        private System.Windows.Forms.Panel PanelButtonsTop;
+        private System.Windows.Forms.Label LblText;
+        private System.Windows.Forms.Panel PanelClose;
+        private System.Windows.Forms.Button BtnClose;
+        private System.Windows.Forms.Panel PanelButtonsBottam;
+        private System.Windows.Forms.Button BtnClear;
+        private System.Windows.Forms.Button BtnSave;
+        private System.Windows.Forms.Button BtnUpdate;
+        private System.Windows.Forms.Label LblTotal;
+        private System.Windows.Forms.Button BtnDelete;
+        private System.Windows.Forms.Panel PaneSpace1;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.TextBox TxtName;
+        private System.Windows.Forms.Label LblUsed;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TextBox TxtPrintName;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.NumericUpDown TxtDecimal_Numaric;
+        private System.Windows.Forms.ErrorProvider errorProvider;
+        private System.Windows.Forms.GroupBox GroupBoxConversion;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label LblShortName;
+        private System.Windows.Forms.ComboBox CmbStockUnit;
+        private System.Windows.Forms.TextBox TxtConversionValue;
+    }
+}

@@ -1,0 +1,33 @@
+namespace DataCreateLibrary
+{
+    /// <summary>
+    /// Movement detail row. A record loaded where a column is NULL gets null in that property,
+    /// overriding the '' default, so readers should not assume non-null text.
+    /// </summary>
+    internal class Tb23 : TBCommanFeilds
+    {
+        public string R5 { get; set; } = string.Empty;
+        public string R6 { get; set; } = string.Empty;
+        public string R7 { get; set; } = string.Empty;
+        public string R8 { get; set; } = string.Empty;
+        public string R9 { get; set; } = string.Empty;
+        public string R10 { get; set; } = string.Empty;
+
+        public string E2 { get; set; } = string.Empty;
+        public string E3 { get; set; } = string.Empty;
+        public string E4 { get; set; } = string.Empty;
+        public string E5 { get; set; } = string.Empty;
+        public string E6 { get; set; } = string.Empty;
+        public string E7 { get; set; } = string.Empty;
+        public string E8 { get; set; } = string.Empty;
+        public string E9 { get; set; } = string.Empty;
+        public string E10 { get; set; } = string.Empty;
+        public string E11 { get; set; } = string.Empty;
+        public string E12 { get; set; } = string.Empty;
+        public string E13 { get; set; } = string.Empty;
+        public string E14 { get; set; } = string.Empty;
+        public string E15 { get; set; } = string.Empty;
+        public string E16 { get; set; } = string.Empty;
+        public string E17 { get; set; } = string.Empty;
+    }
+}

@@ -1,0 +1,38 @@
+using SQLite;
+
+namespace DataCreateLibrary
+{
+    /// <summary>
+    /// Asset row with 21 text columns, R5 to R25, then the blob R26. New rows start with empty
+    /// strings.
+    /// </summary>
+    internal class Tb50: TBCommanFeilds
+    {
+       public string R5 {get;set;}=string.Empty;
+       public string R6 {get;set;}=string.Empty;
+       public string R7 {get;set;}=string.Empty;
+       public string R8 {get;set;}=string.Empty;
+       public string R9 {get;set;}=string.Empty;
+       public string R10 {get;set;}=string.Empty;
+       public string R11 {get;set;}=string.Empty;
+       public string R12 {get;set;}=string.Empty;
+       public string R13 {get;set;}=string.Empty;
+       public string R14 {get;set;}=string.Empty;
+       public string R15 {get;set;}=string.Empty;
+       public string R16 {get;set;}=string.Empty;
+       public string R17 {get;set;}=string.Empty;
+       public string R18 {get;set;}=string.Empty;
+       public string R19 {get;set;}=string.Empty;
+       public string R20 {get;set;}=string.Empty;
+       public string R21 {get;set;}=string.Empty;
+       public string R22 {get;set;}=string.Empty;
+       public string R23 {get;set;}=string.Empty;
+       public string R24 {get;set;}=string.Empty;
+       public string R25 {get;set;}=string.Empty;
+       /// <summary>
+       /// Starts as an empty array. The trailing ! only silences nullable warnings and does nothing
+       /// at runtime.
+       /// </summary>
+       public byte[] R26 {get;set;}= []!;
+    }
+}

@@ -1,0 +1,26 @@
+using SQLite;
+
+
+namespace DataCreateLibrary
+{
+    /// <summary>
+    /// Output row with four R columns and nine E columns. Tbl14, Tbl16, Tbl25 and Tbl28 have the
+    /// same layout.
+    /// </summary>
+    internal class Tbl12 : TBLCommanFeilds
+    {
+        public string R5 { get; set; } = string.Empty;
+        public string R6 { get; set; } = string.Empty;
+        public string R7 { get; set; } = string.Empty;
+        public string R8 { get; set; } = string.Empty;
+        public string E2 { get; set; } = string.Empty;
+        public string E3 { get; set; } = string.Empty;
+        public string E4 { get; set; } = string.Empty;
+        public string E5 { get; set; } = string.Empty;
+        public string E6 { get; set; } = string.Empty;
+        public string E7 { get; set; } = string.Empty;
+        public string E8 { get; set; } = string.Empty;
+        public string E9 { get; set; } = string.Empty;
+        public string E10 { get; set; } = string.Empty;
+    }
+}

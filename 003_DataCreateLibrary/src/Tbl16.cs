@@ -1,0 +1,26 @@
+using SQLite;
+
+
+namespace DataCreateLibrary
+{
+    /// <summary>
+    /// Same columns as Tbl12: R5 to R8 and E2 to E10, with no blob.
+    /// </summary>
+    internal class Tbl16 : TBLCommanFeilds
+    {
+
+        public string R5 { get; set; } = string.Empty;
+        public string R6 { get; set; } = string.Empty;
+        public string R7 { get; set; } = string.Empty;
+        public string R8 { get; set; } = string.Empty;
+        public string E2 { get; set; } = string.Empty;
+        public string E3 { get; set; } = string.Empty;
+        public string E4 { get; set; } = string.Empty;
+        public string E5 { get; set; } = string.Empty;
+        public string E6 { get; set; } = string.Empty;
+        public string E7 { get; set; } = string.Empty;
+        public string E8 { get; set; } = string.Empty;
+        public string E9 { get; set; } = string.Empty;
+        public string E10 { get; set; } = string.Empty;
+    }
+}

@@ -1,0 +1,25 @@
+using SQLite;
+
+
+namespace DataCreateLibrary
+{
+    /// <summary>
+    /// Output row with three R columns, R5 to R7, then E2 to E10. That makes 12 text columns
+    /// declared here.
+    /// </summary>
+    internal class Tbl19 : TBLCommanFeilds
+    {
+        public string R5 { get; set; } = string.Empty;
+        public string R6 { get; set; } = string.Empty;
+        public string R7 { get; set; } = string.Empty;
+        public string E2 { get; set; } = string.Empty;
+        public string E3 { get; set; } = string.Empty;
+        public string E4 { get; set; } = string.Empty;
+        public string E5 { get; set; } = string.Empty;
+        public string E6 { get; set; } = string.Empty;
+        public string E7 { get; set; } = string.Empty;
+        public string E8 { get; set; } = string.Empty;
+        public string E9 { get; set; } = string.Empty;
+        public string E10 { get; set; } = string.Empty;
+    }
+}

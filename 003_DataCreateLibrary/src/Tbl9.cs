@@ -1,0 +1,24 @@
+using SQLite;
+
+
+namespace DataCreateLibrary
+{
+    /// <summary>
+    /// Same columns as Tbl8 and Tbl18: two R columns, then nine E columns.
+    /// </summary>
+    internal class Tbl9 : TBLCommanFeilds
+    {
+
+        public string R5 { get; set; } = string.Empty;
+        public string R6 { get; set; } = string.Empty;
+        public string E2 { get; set; } = string.Empty;
+        public string E3 { get; set; } = string.Empty;
+        public string E4 { get; set; } = string.Empty;
+        public string E5 { get; set; } = string.Empty;
+        public string E6 { get; set; } = string.Empty;
+        public string E7 { get; set; } = string.Empty;
+        public string E8 { get; set; } = string.Empty;
+        public string E9 { get; set; } = string.Empty;
+        public string E10 { get; set; } = string.Empty;
+    }
+}

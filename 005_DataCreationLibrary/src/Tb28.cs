@@ -1,0 +1,25 @@
+using SQLite;
+
+namespace DataCreation_Library
+{
+    /// <summary>
+    /// Stored layout built on the shared base columns. Its property count defines the column count
+    /// the table must match.
+    /// </summary>
+    internal class Tb28 : TBCommanFeilds
+    {
+        public string R5 { get; set; } = string.Empty;
+        public string R6 { get; set; } = string.Empty;
+        public string R7 { get; set; } = string.Empty;
+        public string R8 { get; set; } = string.Empty;
+        public string E2 { get; set; } = string.Empty;
+        public string E3 { get; set; } = string.Empty;
+        public string E4 { get; set; } = string.Empty;
+        public string E5 { get; set; } = string.Empty;
+        public string E6 { get; set; } = string.Empty;
+        public string E7 { get; set; } = string.Empty;
+        public string E8 { get; set; } = string.Empty;
+        public string E9 { get; set; } = string.Empty;
+        public string E10 { get; set; } = string.Empty;
+    }
+}

@@ -1,0 +1,27 @@
+namespace DataCreation_Library
+{
+    /// <summary>
+    /// Storage row for UserPost_SetPermission. Every column is an encrypted string, with E2 to E10
+    /// as spare columns.
+    /// </summary>
+    internal class Tb34 : TBCommanFeilds
+    {
+        public string R5 { get; set; } = string.Empty;
+        public string R6 { get; set; } = string.Empty;
+        public string R7 { get; set; } = string.Empty;
+        public string R8 { get; set; } = string.Empty;
+        public string R9 { get; set; } = string.Empty;
+        public string R10 { get; set; } = string.Empty;
+        public string R11 { get; set; } = string.Empty;
+        public string R12 { get; set; } = string.Empty;
+        public string E2 { get; set; } = string.Empty;
+        public string E3 { get; set; } = string.Empty;
+        public string E4 { get; set; } = string.Empty;
+        public string E5 { get; set; } = string.Empty;
+        public string E6 { get; set; } = string.Empty;
+        public string E7 { get; set; } = string.Empty;
+        public string E8 { get; set; } = string.Empty;
+        public string E9 { get; set; } = string.Empty;
+        public string E10 { get; set; } = string.Empty;
+    }
+}
