@@ -5,7 +5,8 @@ cd "$(dirname "$0")/.."
 dotnet build DorreLix.slnx -nologo -v:q -clp:NoSummary || exit 1
 runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 # The program keeps its data under LocalApplicationData: give the tests a fresh home.
-export HOME="$(mktemp -d)" XDG_DATA_HOME= MONO_IOMAP=all
+export HOME="$(mktemp -d)" MONO_IOMAP=all; unset XDG_DATA_HOME
+trap 'rm -rf "$HOME"' EXIT
 out="$(mono "$runner" tests/DorreLix.Tests/bin/Debug/DorreLix.Tests.dll -noshadow 2>&1)"; rc=$?
 echo "$out" | tail -40
 line="$(echo "$out" | grep -E 'Total: [0-9]+' | tail -1)"
