@@ -39,12 +39,12 @@ namespace BusinessLogic_Library.Utility
     {
         public static string RegistrationKey { get; } = "REGISTRATION_KEY_PLACEHOLDER";
         public static string DefaultMacAddress { get; } = "REGISTRATION_KEY_PLACEHOLDER";
-        public static string OurWebsiteLink => "https://www.sunfield-systems.example/home";
+        public static string OurWebsiteLink => AppConfig.VendorWebsiteUrl;
         public static string Valnevex_CompanyName { get; } = "Sunfield Systems";
         public const string Website_DorreLix = "www.sunfield-systems.example";
-        public static string DorreLixEndPoint { get; } = "https://sunfieldstore.example/erpdownloads/ERP.zip";
-        public static string ReportingSoftwareEndPoint { get; } = "https://sunfieldstore.example/reportdownloads/Reporting.zip";
-        public static string InstallationGuidePdfEndPoint { get; } = "https://sunfieldstore.example/supportfiles/InstallationGuide.pdf";
+        public static string DorreLixEndPoint => AppConfig.DorreLix_EndPoint;
+        public static string ReportingSoftwareEndPoint => AppConfig.ReportingSoftware_EndPoint;
+        public static string InstallationGuidePdfEndPoint => AppConfig.InstallationGuidePdf_EndPoint;
         public static string Valnevex_Website { get; } = "www.sunfield-systems.example";
         public static string Valnevex_WWW_Contactinformation { get; } = " for any support, please visit " + Valnevex_Website;
         /// <summary>

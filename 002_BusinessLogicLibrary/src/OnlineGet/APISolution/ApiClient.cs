@@ -33,7 +33,7 @@ namespace BusinessLogic_Library.OnlineGet.APISolution
 
                 _client = new HttpClient
                 {
-                    BaseAddress = new Uri("https://erp-cloud-api.example/api/"),
+                    BaseAddress = new Uri(AppConfig.CloudApiBaseUrl),
                     Timeout = TimeSpan.FromSeconds(30)
                 };
 

@@ -116,7 +116,7 @@ namespace BusinessLogic_Library.OnlineGet.APISolution
                 client.Timeout = TimeSpan.FromSeconds(10);
 
                 // Call the API key endpoint
-                HttpResponseMessage response = await client.GetAsync("https://erp-cloud-api.example/api/ApiConfig/ApiKey");
+                HttpResponseMessage response = await client.GetAsync(AppConfig.CloudApiBaseUrl + "ApiConfig/ApiKey");
                 // Throws on a non-success status; GetApiKeyAsync catches it and falls back to the
                 // file.
                 response.EnsureSuccessStatusCode();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Net.Http;
 using System.Text;
 using System.IO;
@@ -29,9 +30,24 @@ namespace BusinessLogic_Library.OnlineGet.APISolution
         public static readonly byte[] EncryptionKey = Encoding.UTF8.GetBytes("<ENCRYPTION_KEY>");
         public static readonly string LockFilePath = Path.Combine(AppFolder, ".rajerp.lock");
 
-        public const string DorreLix_EndPoint = "https://erp-public-store.example/erpdownloads/ERP.zip";
-        public const string ReportingSoftware_EndPoint = "https://erp-public-store.example/reportdownloads/Reporting.zip";
-        public const string InstallationGuidePdf_EndPoint = "https://erp-public-store.example/supportfiles/InstallationGuide.pdf";
+        /// <summary>
+        /// The cloud API, the download store and the website: the program's config file
+        /// (appSettings CloudApiBaseUrl, CloudStoreBaseUrl, VendorWebsiteUrl) can point them at
+        /// another server; without a setting the coded address stands. Base addresses end with "/".
+        /// </summary>
+        public static string CloudApiBaseUrl => Setting("CloudApiBaseUrl", "https://erp-cloud-api.example/api/");
+        public static string CloudStoreBaseUrl => Setting("CloudStoreBaseUrl", "https://erp-public-store.example/");
+        public static string VendorWebsiteUrl => Setting("VendorWebsiteUrl", "https://www.sunfield-systems.example/home");
+
+        public static string DorreLix_EndPoint => CloudStoreBaseUrl + "erpdownloads/ERP.zip";
+        public static string ReportingSoftware_EndPoint => CloudStoreBaseUrl + "reportdownloads/Reporting.zip";
+        public static string InstallationGuidePdf_EndPoint => CloudStoreBaseUrl + "supportfiles/InstallationGuide.pdf";
+
+        private static string Setting(string key, string codedValue)
+        {
+            string value = ConfigurationManager.AppSettings[key];
+            return string.IsNullOrWhiteSpace(value) ? codedValue : value;
+        }
 
         public static readonly string ApiKeyFilePathSecurity = Path.Combine(AppFolder, "apikey.json");
         public static readonly string LicenseFilePath = Path.Combine(AppFolder, "license.json");
