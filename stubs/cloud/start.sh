@@ -3,7 +3,7 @@
 # Usage: eval "$(stubs/cloud/start.sh)"   -- prints export lines on stdout, progress on stderr.
 # Ports: CLOUD_API_PORT (5080) and AZURITE_BLOB_PORT (10000); the program's App.config names 5080.
 # State (pids, logs, the API's data folder, Azurite's files) in CLOUD_RUN_DIR (default stubs/cloud/.run),
-# made fresh on each start. Already running from the same CLOUD_RUN_DIR: prints the exports again.
+# made fresh on each start (but for the API key). Already running from the same CLOUD_RUN_DIR: prints the exports again.
 # Stop with stubs/cloud/stop.sh.
 set -euo pipefail
 here="$(cd "$(dirname "$0")" && pwd)"
@@ -57,8 +57,11 @@ if [ ! -x "$here/node_modules/.bin/azurite-blob" ]; then
     npm install --prefix "$here" --no-save --no-audit --no-fund --loglevel=error "azurite@$azurite_version" >&2
 fi
 
-rm -rf "$run/data" "$run/azurite"
-mkdir -p "$run/data" "$run/azurite"
+# Fresh data on each start; the API key stays, so a running program's cached key keeps working.
+mkdir -p "$run/data"
+find "$run/data" -mindepth 1 ! -name apikey.txt -exec rm -rf {} +
+rm -rf "$run/azurite"
+mkdir -p "$run/azurite"
 
 nohup "$here/node_modules/.bin/azurite-blob" --blobHost 127.0.0.1 --blobPort "$blob_port" \
     --location "$run/azurite" --skipApiVersionCheck --loose --disableTelemetry \
