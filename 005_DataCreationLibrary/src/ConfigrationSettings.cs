@@ -101,7 +101,7 @@ namespace DataCreation_Library
             }
             try
             {
-                using (var Db = new SQLiteConnection(DatabaseName_AndPath, skipCreateDatabase: true))
+                using (var Db = new SQLiteConnection(DatabaseName_AndPath, SQLiteOpenFlags.ReadWrite))
                 {
                     var cols = Db.GetTableInfo(TableName);
                     var count = cols.Count();
@@ -159,7 +159,7 @@ namespace DataCreation_Library
             {
                 if (ISTablePresent(DatabaseName_AndPath))
                 {
-                    using (var conn = new SQLiteConnection(DatabaseName_AndPath, skipCreateDatabase: true))
+                    using (var conn = new SQLiteConnection(DatabaseName_AndPath, SQLiteOpenFlags.ReadWrite))
                     {
                         var data = conn.Table<Tb57>().ToList();
                         if (data != null)
@@ -197,7 +197,7 @@ namespace DataCreation_Library
             }
             if (!ISTablePresent(DatabaseName_AndPath))
                 return;
-            using (var conn = new SQLiteConnection(DatabaseName_AndPath, skipCreateDatabase: true))
+            using (var conn = new SQLiteConnection(DatabaseName_AndPath, SQLiteOpenFlags.ReadWrite))
             {
                 conn.BeginTransaction();
                 try
@@ -280,7 +280,7 @@ namespace DataCreation_Library
             }
             if (!ISTablePresent(DatabaseName_AndPath))
                 return;
-            using (var conn = new SQLiteConnection(DatabaseName_AndPath, skipCreateDatabase: true))
+            using (var conn = new SQLiteConnection(DatabaseName_AndPath, SQLiteOpenFlags.ReadWrite))
             {
                 conn.BeginTransaction();
                 try

@@ -501,7 +501,7 @@ namespace DataCreation_Library
                 _ = db.Insert(Encrept(data, value));
                 // The connection is closed by hand because it is not inside a using block; an
                 // exception in Insert leaves it open.
-                _ = db.Close();
+                db.Close();
             }
         }
     }

@@ -8,7 +8,7 @@ namespace DataCreation_Library
     /// <summary>
     /// Internal service class for Payment Voucher Main log operations
     /// </summary>
-    internal class LogPaymentVocMainService
+    internal partial class LogPaymentVocMainService
     {
         #region Constants and Static Properties
 
@@ -81,33 +81,6 @@ namespace DataCreation_Library
             return tableItem;
         }
 
-        /// <summary>
-        /// Decrypts a log row into the model; a null row gives a blank model.
-        /// </summary>
-        private static LogPaymentVocMain Decrept(Tbl14 item)
-        {
-            LogPaymentVocMain modelItem = new LogPaymentVocMain();
-            
-            if (item != null)
-            {
-                modelItem.ID = item.R1;
-                modelItem.TableID = UtilityMethods.Convert_ToInt32(UtilityMethods.Decreipt(item.R2));
-                modelItem.CreatedBy = UtilityMethods.Convert_ToString(UtilityMethods.Decreipt(item.R3));
-                modelItem.CreatedDate = UtilityMethods.Convert_ToDateTime(UtilityMethods.Decreipt(item.R4));
-                modelItem.CreatedByUserID = UtilityMethods.Convert_ToInt32(UtilityMethods.Decreipt(item.E1));
-                // MainTableID links the entry back to the Tb14 row it records.
-                modelItem.MainTableID = UtilityMethods.Convert_ToInt32(UtilityMethods.Decreipt(item.TbR1));
-                modelItem.Insert = UtilityMethods.Convert_ToBoolean(UtilityMethods.Decreipt(item.LI));
-                modelItem.Update = UtilityMethods.Convert_ToBoolean(UtilityMethods.Decreipt(item.LU));
-                modelItem.Delete = UtilityMethods.Convert_ToBoolean(UtilityMethods.Decreipt(item.LD));
-                modelItem.VoucherNo = UtilityMethods.Convert_ToInt32(UtilityMethods.Decreipt(item.R5));
-                modelItem.VoucherDate = UtilityMethods.Convert_ToDateTime(UtilityMethods.Decreipt(item.R6));
-                modelItem.CreditAmountTotal = UtilityMethods.Convert_ToDecimal(UtilityMethods.Decreipt(item.R7));
-                modelItem.LedgerIDCredit = UtilityMethods.Convert_ToInt32(UtilityMethods.Decreipt(item.R8));
-            }
-            
-            return modelItem;
-        }
 
         #endregion
 

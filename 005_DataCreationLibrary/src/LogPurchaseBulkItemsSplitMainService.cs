@@ -151,7 +151,7 @@ namespace DataCreation_Library
 
         public static void CreateTable(string DatabaseName_AndPath)
         {
-            _ = DataCreateLibrary.CCLMETHODS.TBl49(DatabaseName_AndPath);
+            DataCreateLibrary.CCLMETHODS.TBl49(DatabaseName_AndPath);
         }
 
         /// <summary>

@@ -127,7 +127,7 @@ namespace DataCreation_Library
 
         public static void CreateTable(string DatabaseName_AndPath)
         {
-            _ = DataCreateLibrary.CCLMETHODS.TBl45(DatabaseName_AndPath);
+            DataCreateLibrary.CCLMETHODS.TBl45(DatabaseName_AndPath);
         }
 
         /// <summary>

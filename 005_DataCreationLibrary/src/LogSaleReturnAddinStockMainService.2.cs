@@ -8,7 +8,7 @@ namespace DataCreation_Library
     /// Writes and reads the audit rows for sale-return stock entries, stored in the Tbl47 table
     /// with one row per insert, update or delete.
     /// </summary>
-    internal class LogSaleReturnAddinStockMainService
+    internal partial class LogSaleReturnAddinStockMainService
     {
         #region Encrept And Decrept Methods
         /// <summary>
@@ -177,36 +177,6 @@ namespace DataCreation_Library
             }
             return list;
         }
-
-        #region InserOnSubmit
-
-
-        /// <summary>
-        /// Errors are swallowed, so a failed audit write never stops the caller's own insert,
-        /// update or delete.
-        /// </summary>
-        public static void InsertOnSubmit(string DatabaseName_AndPath, Tb47 data, LogEnumValue value)
-        {
-            try
-            {
-                if (ISTablePresent(DatabaseName_AndPath))
-                {
-                    using (SQLite.SQLiteConnection conn = new SQLite.SQLiteConnection(DatabaseName_AndPath))
-                    {
-                        conn.Insert(Encrept(data, value));
-                    }
-                }
-            }
-            catch (SQLite.SQLiteException)
-            {
-            }
-            catch (Exception)
-            {
-            }
-        }
-
-
-        #endregion
 
         #region GENERIC STATIC PROPERTIES
         /// <summary>

@@ -70,7 +70,7 @@ namespace DataCreation_Library
             }
             try
             {
-                using (var Db = new SQLiteConnection(DatabaseName_AndPath, skipCreateDatabase: true))
+                using (var Db = new SQLiteConnection(DatabaseName_AndPath, SQLiteOpenFlags.ReadWrite))
                 {
                     var cols = Db.GetTableInfo(TableName);
                     var count = cols.Count();
@@ -126,7 +126,7 @@ namespace DataCreation_Library
             {
                 if (ISTablePresent(DatabaseName_AndPath))
                 {
-                    using (var conn = new SQLiteConnection(DatabaseName_AndPath, skipCreateDatabase: true))
+                    using (var conn = new SQLiteConnection(DatabaseName_AndPath, SQLiteOpenFlags.ReadWrite))
                     {
                         var data = conn.Table<Tb56>().ToList();
                         if (data != null)
@@ -160,7 +160,7 @@ namespace DataCreation_Library
             }
             if(!ISTablePresent(DatabaseName_AndPath))
                 return;
-            using (var conn = new SQLiteConnection(DatabaseName_AndPath, skipCreateDatabase: true))
+            using (var conn = new SQLiteConnection(DatabaseName_AndPath, SQLiteOpenFlags.ReadWrite))
             {
                 data.TableID = AllTablesNameEnum.NarrationsforAllVoucher.GetHashCode();
                 // Filled before encryption, so that empty strings are stored as the default value.
@@ -185,7 +185,7 @@ namespace DataCreation_Library
             }
             if (!ISTablePresent(DatabaseName_AndPath))
                 return;
-            using (var conn = new SQLiteConnection(DatabaseName_AndPath, skipCreateDatabase: true))
+            using (var conn = new SQLiteConnection(DatabaseName_AndPath, SQLiteOpenFlags.ReadWrite))
             {
                 // R1 and R2 are kept from the stored row, and only the data columns are replaced.
                 var old = conn.Find<Tb56>(x => x.R1 == primarykey);
@@ -215,7 +215,7 @@ namespace DataCreation_Library
             }
             if (!ISTablePresent(DatabaseName_AndPath))
                 return;
-            using (var conn = new SQLiteConnection(DatabaseName_AndPath, skipCreateDatabase: true))
+            using (var conn = new SQLiteConnection(DatabaseName_AndPath, SQLiteOpenFlags.ReadWrite))
             {
                 var old = conn.Find<Tb56>(x => x.R1 == primarykey);
                 if (old != null)

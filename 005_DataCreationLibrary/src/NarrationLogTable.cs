@@ -102,7 +102,7 @@ namespace DataCreation_Library
             {
                 return false;
             }
-            using (var Db = new SQLiteConnection(Database, skipCreateDatabase: true))
+            using (var Db = new SQLiteConnection(Database, SQLiteOpenFlags.ReadWrite))
             {
                 try
                 {
@@ -141,7 +141,7 @@ namespace DataCreation_Library
             {
                 if (ISTablePresent(DatabaseName_AndPath))
                 {
-                    using (var conn = new SQLiteConnection(DatabaseName_AndPath, skipCreateDatabase: true))
+                    using (var conn = new SQLiteConnection(DatabaseName_AndPath, SQLiteOpenFlags.ReadWrite))
                     {
                         var data = conn.Table<Tbl56>().ToList();
                         if (data != null)
@@ -172,7 +172,7 @@ namespace DataCreation_Library
             {
                 if (ISTablePresent(DatabaseName_AndPath))
                 {
-                    using (var conn = new SQLiteConnection(DatabaseName_AndPath, skipCreateDatabase: true))
+                    using (var conn = new SQLiteConnection(DatabaseName_AndPath, SQLiteOpenFlags.ReadWrite))
                     {
                         var t = Encrept(data, value);
                         conn.Insert(t);

@@ -1,4 +1,3 @@
-using DataAccess_Library;
 using SQLite;
 using System;
 using System.Collections.Generic;

@@ -113,7 +113,7 @@ namespace DataCreation_Library
                         returnvalue = true;
                     else
                     {
-                        _ = DataCreateLibrary.CCLMETHODS.TB49(DatabaseName_AndPath!);
+                        DataCreateLibrary.CCLMETHODS.TB49(DatabaseName_AndPath!);
                         // The log table is created together with the main table so later audit
                         // writes find it ready.
                         LogPurchaseBulkItemsSplitMainService.CreateTable(DatabaseName_AndPath!);
@@ -152,7 +152,7 @@ namespace DataCreation_Library
             {
                 try
                 {
-                    _ = DataCreateLibrary.CCLMETHODS.TB49(DatabaseName_AndPath);
+                    DataCreateLibrary.CCLMETHODS.TB49(DatabaseName_AndPath);
                     LogPurchaseBulkItemsSplitMainService.CreateTable(DatabaseName_AndPath);
                 }
                 catch (SQLite.SQLiteException)

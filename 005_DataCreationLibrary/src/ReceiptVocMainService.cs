@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using UTIL;
 using SQLite;
 using DataCreateLibrary;
 namespace DataCreation_Library

@@ -11,7 +11,7 @@ namespace DataCreation_Library
     static class UtilityMethods
     {
         private static string EncreptDecreptPassword { get; } = "ENCRYPTION_PASSWORD_PLACEHOLDER";
-        public static string Encreipt(string AnyStringValue)
+        public static string Encreipt(this string AnyStringValue)
         {
             string result = string.Empty;
 
@@ -30,7 +30,7 @@ namespace DataCreation_Library
             }
             return result;
         }
-        public static string Decreipt(string EncreptionValueOnlyByEncreiptMethod)
+        public static string Decreipt(this string EncreptionValueOnlyByEncreiptMethod)
         {
             string result = string.Empty;
 
@@ -78,11 +78,11 @@ namespace DataCreation_Library
         /// Check Data Base Is Present Or Not
         /// </summary>
         /// <param name="database"></param>
-        public static bool IsDatabasePresent(string database)
+        public static bool IsDatabasePresent(this string database)
         {
             return !string.IsNullOrEmpty(database) && File.Exists(database);
         }
-        public static void UpdateTableDataWithDefaults<T1, T2>(SQLiteConnection connection) where T1 : class, new()
+        public static void UpdateTableDataWithDefaults<T1, T2>(this SQLiteConnection connection) where T1 : class, new()
                                                                                      where T2 : class, new()
         {
             try
@@ -103,7 +103,7 @@ namespace DataCreation_Library
             { 
             }
         }
-        public static void UpdateTableDataWithDefaults<T1>(SQLiteConnection connection) where T1 : class, new()
+        public static void UpdateTableDataWithDefaults<T1>(this SQLiteConnection connection) where T1 : class, new()
         {
             try
             {
@@ -118,7 +118,7 @@ namespace DataCreation_Library
             { 
             }
         }
-        public static void InsertBasicData<T>(SQLiteConnection connection, List<T> dataList) where T : class, new()
+        public static void InsertBasicData<T>(this SQLiteConnection connection, List<T> dataList) where T : class, new()
         {
             try
             {
@@ -131,7 +131,7 @@ namespace DataCreation_Library
             { 
             }
         }
-        public static void RemoveDefaultValueInStringProperties<T>(List<T> list)
+        public static void RemoveDefaultValueInStringProperties<T>(this List<T> list)
         {
             List<T> removeDefaultValueInStringProperties = new List<T>();
             foreach (var item in list)
@@ -139,7 +139,7 @@ namespace DataCreation_Library
                 removeDefaultValueInStringProperties.Add(RemoveDefaultValueInStringProperties(item));
             }
         }
-        public static T RemoveDefaultValueInStringProperties<T>(T item)
+        public static T RemoveDefaultValueInStringProperties<T>(this T item)
         {
             foreach (var property in item.GetType().GetProperties())
             {
@@ -150,7 +150,7 @@ namespace DataCreation_Library
             }
             return item;
         }
-        public static void FillEmptyStringProperties<T>(List<T> list)
+        public static void FillEmptyStringProperties<T>(this List<T> list)
         {
             List<T> fillEmptyStringProperties = new List<T>();
             foreach (var item in list)
@@ -158,7 +158,7 @@ namespace DataCreation_Library
                 fillEmptyStringProperties.Add(FillEmptyStringProperties(item));
             }
         }
-        public static T FillEmptyStringProperties<T>(T item)
+        public static T FillEmptyStringProperties<T>(this T item)
         {
             foreach (var property in item.GetType().GetProperties())
             {
@@ -169,7 +169,7 @@ namespace DataCreation_Library
             }
             return item;
         }
-        public static string Convert_ToString(string value)
+        public static string Convert_ToString(this string value)
         {
             return value ?? string.Empty;
         }
@@ -178,7 +178,7 @@ namespace DataCreation_Library
             if (string.IsNullOrEmpty(value)) { return false; }
             return DateTime.TryParse(value, out _);
         }
-        public static DateTime Convert_ToDateTime(string value)
+        public static DateTime Convert_ToDateTime(this string value)
         {
             DateTime date = DateTime.Today.Date; // Default Date
             if (IsValidDateTime(value))
@@ -188,11 +188,11 @@ namespace DataCreation_Library
             }
             return date;
         }
-        public static bool Convert_ToBoolean(string value)
+        public static bool Convert_ToBoolean(this string value)
         {
             return bool.TryParse(value, out _) && Convert.ToBoolean(value);
         }
-        public static int Convert_ToInt32(string inputvalue)
+        public static int Convert_ToInt32(this string inputvalue)
         {
             int n = 0;
             if (string.IsNullOrEmpty(inputvalue)) { return n; }
@@ -212,7 +212,7 @@ namespace DataCreation_Library
             }
             return n;
         }
-        public static long Convert_ToInt64(string inputvalue)
+        public static long Convert_ToInt64(this string inputvalue)
         {
             long n = 0;
             if (string.IsNullOrEmpty(inputvalue)) { return n; }
@@ -232,13 +232,13 @@ namespace DataCreation_Library
             }
             return n;
         }
-        public static decimal Convert_ToDecimal(string value)
+        public static decimal Convert_ToDecimal(this string value)
         {
             decimal n = 0;
             if (decimal.TryParse(value, out _)) { n = Convert.ToDecimal(value); }
             return n;
         }
-        public static string LogQuery(string TableName)
+        public static string LogQuery(this string TableName)
         {
             return "SELECT * FROM \"" + (TableName ?? string.Empty).Replace("\"", "\"\"") + "\" ORDER BY R1 DESC LIMIT 1;";
         }
