@@ -69,8 +69,8 @@ namespace DataAccess_Library.BacisTables
             var Barcode = Data1;
             GetSet_DataBaseValues.Update_Barcode(IDforUpdateDal, Barcode);
         }
-        public static string GetTableName() { return AllTablesNameEnum.StBarcodemanage.ToString(); }
-        public static int GetTableID() { return AllTablesNameEnum.StBarcodemanage.GetHashCode(); }
+        public static string GetTableName() { return AllTablesNameEnum.BarcodeManagment.ToString(); }
+        public static int GetTableID() { return AllTablesNameEnum.BarcodeManagment.GetHashCode(); }
 
         /// <summary>
         /// Count of built-in barcode records, taken from the application constants.

@@ -38,12 +38,12 @@ namespace DataAccess_Library.BacisTables
 			return dalData;
 		}
 
-		public static string GetTableName() { return AllTablesNameEnum.Tbl_AcGroup.ToString(); }
+		public static string GetTableName() { return AllTablesNameEnum.AcGroup.ToString(); }
 		/// <summary>
 		/// For an int-based enum, GetHashCode yields the underlying value, so the id equals the
 		/// enum member's number.
 		/// </summary>
-		public static int GetTableID() { return AllTablesNameEnum.Tbl_AcGroup.GetHashCode(); }
+		public static int GetTableID() { return AllTablesNameEnum.AcGroup.GetHashCode(); }
 
 		#endregion
 
@@ -172,7 +172,7 @@ namespace DataAccess_Library.BacisTables
 		}
 		#endregion
 		#region MEthods---
-		private static string CacheKey { get; } = AllTablesNameEnum.Tbl_AcGroupforLedger.ToString();
+		private static string CacheKey { get; } = AllTablesNameEnum.AcGroupForLedger.ToString();
 		public static List<AcGroupforLedgerDal> ReadData()
 		{
 			try
@@ -265,8 +265,8 @@ namespace DataAccess_Library.BacisTables
 
 			return false;
 		}
-		public static string GetTableName() { return AllTablesNameEnum.Tbl_AcGroupforLedger.ToString(); }
-		public static int GetTableID() { return AllTablesNameEnum.Tbl_AcGroupforLedger.GetHashCode(); }
+		public static string GetTableName() { return AllTablesNameEnum.AcGroupForLedger.ToString(); }
+		public static int GetTableID() { return AllTablesNameEnum.AcGroupForLedger.GetHashCode(); }
 		/// <summary>
 		/// This value is the upper bound of protected ids used by Update and Delete.
 		/// </summary>
@@ -304,8 +304,8 @@ namespace DataAccess_Library.BacisTables
 			}
 			return dalData;
 		}
-		public static string GetTableName() { return AllTablesNameEnum.Tbl_AcGroupHead.ToString(); }
-		public static int GetTableID() { return AllTablesNameEnum.Tbl_AcGroupHead.GetHashCode(); }
+		public static string GetTableName() { return AllTablesNameEnum.AcGroupHead.ToString(); }
+		public static int GetTableID() { return AllTablesNameEnum.AcGroupHead.GetHashCode(); }
 
 		#endregion
 	}
@@ -340,8 +340,8 @@ namespace DataAccess_Library.BacisTables
 			}
 			return dalData;
 		}
-		public static string GetTableName() { return AllTablesNameEnum.Tbl_AcNature.ToString(); }
-		public static int GetTableID() { return AllTablesNameEnum.Tbl_AcNature.GetHashCode(); }
+		public static string GetTableName() { return AllTablesNameEnum.AcNature.ToString(); }
+		public static int GetTableID() { return AllTablesNameEnum.AcNature.GetHashCode(); }
 
 		#endregion
 	}

@@ -14,7 +14,7 @@ namespace DataAccess_Library.BacisTables
 		/// The table name doubles as the cache key, so every reader and writer of this table shares
 		/// one cached list.
 		/// </summary>
-		private static string CacheKey { get; } = AllTablesNameEnum.Tbl_ConfigrationSetting.ToString();
+		private static string CacheKey { get; } = AllTablesNameEnum.ConfigrationsSettings_Table.ToString();
 		/// <summary>
 		/// Maps every stored row to its data-layer form. This is called only when the cache has no
 		/// entry under CacheKey.

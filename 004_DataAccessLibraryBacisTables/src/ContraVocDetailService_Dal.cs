@@ -71,7 +71,7 @@ namespace DataAccess_Library.BacisTables
         /// <summary>
         /// Internal so the main-voucher service can clear this key when it changes voucher lines.
         /// </summary>
-        internal static string CacheKey { get; } = AllTablesNameEnum.ContraVocDetail.ToString();
+        internal static string CacheKey { get; } = AllTablesNameEnum.ContraVoucherDetail.ToString();
 
         /// <summary>
         /// Get table name for service
@@ -79,11 +79,11 @@ namespace DataAccess_Library.BacisTables
         /// <returns>Retrun table name</returns>
         public static string GetTableName()
         {
-            return AllTablesNameEnum.ContraVocDetail.ToString();
+            return AllTablesNameEnum.ContraVoucherDetail.ToString();
         }
         public static int GetTableID()
         {
-            return (int)AllTablesNameEnum.ContraVocDetail;
+            return (int)AllTablesNameEnum.ContraVoucherDetail;
         }
     }
 }

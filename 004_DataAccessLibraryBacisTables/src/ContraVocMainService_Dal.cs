@@ -349,7 +349,7 @@ namespace DataAccess_Library.BacisTables
             return false;
         }
 
-        private static string CacheKey { get; } = AllTablesNameEnum.ContraVocMain.ToString();
+        private static string CacheKey { get; } = AllTablesNameEnum.ContraVoucherMain.ToString();
 
 
         /// <summary>
@@ -358,11 +358,11 @@ namespace DataAccess_Library.BacisTables
         /// <returns>Retrun table name</returns>
         public static string GetTableName()
         {
-            return AllTablesNameEnum.ContraVocMain.ToString();
+            return AllTablesNameEnum.ContraVoucherMain.ToString();
         }
         public static int GetTableID()
         {
-            return (int)AllTablesNameEnum.ContraVocMain;
+            return (int)AllTablesNameEnum.ContraVoucherMain;
         }
     }
 }

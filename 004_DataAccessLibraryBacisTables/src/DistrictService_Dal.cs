@@ -1,5 +1,5 @@
 using DataCreation_Library;
-using DataCreation_Library.ApplicationConstants;
+using static DataCreation_Library.ApplicationConstants;
 using System;
 using System.Collections.Generic;
 
@@ -15,7 +15,7 @@ namespace DataAccess_Library.BacisTables
         /// <summary>
         /// The cache key is the enum member's name, so each table gets its own cache entry.
         /// </summary>
-        private static string CacheKey { get; } = nameof(AllTablesNameEnum.DISTRICT);
+        private static string CacheKey { get; } = nameof(AllTablesNameEnum.District);
         #endregion
         #region================= Commun Functions ================
         /// <summary>
@@ -181,13 +181,13 @@ namespace DataAccess_Library.BacisTables
         #region=========Table ID and Name ======================
         public static string GetTableName()
         {
-            return AllTablesNameEnum.DISTRICT.ToString();
+            return AllTablesNameEnum.District.ToString();
         }
         public static int GetTableID()
         {
             // GetHashCode on an enum returns its underlying integer, so the table ID is the enum
             // member's numeric value.
-            return AllTablesNameEnum.DISTRICT.GetHashCode();
+            return AllTablesNameEnum.District.GetHashCode();
         }
         #endregion
         #region================= ADMIN SETTINGS ===============

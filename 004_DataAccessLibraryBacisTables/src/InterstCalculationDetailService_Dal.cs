@@ -1,5 +1,4 @@
 using DataCreation_Library;
-using DataCreation_Library.ApplicationConstants;
 using System;
 using System.Collections.Generic;
 
@@ -15,7 +14,7 @@ namespace DataAccess_Library.BacisTables
         /// <summary>
         /// This is internal so the main-voucher service can clear this cache after its own writes.
         /// </summary>
-        internal static string CacheKey { get; } = nameof(AllTablesNameEnum.INTERSTCALDETAIL);
+        internal static string CacheKey { get; } = nameof(AllTablesNameEnum.InterstCalculationDetail);
         #endregion
         #region================= Commun Functions ================
         /// <summary>
@@ -76,12 +75,12 @@ namespace DataAccess_Library.BacisTables
         #region=========Table ID and Name ======================
         public static string GetTableName()
         {
-            return AllTablesNameEnum.INTERSTCALDETAIL.ToString();
+            return AllTablesNameEnum.InterstCalculationDetail.ToString();
         }
         public static int GetTableID()
         {
             // GetHashCode on an enum returns its underlying integer value.
-            return AllTablesNameEnum.INTERSTCALDETAIL.GetHashCode();
+            return AllTablesNameEnum.InterstCalculationDetail.GetHashCode();
         }
         #endregion
     }

@@ -1,5 +1,4 @@
 using DataCreation_Library;
-using DataCreation_Library.ApplicationConstants;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -13,7 +12,7 @@ namespace DataAccess_Library.BacisTables
     public class InterstCalculationMainService_Dal
     {
         #region================ Properties ================
-        private static string CacheKey { get; } = nameof(AllTablesNameEnum.INTERSTCALMAIN);
+        private static string CacheKey { get; } = nameof(AllTablesNameEnum.InterstCalculationMain);
         #endregion
         #region================= Commun Functions ================
         private static List<InterstCalculationMainDal> LoadDatafromDatabase()
@@ -317,11 +316,11 @@ namespace DataAccess_Library.BacisTables
         #region=========Table ID and Name ======================
         public static string GetTableName()
         {
-            return AllTablesNameEnum.INTERSTCALMAIN.ToString();
+            return AllTablesNameEnum.InterstCalculationMain.ToString();
         }
         public static int GetTableID()
         {
-            return AllTablesNameEnum.INTERSTCALMAIN.GetHashCode();
+            return AllTablesNameEnum.InterstCalculationMain.GetHashCode();
         }
         #endregion
     }

@@ -1,5 +1,4 @@
 using DataCreation_Library;
-using DataCreation_Library.ApplicationConstants;
 using System;
 using System.Collections.Generic;
 
@@ -15,7 +14,7 @@ namespace DataAccess_Library.BacisTables
         /// <summary>
         /// This is internal so JournalVocMainService_Dal can clear this cache after it writes.
         /// </summary>
-        internal static string CacheKey { get; }= nameof(AllTablesNameEnum.JOURD);
+        internal static string CacheKey { get; }= nameof(AllTablesNameEnum.JournalVoucherDetail);
         #endregion
         #region================= Commun Functions ================
         /// <summary>
@@ -77,12 +76,12 @@ namespace DataAccess_Library.BacisTables
         #region=========Table ID and Name ======================
         public static string GetTableName()
         {
-            return AllTablesNameEnum.JOURD.ToString();
+            return AllTablesNameEnum.JournalVoucherDetail.ToString();
         }
         public static int GetTableID()
         {
             // GetHashCode on an enum returns its underlying integer value.
-            return AllTablesNameEnum.JOURD.GetHashCode(); 
+            return AllTablesNameEnum.JournalVoucherDetail.GetHashCode(); 
         }
         #endregion
     }

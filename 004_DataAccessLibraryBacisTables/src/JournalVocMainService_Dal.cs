@@ -1,5 +1,4 @@
 using DataCreation_Library;
-using DataCreation_Library.ApplicationConstants;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -13,7 +12,7 @@ namespace DataAccess_Library.BacisTables
     public class JournalVocMainService_Dal
     {
         #region================ Properties ================
-        private static string CacheKey { get; } = nameof(AllTablesNameEnum.JOURM);
+        private static string CacheKey { get; } = nameof(AllTablesNameEnum.JournalVoucherMain);
         #endregion
         #region================= Commun Functions ================
         private static List<JournalVocMainDal> LoadDatafromDatabase()
@@ -290,11 +289,11 @@ namespace DataAccess_Library.BacisTables
         #region=========Table ID and Name ======================
         public static string GetTableName()
         {
-            return AllTablesNameEnum.JOURM.ToString();
+            return AllTablesNameEnum.JournalVoucherMain.ToString();
         }
         public static int GetTableID()
         {
-            return AllTablesNameEnum.JOURM.GetHashCode();
+            return AllTablesNameEnum.JournalVoucherMain.GetHashCode();
         }
         #endregion
     }

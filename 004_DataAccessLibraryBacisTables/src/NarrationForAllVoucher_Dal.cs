@@ -20,7 +20,7 @@ namespace DataAccess_Library.BacisTables
 	{
 		#region Privates---
 
-		private static string CacheKey { get; } = AllTablesNameEnum.Tbl_NarrationForAllVoucher.ToString();
+		private static string CacheKey { get; } = AllTablesNameEnum.NarrationsforAllVoucher.ToString();
 		/// <summary>
 		/// Builds the data-layer list from every stored narration row. Any failure propagates to
 		/// the caller.

@@ -18,7 +18,7 @@ namespace DataAccess_Library.BacisTables
         /// The table name doubles as the cache key, so every reader of this table shares one cached
         /// list.
         /// </summary>
-        private static string CacheKey { get; } = AllTablesNameEnum.StOpeningStock.ToString();
+        private static string CacheKey { get; } = AllTablesNameEnum.OpeningStockAdd.ToString();
         #endregion
         #region *Method- Load data from database
 
@@ -226,7 +226,7 @@ namespace DataAccess_Library.BacisTables
         #region *Method- Get table name
         public static string GetTableName()
         {
-            return AllTablesNameEnum.StOpeningStock.ToString();
+            return AllTablesNameEnum.OpeningStockAdd.ToString();
         }
         #endregion
         #region *Method- Get TableID
@@ -236,7 +236,7 @@ namespace DataAccess_Library.BacisTables
         public static int GetTableID()
         {
 #pragma warning disable CS8604 // Possible null reference argument.
-            return (int)Enum.Parse(typeof(AllTablesNameEnum), AllTablesNameEnum.StOpeningStock.ToString());
+            return (int)Enum.Parse(typeof(AllTablesNameEnum), AllTablesNameEnum.OpeningStockAdd.ToString());
 #pragma warning restore CS8604 // Possible null reference argument.
         }
         #endregion

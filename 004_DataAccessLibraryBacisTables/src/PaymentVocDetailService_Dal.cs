@@ -10,7 +10,7 @@ namespace DataAccess_Library.BacisTables
         /// <summary>
         /// Internal so other services can clear this cache key after they change payment lines.
         /// </summary>
-        internal static string CacheKey { get; } = AllTablesNameEnum.PaymentVocDetail.ToString();
+        internal static string CacheKey { get; } = AllTablesNameEnum.PaymentVoucherDetail.ToString();
         
         /// <summary>
         /// Loads every payment line for all vouchers; callers filter by VoucherNo.
@@ -57,9 +57,9 @@ namespace DataAccess_Library.BacisTables
             catch (Exception ex) { throw; }
         }
 
-        public static string GetTableName() => AllTablesNameEnum.PaymentVocDetail.ToString();
+        public static string GetTableName() => AllTablesNameEnum.PaymentVoucherDetail.ToString();
         
-        public static int GetTableID() => AllTablesNameEnum.PaymentVocDetail.GetHashCode();
+        public static int GetTableID() => AllTablesNameEnum.PaymentVoucherDetail.GetHashCode();
         
     }
 }

@@ -14,7 +14,7 @@ namespace DataAccess_Library.BacisTables
     /// </summary>
     public class PaymentVocMainService_Dal
     {
-        private static string CacheKey { get; } = AllTablesNameEnum.PaymentVocMain.ToString();
+        private static string CacheKey { get; } = AllTablesNameEnum.PaymentVoucherMain.ToString();
 
         /// <summary>
         /// Builds a fresh list from the database rows. Only called through the cache factory in
@@ -336,13 +336,13 @@ namespace DataAccess_Library.BacisTables
 
         public static string GetTableName()
         {
-            return AllTablesNameEnum.PaymentVocMain.ToString();
+            return AllTablesNameEnum.PaymentVoucherMain.ToString();
         }
 
         public static int GetTableID()
         {
             // Returns the enum's underlying integer value, which GetHashCode gives for an enum.
-            return AllTablesNameEnum.PaymentVocMain.GetHashCode();
+            return AllTablesNameEnum.PaymentVoucherMain.GetHashCode();
         }
     }
 }

@@ -15,7 +15,7 @@ namespace DataAccess_Library.BacisTables
         /// Internal so the main-voucher service can evict this key whenever it changes header or
         /// detail rows.
         /// </summary>
-        internal static string CacheKey { get; } = DataCreation_Library.AllTablesNameEnum.PurchaseBulkItemsSplitDetailService.ToString();
+        internal static string CacheKey { get; } = DataCreation_Library.AllTablesNameEnum.PurchaseBulkItemsSplit_Detail.ToString();
         #region "Basic Methods"
         /// <summary>
         /// Copies every stored detail row into a Dal object. Storage errors propagate to the caller
@@ -85,11 +85,11 @@ namespace DataAccess_Library.BacisTables
                 throw;
             }
         }
-        public static string GetTableName() { return AllTablesNameEnum.PurchaseBulkItemsSplitDetailService.ToString(); }
+        public static string GetTableName() { return AllTablesNameEnum.PurchaseBulkItemsSplit_Detail.ToString(); }
         /// <summary>
         /// The enum member's hash code, which for an enum is its underlying integer value.
         /// </summary>
-        public static int GetTableID() { return AllTablesNameEnum.PurchaseBulkItemsSplitDetailService.GetHashCode(); }
+        public static int GetTableID() { return AllTablesNameEnum.PurchaseBulkItemsSplit_Detail.GetHashCode(); }
         #endregion
     }
 }

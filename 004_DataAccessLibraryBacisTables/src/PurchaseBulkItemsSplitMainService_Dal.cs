@@ -12,7 +12,7 @@ namespace DataAccess_Library.BacisTables
     /// </summary>
     public class PurchaseBulkItemsSplitMainService_Dal
     {
-        private static string CacheKey { get; } = DataCreation_Library.AllTablesNameEnum.PurchaseBulkItemsSplitMainService.ToString();
+        private static string CacheKey { get; } = DataCreation_Library.AllTablesNameEnum.PurchaseBulkItemsSplit_Main.ToString();
 
         #region "Private Methods"
         private static List<PurchaseBulkItemsSplitMainDal> LoadDatafromDatabase()
@@ -300,8 +300,8 @@ namespace DataAccess_Library.BacisTables
             catch (Exception) { throw; }
             return false;
         }
-        public static string GetTableName() { return AllTablesNameEnum.PurchaseBulkItemsSplitMainService.ToString(); }
-        public static int GetTableID() { return AllTablesNameEnum.PurchaseBulkItemsSplitMainService.GetHashCode(); }
+        public static string GetTableName() { return AllTablesNameEnum.PurchaseBulkItemsSplit_Main.ToString(); }
+        public static int GetTableID() { return AllTablesNameEnum.PurchaseBulkItemsSplit_Main.GetHashCode(); }
         #endregion
     }
 }

@@ -31,7 +31,7 @@ namespace DataAccess_Library.BacisTables
         /// <summary>
         /// Internal so that a header service can clear this cache entry after changing lines.
         /// </summary>
-        internal static string CacheKey { get; } = AllTablesNameEnum.ReceiptVocDetail.ToString();
+        internal static string CacheKey { get; } = AllTablesNameEnum.ReceiptVoucherDetail.ToString();
 
         /// <summary>
         /// Loads every receipt line in the database into one list.
@@ -84,13 +84,13 @@ namespace DataAccess_Library.BacisTables
 
         public static string GetTableName()
         {
-            return AllTablesNameEnum.ReceiptVocDetail.ToString();
+            return AllTablesNameEnum.ReceiptVoucherDetail.ToString();
         }
 
         public static int GetTableID()
         {
             // Returns the enum's underlying integer value.
-            return AllTablesNameEnum.ReceiptVocDetail.GetHashCode();
+            return AllTablesNameEnum.ReceiptVoucherDetail.GetHashCode();
         }
     }
 }

@@ -11,7 +11,7 @@ namespace DataAccess_Library.BacisTables
         /// Internal so the main service can clear this key whenever the voucher changes, keeping
         /// the detail lines in step with their main record.
         /// </summary>
-        internal static string CacheKey { get; } = AllTablesNameEnum.SaleReturnAddinStockDetail.ToString();
+        internal static string CacheKey { get; } = AllTablesNameEnum.SaleReturnItems_AddinStock_Detail.ToString();
         /// <summary>
         /// Maps every stored detail line, for all vouchers, into the cached list; callers filter by
         /// VoucherNo.
@@ -75,12 +75,12 @@ namespace DataAccess_Library.BacisTables
             catch (Exception ex) { throw; }
         }
 
-        public static string GetTableName() => AllTablesNameEnum.SaleReturnAddinStockDetail.ToString();
+        public static string GetTableName() => AllTablesNameEnum.SaleReturnItems_AddinStock_Detail.ToString();
 
         /// <summary>
         /// Hash code of an enum value is its underlying integer, used as the table number.
         /// </summary>
-        public static int GetTableID() => AllTablesNameEnum.SaleReturnAddinStockDetail.GetHashCode();
+        public static int GetTableID() => AllTablesNameEnum.SaleReturnItems_AddinStock_Detail.GetHashCode();
 
 
     }

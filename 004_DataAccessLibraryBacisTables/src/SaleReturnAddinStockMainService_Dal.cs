@@ -7,7 +7,7 @@ namespace DataAccess_Library.BacisTables
 {
     public class SaleReturnAddinStockMainService_Dal
     {
-        private static string CacheKey { get; } = AllTablesNameEnum.SaleReturnAddinStockMain.ToString();
+        private static string CacheKey { get; } = AllTablesNameEnum.SaleReturnItems_AddinStock_Main.ToString();
 
         private static List<SaleRetrunAddinStockMainlDal> LoadDatafromDatabase()
         {
@@ -285,9 +285,9 @@ namespace DataAccess_Library.BacisTables
             return false;
         }
 
-        public static string GetTableName() => AllTablesNameEnum.SaleReturnAddinStockMain.ToString();
+        public static string GetTableName() => AllTablesNameEnum.SaleReturnItems_AddinStock_Main.ToString();
 
-        public static int GetTableID() => AllTablesNameEnum.SaleReturnAddinStockMain.GetHashCode();
+        public static int GetTableID() => AllTablesNameEnum.SaleReturnItems_AddinStock_Main.GetHashCode();
 
 
     }

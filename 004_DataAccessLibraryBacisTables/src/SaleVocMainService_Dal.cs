@@ -10,7 +10,7 @@ namespace DataAccess_Library.BacisTables
     {
         #region Other Things
 
-        private static string CacheKey { get; } = AllTablesNameEnum.NtVocbMain.ToString();
+        private static string CacheKey { get; } = AllTablesNameEnum.SaleVoucherMain.ToString();
 
         private static List<SaleVocMainDal> LoadDatafromDatabase()
         {
@@ -382,9 +382,9 @@ namespace DataAccess_Library.BacisTables
 
         #region Default Functions
 
-        public static string GetTableName() => AllTablesNameEnum.NtVocbMain.ToString();
+        public static string GetTableName() => AllTablesNameEnum.SaleVoucherMain.ToString();
 
-        public static int GetTableID() => AllTablesNameEnum.NtVocbMain.GetHashCode();
+        public static int GetTableID() => AllTablesNameEnum.SaleVoucherMain.GetHashCode();
 
         #endregion
 

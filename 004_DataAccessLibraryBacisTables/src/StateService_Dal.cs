@@ -4,11 +4,11 @@ namespace DataAccess_Library.BacisTables
     using System.Collections.Generic;
     using DataAccess_Library.CacheMemorySystem;
     using DataCreation_Library;
-    using DataCreation_Library.ApplicationConstants.TablesConstants;
+    using static DataCreation_Library.ApplicationConstants.TablesConstants;
 
     public class StateService_Dal
     {
-        private static string CacheKey { get; } = AllTablesNameEnum.NtState.ToString();
+        private static string CacheKey { get; } = AllTablesNameEnum.State.ToString();
 
         private static List<StateDal> LoadDatafromDatabase()
         {
@@ -194,9 +194,9 @@ namespace DataAccess_Library.BacisTables
 
         #region Default Functions
 
-        public static string GetTableName() => AllTablesNameEnum.NtState.ToString();
+        public static string GetTableName() => AllTablesNameEnum.State.ToString();
 
-        public static int GetTableID() => AllTablesNameEnum.NtState.GetHashCode();
+        public static int GetTableID() => AllTablesNameEnum.State.GetHashCode();
 
         public static int GetSystemDefaultRecords() => NtState.DefaultsystemRecords();
 

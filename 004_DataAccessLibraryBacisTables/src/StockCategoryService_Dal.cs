@@ -11,7 +11,7 @@ namespace DataAccess_Library.BacisTables
     public class StockCategoryService_Dal
     {
         #region "Private Methods"
-        private static string CacheKey { get; } = DataCreation_Library.AllTablesNameEnum.StCategory.ToString();
+        private static string CacheKey { get; } = DataCreation_Library.AllTablesNameEnum.StockCategory.ToString();
         private static List<StockCategoryDal> LoadDatafromDatabase()
         {
             var List = new List<StockCategoryDal>();
@@ -174,8 +174,8 @@ namespace DataAccess_Library.BacisTables
             }
             return false;
         }
-        public static string GetTableName() { return AllTablesNameEnum.StCategory.ToString(); }
-        public static int GetTableID() { return AllTablesNameEnum.StCategory.GetHashCode(); }
+        public static string GetTableName() { return AllTablesNameEnum.StockCategory.ToString(); }
+        public static int GetTableID() { return AllTablesNameEnum.StockCategory.GetHashCode(); }
 
         public static int GetSystemDefaultRecords()
         {

@@ -11,7 +11,7 @@ namespace DataAccess_Library.BacisTables
     public class StockGodownRackService_Dal
     {
         #region "Private Methods"
-        private static string CacheKey { get; } = DataCreation_Library.AllTablesNameEnum.StGodownRack.ToString();
+        private static string CacheKey { get; } = DataCreation_Library.AllTablesNameEnum.StockGodownRack.ToString();
         private static List<StockGodownRack_Dal> LoadDatafromDatabase()
         {
             var List = new List<StockGodownRack_Dal>();
@@ -151,8 +151,8 @@ namespace DataAccess_Library.BacisTables
             }
             return false;
         }
-        public static string GetTableName() { return AllTablesNameEnum.StGodownRack.ToString(); }
-        public static int GetTableID() { return AllTablesNameEnum.StGodownRack.GetHashCode(); }
+        public static string GetTableName() { return AllTablesNameEnum.StockGodownRack.ToString(); }
+        public static int GetTableID() { return AllTablesNameEnum.StockGodownRack.GetHashCode(); }
 
         public static int GetSystemDefaultRecords()
         {

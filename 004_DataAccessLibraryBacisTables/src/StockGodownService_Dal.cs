@@ -14,7 +14,7 @@ namespace DataAccess_Library.BacisTables
     /// </summary>
     public class StockGodownService_Dal
     {
-        private static string CacheKey { get; } = AllTablesNameEnum.StLocation_Godown.ToString();
+        private static string CacheKey { get; } = AllTablesNameEnum.StockLocation_Godown.ToString();
         #region *Method- Load data from database
         private static List<StockGodown_Dal> LoadDatafromDatabase()
         {
@@ -180,14 +180,14 @@ namespace DataAccess_Library.BacisTables
         #region *Method- Get table name
         public static string GetTableName()
         {
-            return AllTablesNameEnum.StLocation_Godown.ToString();
+            return AllTablesNameEnum.StockLocation_Godown.ToString();
         }
         #endregion
         #region *Method- Get TableID
         public static int GetTableID()
         {
 #pragma warning disable CS8604 // Possible null reference argument.
-            return (int)Enum.Parse(typeof(AllTablesNameEnum), AllTablesNameEnum.StLocation_Godown.ToString());
+            return (int)Enum.Parse(typeof(AllTablesNameEnum), AllTablesNameEnum.StockLocation_Godown.ToString());
 #pragma warning restore CS8604 // Possible null reference argument.
         }
         #endregion

@@ -13,7 +13,7 @@ namespace DataAccess_Library.BacisTables
     /// </summary>
     public class StockGroupService_Dal
     {
-        private static string CacheKey { get; } = AllTablesNameEnum.StGroup.ToString();
+        private static string CacheKey { get; } = AllTablesNameEnum.StockGroup.ToString();
 
         #region *Method- Load data from database
 
@@ -180,14 +180,14 @@ namespace DataAccess_Library.BacisTables
         #region *Method- Get table name
         public static string GetTableName()
         {
-            return AllTablesNameEnum.StGroup.ToString();
+            return AllTablesNameEnum.StockGroup.ToString();
         }
         #endregion
         #region *Method- Get TableID
         public static int GetTableID()
         {
 #pragma warning disable CS8604 // Possible null reference argument.
-            return (int)Enum.Parse(typeof(AllTablesNameEnum), AllTablesNameEnum.StGroup.ToString());
+            return (int)Enum.Parse(typeof(AllTablesNameEnum), AllTablesNameEnum.StockGroup.ToString());
 #pragma warning restore CS8604 // Possible null reference argument.
         }
         #endregion

@@ -11,7 +11,7 @@ namespace DataAccess_Library.BacisTables
     /// </summary>
     public class StockItemColorsService_Dal
     {
-        private static string CacheKey { get; } = AllTablesNameEnum.StkItemColor.ToString();
+        private static string CacheKey { get; } = AllTablesNameEnum.StockItemColors.ToString();
 
 
         /// <summary>
@@ -153,11 +153,11 @@ namespace DataAccess_Library.BacisTables
         }
 
 
-        public static string GetTableName() => AllTablesNameEnum.StkItemColor.ToString();
+        public static string GetTableName() => AllTablesNameEnum.StockItemColors.ToString();
         /// <summary>
         /// Tied to the enum member's value; renumbering the enum changes the table ID.
         /// </summary>
-        public static int GetTableID() => AllTablesNameEnum.StkItemColor.GetHashCode(); //DONT CHAANGE THIS
+        public static int GetTableID() => AllTablesNameEnum.StockItemColors.GetHashCode(); //DONT CHAANGE THIS
         // SYSTEM CONSTANT VALUES AND LOGIC DEFAULT DATA
         public static int GetSystemDefaultRecords() => ApplicationConstants.TablesConstants.StItemColor.DefaultsystemRecords();
     }

@@ -13,7 +13,7 @@ namespace DataAccess_Library.BacisTables
     /// </summary>
     public class StockItemService_Dal
     {
-        private static string CacheKey { get; } = AllTablesNameEnum.StItem.ToString();
+        private static string CacheKey { get; } = AllTablesNameEnum.StockItem.ToString();
         #region *Method- Load data from database
 
         /// <summary>
@@ -225,14 +225,14 @@ namespace DataAccess_Library.BacisTables
         #region *Method- Get table name
         public static string GetTableName()
         {
-            return AllTablesNameEnum.StItem.ToString();
+            return AllTablesNameEnum.StockItem.ToString();
         }
         #endregion
         #region *Method- Get TableID
         public static int GetTableID()
         {
 #pragma warning disable CS8604 // Possible null reference argument.
-            return (int)Enum.Parse(typeof(AllTablesNameEnum), AllTablesNameEnum.StItem.ToString());
+            return (int)Enum.Parse(typeof(AllTablesNameEnum), AllTablesNameEnum.StockItem.ToString());
 #pragma warning restore CS8604 // Possible null reference argument.
         }
         #endregion

@@ -11,7 +11,7 @@ namespace DataAccess_Library.BacisTables
     /// </summary>
     public class StockItemSizesService_Dal
     {
-        private static string CacheKey { get; } = AllTablesNameEnum.StkItemSize.ToString();
+        private static string CacheKey { get; } = AllTablesNameEnum.StockItemSizes.ToString();
 
 
         /// <summary>
@@ -152,11 +152,11 @@ namespace DataAccess_Library.BacisTables
         }
 
 
-        public static string GetTableName() => AllTablesNameEnum.StkItemSize.ToString();
+        public static string GetTableName() => AllTablesNameEnum.StockItemSizes.ToString();
         /// <summary>
         /// Tied to the enum member's value; renumbering the enum changes the table ID.
         /// </summary>
-        public static int GetTableID() => AllTablesNameEnum.StkItemSize.GetHashCode(); //DONT CHAANGE THIS
+        public static int GetTableID() => AllTablesNameEnum.StockItemSizes.GetHashCode(); //DONT CHAANGE THIS
         // SYSTEM CONSTANT VALUES AND LOGIC DEFAULT DATA
         public static int GetSystemDefaultRecords() => ApplicationConstants.TablesConstants.StItemSize.DefaultsystemRecords();
     }

@@ -18,7 +18,7 @@ namespace DataAccess_Library.BacisTables
         /// The cache key is the enum name, so it matches GetTableName and is shared by everything
         /// that uses this key.
         /// </summary>
-        private static string CacheKey { get; } = AllTablesNameEnum.StUnit.ToString();
+        private static string CacheKey { get; } = AllTablesNameEnum.StockUnit.ToString();
 
         /// <summary>
         /// Builds the cached list by copying each database row into a StockUnitDal; an empty table
@@ -203,12 +203,12 @@ namespace DataAccess_Library.BacisTables
             }
         }
 
-        public static string GetTableName() => AllTablesNameEnum.StUnit.ToString();
+        public static string GetTableName() => AllTablesNameEnum.StockUnit.ToString();
         /// <summary>
         /// Derived from the enum member, so reordering or renumbering AllTablesNameEnum changes the
         /// table ID.
         /// </summary>
-        public static int GetTableID() => AllTablesNameEnum.StUnit.GetHashCode(); //DONT CHAANGE THIS
+        public static int GetTableID() => AllTablesNameEnum.StockUnit.GetHashCode(); //DONT CHAANGE THIS
         // SYSTEM CONSTANT VALUES AND LOGIC DEFAULT DATA
         public static int GetSystemDefaultRecords() => ApplicationConstants.TablesConstants.Stunit.DefaultsystemRecords();
         public static int GetSystemMaxDecimals() => DataCreation_Library.ApplicationConstants.TablesConstants.Stunit.Default_unit_MaxDecimals();

@@ -14,7 +14,7 @@ namespace DataAccess_Library.BacisTables
         /// <summary>
         /// By default, the records of `Users_Permissions` are set in memory.
         /// </summary>
-        private static string CacheKey { get; } = nameof(AllTablesNameEnum.Users_Permissions);
+        private static string CacheKey { get; } = nameof(AllTablesNameEnum.UserPermissions);
         #region Background Prepration
         // to Achieve Target Just Follow Below Instruction
         // THIS PART FOR GETTING DATA FROM DATABASE TO CONVERTIONS
@@ -125,7 +125,7 @@ namespace DataAccess_Library.BacisTables
                     // simply reloads the unchanged table.
                     CacheMemory_Service.Remove_inCache(CacheKey);
 
-                    var _insert = GetSet_DataBaseValues.Insert_UserPermissions(Main);
+                    GetSet_DataBaseValues.Insert_UserPermissions(Main);
 
                     return true;
                 }
@@ -161,7 +161,7 @@ namespace DataAccess_Library.BacisTables
                         // Removed after the lookup and before the write, so the lookup can reuse
                         // the cache and the next read sees the update.
                         CacheMemory_Service.Remove_inCache(CacheKey);
-                        var _updated_ = GetSet_DataBaseValues.Update_UserPermissions(IDforUpdateDal, Main);
+                        GetSet_DataBaseValues.Update_UserPermissions(IDforUpdateDal, Main);
                         return true;
                     }
                 }
@@ -192,7 +192,7 @@ namespace DataAccess_Library.BacisTables
                         // The cache is cleared only once the row has been found, so a delete of a
                         // missing ID leaves the cache in place.
                         CacheMemory_Service.Remove_inCache(CacheKey);
-                        var _delete_ = GetSet_DataBaseValues.Delete_UserPermissions(Data.ID);
+                        GetSet_DataBaseValues.Delete_UserPermissions(Data.ID);
                         return true;
                     }
                 }
@@ -210,7 +210,7 @@ namespace DataAccess_Library.BacisTables
         /// </summary>
         public static string GetTableName()
         {
-            return AllTablesNameEnum.Users_Permissions.ToString();
+            return AllTablesNameEnum.UserPermissions.ToString();
         }
 
         /// <summary>
@@ -219,7 +219,7 @@ namespace DataAccess_Library.BacisTables
         public static int GetTableID()
         {
             // Returns the enum member's underlying integer value.
-            return AllTablesNameEnum.Users_Permissions.GetHashCode();
+            return AllTablesNameEnum.UserPermissions.GetHashCode();
         }
     }
 }

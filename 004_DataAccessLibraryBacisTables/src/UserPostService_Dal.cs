@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DataCreation_Library;
-using DataCreation_Library.ApplicationConstants;
+using static DataCreation_Library.ApplicationConstants;
 using DataAccess_Library.CacheMemorySystem;
 
 namespace DataAccess_Library.BacisTables
@@ -120,7 +120,7 @@ namespace DataAccess_Library.BacisTables
                     // The cache is removed just before the insert, so the next ReadData loads the
                     // new post.
                     CacheMemory_Service.Remove_inCache(CacheKey);
-                    var _insert = GetSet_DataBaseValues.Insert_UserPost(Main);
+                    GetSet_DataBaseValues.Insert_UserPost(Main);
                     return true;
                 }
             }
@@ -151,7 +151,7 @@ namespace DataAccess_Library.BacisTables
                         var Main = GetMainData(Data);
 
                         CacheMemory_Service.Remove_inCache(CacheKey);
-                        var _updated_ = GetSet_DataBaseValues.Update_UserPost(IDforUpdateDal, Main);
+                        GetSet_DataBaseValues.Update_UserPost(IDforUpdateDal, Main);
                         return true;
                     }
                 }
@@ -183,7 +183,7 @@ namespace DataAccess_Library.BacisTables
                         if (_main == null || _main.ID <= 0) { return false; }
 
                         CacheMemory_Service.Remove_inCache(CacheKey);
-                        var _delete_ = GetSet_DataBaseValues.Delete_UserPost(Data.ID);
+                        GetSet_DataBaseValues.Delete_UserPost(Data.ID);
                         return true;
                     }
                 }

@@ -15,7 +15,7 @@ namespace DataAccess_Library.BacisTables
         /// <summary>
         /// By default, the records of `UserPost_SetPermission` are set in memory.
         /// </summary>
-        private static string CacheKey { get; } = nameof(AllTablesNameEnum.UserPost_SetPermission);
+        private static string CacheKey { get; } = nameof(AllTablesNameEnum.UserPostPermissions);
         #region Background Prepration
         // to Achieve Target Just Follow Below Instruction
         // THIS PART FOR GETTING DATA FROM DATABASE TO CONVERTIONS
@@ -130,7 +130,7 @@ namespace DataAccess_Library.BacisTables
 
                     // The return value of the database call is not checked, so true means only
                     // that no exception was thrown.
-                    var _insert = GetSet_DataBaseValues.Insert_UserPostPermissions(Main);
+                    GetSet_DataBaseValues.Insert_UserPostPermissions(Main);
 
                     return true;
                 }
@@ -166,7 +166,7 @@ namespace DataAccess_Library.BacisTables
                         // The existence check above reads the cache, so the key must be removed
                         // only after that check and before the write.
                         CacheMemory_Service.Remove_inCache(CacheKey);
-                        var _updated_ = GetSet_DataBaseValues.Update_UserPostPermissions(IDforUpdateDal, Main);
+                        GetSet_DataBaseValues.Update_UserPostPermissions(IDforUpdateDal, Main);
                         return true;
                     }
                 }
@@ -195,7 +195,7 @@ namespace DataAccess_Library.BacisTables
                         if (_main == null || _main.ID <= 0) { return false; }
 
                         CacheMemory_Service.Remove_inCache(CacheKey);
-                        var _delete_ = GetSet_DataBaseValues.Delete_UserPostPermissions(Data.ID);
+                        GetSet_DataBaseValues.Delete_UserPostPermissions(Data.ID);
                         return true;
                     }
                 }
@@ -213,7 +213,7 @@ namespace DataAccess_Library.BacisTables
         /// </summary>
         public static string GetTableName()
         {
-            return AllTablesNameEnum.UserPost_SetPermission.ToString();
+            return AllTablesNameEnum.UserPostPermissions.ToString();
         }
 
         /// <summary>
@@ -223,7 +223,7 @@ namespace DataAccess_Library.BacisTables
         {
             // GetHashCode on an enum value returns its underlying integer, so this is the enum's
             // numeric value, for example 5 for a member declared as 5.
-            return AllTablesNameEnum.UserPost_SetPermission.GetHashCode();
+            return AllTablesNameEnum.UserPostPermissions.GetHashCode();
         }
     }
 }

@@ -4,11 +4,11 @@ namespace DataAccess_Library.BacisTables
     using System.Collections.Generic;
     using DataAccess_Library.CacheMemorySystem;
     using DataCreation_Library;
-    using DataCreation_Library.ApplicationConstants.TablesConstants;
+    using static DataCreation_Library.ApplicationConstants.TablesConstants;
 
     public static class UserService_Dal
     {
-        private static string CacheKey { get; } = AllTablesNameEnum.NtUsers.ToString();
+        private static string CacheKey { get; } = AllTablesNameEnum.User.ToString();
 
         public const int GetUser_Zenravia = 1;
         public const int GetUser_AdminDuplicate = 2;
@@ -299,9 +299,9 @@ namespace DataAccess_Library.BacisTables
 
         #region Default Functions
 
-        public static string GetTableName() => AllTablesNameEnum.NtUsers.ToString();
+        public static string GetTableName() => AllTablesNameEnum.User.ToString();
 
-        public static int GetTableID() => AllTablesNameEnum.NtUsers.GetHashCode();
+        public static int GetTableID() => AllTablesNameEnum.User.GetHashCode();
 
         public static int MAX_SystemDefaultRecords() => NtUsers.DefaultsystemRecords();
 

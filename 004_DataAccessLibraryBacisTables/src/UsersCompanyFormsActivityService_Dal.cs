@@ -7,7 +7,7 @@ namespace DataAccess_Library.BacisTables
 
     public class UsersCompanyFormsActivityService_Dal
     {
-        private static string CacheKey { get; } = AllTablesNameEnum.NtUsersActivitySave.ToString();
+        private static string CacheKey { get; } = AllTablesNameEnum.UsersCompanyFormsActivity.ToString();
 
         private static List<UsersCompanyFormsActivityDal> LoadDatafromDatabase()
         {
@@ -121,9 +121,9 @@ namespace DataAccess_Library.BacisTables
             return false;
         }
 
-        public static string GetTableName() => AllTablesNameEnum.NtUsersActivitySave.ToString();
+        public static string GetTableName() => AllTablesNameEnum.UsersCompanyFormsActivity.ToString();
 
-        public static int GetTableID() => AllTablesNameEnum.NtUsersActivitySave.GetHashCode();
+        public static int GetTableID() => AllTablesNameEnum.UsersCompanyFormsActivity.GetHashCode();
 
     }
 }
