@@ -43,7 +43,9 @@ namespace DataCreation_Library
             if (string.IsNullOrEmpty(DatabaseName_AndPath) || File.Exists(DatabaseName_AndPath))
                 return;
             Directory.CreateDirectory(DatabasesFolder);
-            using (SQLiteConnection conn = new SQLiteConnection(DatabaseName_AndPath, true))
+            // Opening the connection creates the empty file; the table services below only work
+            // on a file that exists.
+            using (new SQLiteConnection(DatabaseName_AndPath, true))
             {
             }
             DateTime dateTime = DateTime.Now;
