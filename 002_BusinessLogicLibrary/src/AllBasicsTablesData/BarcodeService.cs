@@ -7,7 +7,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms.VisualStyles;
-using static BusinessLogic_Library.Utility.UI_Settings;
+using BusinessLogic_Library.Utility.UI_Settings;
 
 namespace BusinessLogic_Library.AllBasicsTablesData
 {

@@ -2,8 +2,7 @@ namespace BusinessLogic_Library.AllBasicsTablesData
 {
     using BusinessLogic_Library.Utility;
     using DataAccess_Library.BacisTables;
-    using DataAccess_Library.BasicsTable;
-    using static BusinessLogic_Library.Utility.UI_Settings;
+    using BusinessLogic_Library.Utility.UI_Settings;
 
     /// <summary>
     /// Stock category row. ParentID links it to another category.

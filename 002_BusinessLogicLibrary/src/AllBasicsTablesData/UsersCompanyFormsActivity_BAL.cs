@@ -44,7 +44,7 @@ namespace BusinessLogic_Library.AllBasicsTablesData
             }
             return returnDataList;
         }
-        public static void Insert(string formName, int VoucherTableID, UsersCompanyFormsActivity_EnumValues Value)
+        public static void Insert(string formName, int VoucherTableID, UsersCompanyFormsActivity_EnumValues Value = UsersCompanyFormsActivity_EnumValues.FormOpen)
         {
             try
             {

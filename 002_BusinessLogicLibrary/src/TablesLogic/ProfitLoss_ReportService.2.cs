@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using BusinessLogic_Library.AllBasicsTablesData;
-using BusinessLogic_Library.DataBase_Helper.Services.GeneratedReports;
 using BusinessLogic_Library.TablesLogic;
-using BusinessLogic_Library.Sales_Logic.Services;
 using BusinessLogic_Library.Utility;
 
 namespace BusinessLogic_Library.TablesLogic

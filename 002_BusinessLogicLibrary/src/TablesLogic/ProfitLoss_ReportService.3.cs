@@ -1,6 +1,5 @@
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.Utility;
-using dal.SourceCodeGenerator;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -9,7 +8,7 @@ namespace BusinessLogic_Library.TablesLogic
     /// <summary>
     /// Builds the group balances used by the profit and loss report.
     /// </summary>
-    public class ProfitLoss_ReportService
+    public partial class ProfitLoss_ReportService
     {
 
         /// <summary>

@@ -1,6 +1,4 @@
 using BusinessLogic_Library.AllBasicsTablesData;
-using BusinessLogic_Library.ReportsLogic.BalancesGroupBreakups;
-using BusinessLogic_Library.ReportsLogic.BalancesGroupBreakups.ProfitLoss;
 using BusinessLogic_Library.Utility;
 using System;
 using System.Collections.Generic;

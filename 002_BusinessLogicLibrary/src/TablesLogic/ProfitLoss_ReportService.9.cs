@@ -1,8 +1,5 @@
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.Utility;
-using BusinessLogic_Library_Enums;
-using BusinessLogic_Library_UserTableData;
-using dal;
 
 namespace BusinessLogic_Library.TablesLogic
 {

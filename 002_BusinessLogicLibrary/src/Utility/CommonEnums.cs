@@ -105,13 +105,100 @@ namespace BusinessLogic_Library.Utility
 		Configration_DataBreakupforBalanceSheetandProfitLoss = 128,
 		Configration_NarrationforAllVouchers = 129,
 		#endregion
+		#region Opening entries of the vouchers
+		/// <summary>
+		/// Table IDs of the voucher opening entries, which open in their voucher's entry form.
+		/// </summary>
+		JournalOpeningEntry_ID = 130,
+		PaymentOpeningEntry_ID = 131,
+		ReceiptOpeningEntry_ID = 132,
+		SaleOpeningEntry_ID = 133,
+		PurchaseOpeningEntry_ID = 134,
+		ContraOpeningEntry_ID = 135,
+		SaleReturnOpeningEntry_ID = 136,
+		PurchaseReturnOpeningEntry_ID = 137,
+		#endregion
+		#region Other names the screens use
+		/// <summary>
+		/// Each stands for the table or screen it is set to and has that member's number, so an
+		/// entry logged or looked up under either name is the same.
+		/// </summary>
+		AcGroupforLedger = AcGroupForLedger,
+		Ledger_T = Ledger,
+		Ledgers = Ledger,
+		City_Master = City,
+		District_Table0 = District,
+		State_Table = State,
+		StatesTable = State,
+		UserTable = User,
+		tCompany_Users = User,
+		Add_ItemMaster_User_Post = UserPost,
+		StockGroup_AllTablesName = StockGroup,
+		tbl_StockUnit = StockUnit,
+		StockGodown_Table = StockGodown,
+		Stock_Location = StockGodown,
+		StockItemSizes_T = StockItemSizes,
+		StockItemColor = StockItemColors,
+		OpeningStock = OpeningStockNewAdd,
+		NarrationAll_Table = NarrationSforAllVoucherMAIN,
+		UsersFormActivity = UsersCompanyformsActivity,
+		JournalVoucher = JournalVoucherMain,
+		JournalVoc = JournalVoucherMain,
+		JournalVocMain = JournalVoucherMain,
+		JournalVoucher_ID = JournalVoucherMain,
+		Voucher_PaymentMain = PaymentVoucherMain,
+		PaymentVocMain = PaymentVoucherMain,
+		PaymentVoucher_ID = PaymentVoucherMain,
+		Payment_Naam = PaymentVoucherMain,
+		RecieptMain_D = ReceiptVoucherMain,
+		ReceiptVocMain = ReceiptVoucherMain,
+		RecieptVouchers_V = ReceiptVoucherMain,
+		ReceiptVoucher_ID = ReceiptVoucherMain,
+		Receipt_Jama = ReceiptVoucherMain,
+		ContraVoucher = ContraVoucherMain,
+		ContraMain_table = ContraVoucherMain,
+		ContraVocMain = ContraVoucherMain,
+		ContraVoucher_ID = ContraVoucherMain,
+		SaleVoucher = SaleVoucherMain,
+		SaleVoucher_ID = SaleVoucherMain,
+		PurchaseVocMain = PurchaseVoucherMain,
+		PurchaseVocMain_D = PurchaseVoucherMain,
+		Purchase_Vocnew = PurchaseVoucherMain,
+		PurchaseVoucher_ID = PurchaseVoucherMain,
+		PurchaseVocDetail = PurchaseVoucherDetail,
+		SaleReturn_ID = SaleReturnMain,
+		SaleReturnDetails = SaleReturnDetail,
+		PurchaseReturnMain_Table = PurchaseReturnMain,
+		PurchaseReturn_ID = PurchaseReturnMain,
+		SaleReturnAddinStock = SaleReturnItems_AddinStock_Main,
+		SaleReturnAddinStockOld = SaleReturnItems_AddinStock_Main,
+		SaleReturnAddinStockDetailOld = SaleReturnItems_AddinStock_Detail,
+		PurchaseBillBulkStock_Split = PurchaseBulkItemsSplit_Main,
+		Table_49_PurchaseBulkItemsSplitMain_D = PurchaseBulkItemsSplit_Main,
+		Table_50_PurchaseBulkItemsSplitDetail_D = PurchaseBulkItemsSplit_Detail,
+		InterestCalculator = InterstCalculationMain,
+		NarrationforDCDetail = InterstCalculationDetail,
+		MenuStrip = DashbordMain_form,
+		ResetPassword_tb = ForgetPassword_form,
+		#endregion
 	}
 	public enum Backcolors { Navy = 1, Blue, Black, White, Pink, Orange, Green, DarkGray,LightGray, LightGreen, Peach }
-	public enum BarcodeComeFrom { StockItemCreate = 1, OpeningStockEnter, PurchaseVoucher, PurchaseBulkItems_Splitin_ManyBarcode, SaleReturnItems_Add_In_theStock }
+	public enum BarcodeComeFrom { StockItemCreate = 1, OpeningStockEnter, PurchaseVoucher, PurchaseBulkItems_Splitin_ManyBarcode, SaleReturnItems_Add_In_theStock,
+		/// <summary>
+		/// No barcode is made by a sale voucher; the sale screen checks for it and skips it.
+		/// </summary>
+		SaleVoucher,
+		// Other names the screens use, with the number of the member they are set to.
+		StockItem = StockItemCreate, StockItemMaster = StockItemCreate, FromForm_StockItemMaster = StockItemCreate,
+		OpeningStock = OpeningStockEnter, FromForm_OpeningStock = OpeningStockEnter,
+		Purchase = PurchaseVoucher, FromPurchaeVoucher = PurchaseVoucher, FromForm_PurchaseVoucher = PurchaseVoucher,
+		PurchaseBulkItemsSplitVoucher = PurchaseBulkItems_Splitin_ManyBarcode, FromForm_PurchaseBulkItemsSplit_Voucher = PurchaseBulkItems_Splitin_ManyBarcode, TransferPurchaseItemSplit = PurchaseBulkItems_Splitin_ManyBarcode,
+		SaleReturnAddinStockVoucher = SaleReturnItems_Add_In_theStock, SaleReturn_StockItems = SaleReturnItems_Add_In_theStock, FromFor_SaleReturn_AddinStock_Voucher = SaleReturnItems_Add_In_theStock }
 	/// <summary>
 	/// Starts at 0. Members are numbered by position.
 	/// </summary>
-	public enum ButtonName { Edit = 0, Clear, Cancel, Add, Update, Save, Delete, Reset, Refresh, Close, View, Calculate, SaveEdit, Return, Split, Permissions }
+	public enum ButtonName { Edit = 0, Clear, Cancel, Add, Update, Save, Delete, Reset, Refresh, Close, View, Calculate, SaveEdit, Return, Split, Permissions,
+		Remove, Discard, Delete2, Modify, Update_, ADD, AddEntery, ButtonName_Cancel, ButtonName_Edit, insert, update, Editing, Re_Split, Select, UsedPermissions, _Update, btnAdd_Copy }
 	public enum DrCrEnum{Dr=1,Cr}
 	public enum Forecolors { White = 1, Black }
 	public enum MyCommonFonts
@@ -140,6 +227,8 @@ namespace BusinessLogic_Library.Utility
 		,Microsoft_YaHei
 		,Microsoft_Sans_Serif
 		,Century
+		,LohitGujarati
+		,MongilGujarati
 	}
 	/// <summary>
 	/// Numbered from 1, so stored answers would refer to these positions.
@@ -205,6 +294,6 @@ namespace BusinessLogic_Library.Utility
 		, What_is_Your_first_Sallary
 		, What_is_Your_first_Car_Bike_No
 	}
-	public enum RegistrationEnum { ID = 0, Name }
+	public enum RegistrationEnum { ID = 0, Name, Description }
 
 }

@@ -81,6 +81,9 @@ namespace BusinessLogic_Library.Utility
             SoftwareClose = 2,
             LoginDashbord = 3,
             LogoutDashbord = 4,
+            START = 5,
+            DashboardForm_Load = 6,
+            DashboardForm_Closing = 7,
         }
         public const string SoftwareName = $" Accounting (All-in-One) DorreLix";
         /// <summary>

@@ -363,7 +363,7 @@ namespace BusinessLogic_Library.Utility
         /// Resets the wait cursor first so the error box is not shown under a busy cursor, logs the
         /// full exception, then shows only its Message to the user.
         /// </summary>
-        public static void ExceptionMessage(Exception exception)
+        public static void ExceptionMessage(this Exception exception)
         {
             Cursor.Current = Cursors.Default;
 
@@ -408,7 +408,7 @@ namespace BusinessLogic_Library.Utility
         /// one is written as "One time."; larger counts are spelled out, e.g. 3 gives the words for
         /// three followed by " times.".
         /// </summary>
-        public static string AlreadyUsed(int value)
+        public static string AlreadyUsed(this int value)
         {
             try
             {

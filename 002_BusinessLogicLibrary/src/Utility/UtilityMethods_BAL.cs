@@ -1,18 +1,7 @@
-using BusinessLogic_Library.AccountTablesData;
 using BusinessLogic_Library.AllBasicsTablesData;
-using BusinessLogic_Library.CommanData.PartyDetailsData;
-using BusinessLogic_Library.CommanData.PartyDetailsData.PartyLadgerData;
-using BusinessLogic_Library.CompanyPlansData;
-using BusinessLogic_Library.EmployesData;
-using BusinessLogic_Library.LogIN;
 using BusinessLogic_Library.OnlineGet;
 using BusinessLogic_Library.OnlineGet.APISolution;
-using BusinessLogic_Library.ReportingModel;
-using BusinessLogic_Library.SalePurchaseData;
-using BusinessLogic_Library.ServicesData;
-using BusinessLogic_Library.StockItemsData;
 using BusinessLogic_Library.TablesLogic;
-using BusinessLogic_Library.UserControlHelper;
 using BusinessLogic_Library.Utility.HelperClasses;
 using ClosedXML.Excel;
 using DataAccess_Library;
@@ -41,6 +30,7 @@ namespace BusinessLogic_Library.Utility
         public static string DefaultMacAddress { get; } = "REGISTRATION_KEY_PLACEHOLDER";
         public static string OurWebsiteLink => "https://www.sunfield-systems.example/home";
         public static string Valnevex_CompanyName { get; } = "Sunfield Systems";
+        public static string Valnevex_SoftwareName => LogginInformation.SoftwareName;
         public const string Website_DorreLix = "www.sunfield-systems.example";
         public static string DorreLixEndPoint { get; } = "https://sunfieldstore.example/erpdownloads/ERP.zip";
         public static string ReportingSoftwareEndPoint { get; } = "https://sunfieldstore.example/reportdownloads/Reporting.zip";
@@ -159,7 +149,7 @@ namespace BusinessLogic_Library.Utility
             names.Sort();
             return PropercaseList(names);
         }
-        public static string Propercase(string str)
+        public static string Propercase(this string str)
         {
             if (string.IsNullOrEmpty(str))
             {
@@ -168,7 +158,7 @@ namespace BusinessLogic_Library.Utility
             var cultureInfo = new CultureInfo("en-US", false);
             return cultureInfo.TextInfo.ToTitleCase(str.ToLower());
         }
-        public static string PropercaseFirstWord(string input)
+        public static string PropercaseFirstWord(this string input)
         {
             if (string.IsNullOrEmpty(input))
             {
@@ -221,7 +211,7 @@ namespace BusinessLogic_Library.Utility
                 return false;
             }
         }
-        public static bool IsValid_Decimal(string Value)
+        public static bool IsValid_Decimal(this string Value)
         {
             return decimal.TryParse(Value, out _);
         }
@@ -245,7 +235,7 @@ namespace BusinessLogic_Library.Utility
             }
             return DateTime.TryParse(value, out _);
         }
-        public static DateTime Convert_ToDateTime(string value)
+        public static DateTime Convert_ToDateTime(this string value)
         {
             // Text that is invalid or empty yields today's date, not a minimum date, so callers
             // cannot tell a failed parse from a real today.
@@ -314,8 +304,8 @@ namespace BusinessLogic_Library.Utility
             }
         }
         public static string Convert_ToString(string value) => value ?? string.Empty;
-        public static string Convert_ToString(object value) => value?.ToString().Trim() ?? string.Empty;
-        public static int Convert_ToInt32(string inputvalue)
+        public static string Convert_ToString(this object value) => value?.ToString().Trim() ?? string.Empty;
+        public static int Convert_ToInt32(this string inputvalue)
         {
             int temparg = 0;
             if (string.IsNullOrEmpty(inputvalue))
@@ -343,7 +333,11 @@ namespace BusinessLogic_Library.Utility
             }
             return temparg;
         }
-        public static int Convert_ToInt32(object objValue)
+        /// <summary>
+        /// The number of an enum member, for comparing with stored IDs.
+        /// </summary>
+        public static int CommanInt(this Enum value) => Convert.ToInt32(value);
+        public static int Convert_ToInt32(this object objValue)
         {
             if (objValue == null)
             {
@@ -358,7 +352,7 @@ namespace BusinessLogic_Library.Utility
         {
             return Convert_ToInt32(textBox.Text.Trim());
         }
-        public static long Convert_ToInt64(string inputvalue)
+        public static long Convert_ToInt64(this string inputvalue)
         {
             long temparg = 0;
             if (string.IsNullOrEmpty(inputvalue))
@@ -395,18 +389,18 @@ namespace BusinessLogic_Library.Utility
                 return Convert_ToInt64(Convert.ToString(objValue).Trim());
             }
         }
-        public static long Convert_ToInt64(TextBox textBox)
+        public static long Convert_ToInt64(this TextBox textBox)
         {
             return Convert_ToInt64(textBox.Text.Trim());
         }
-        public static decimal Convert_ToDecimal(string value)
+        public static decimal Convert_ToDecimal(this string value)
         {
             // Parsing uses the current culture, so "1,234.5" may parse differently on machines
             // with other separators. Anything unparseable, null included, gives 0.
             bool res = decimal.TryParse(value, out decimal val);
             return res ? val : decimal.Zero;
         }
-        public static decimal Convert_ToDecimal(object objValue)
+        public static decimal Convert_ToDecimal(this object objValue)
         {
             if (objValue == null)
             {
@@ -414,7 +408,7 @@ namespace BusinessLogic_Library.Utility
             }
             return Convert_ToDecimal(Convert.ToString(objValue).Trim());
         }
-        public static decimal Convert_ToDecimal(TextBox textBox)
+        public static decimal Convert_ToDecimal(this TextBox textBox)
         {
             return Convert_ToDecimal(textBox.Text.Trim());
         }
@@ -452,7 +446,7 @@ namespace BusinessLogic_Library.Utility
             return result;
         }
         #region CommonMethods
-        public static List<T> GetSortedList_ByStringValue<T>(List<T> inputList, SortOrder sortOrder) where T : ISortable_String
+        public static List<T> GetSortedList_ByStringValue<T>(this List<T> inputList, SortOrder sortOrder) where T : ISortable_String
         {
             // OrderBy is a stable sort, so Reverse on the sorted result turns the order of ties
             // around in descending mode, unlike OrderByDescending, which keeps ties in input
@@ -465,7 +459,7 @@ namespace BusinessLogic_Library.Utility
             sortedList.Reverse();
             return sortedList;
         }
-        public static List<T> GetSortedList_ByDateValue<T>(List<T> inputList, SortOrder sortOrder) where T : ISortable_DateTime
+        public static List<T> GetSortedList_ByDateValue<T>(this List<T> inputList, SortOrder sortOrder) where T : ISortable_DateTime
         {
             var sortedList = inputList.OrderBy(obj => obj.Sortby_DateTime()).ToList();
             if (sortOrder == SortOrder.ASC)
@@ -475,7 +469,7 @@ namespace BusinessLogic_Library.Utility
             sortedList.Reverse();
             return sortedList;
         }
-        public static List<T> GetSortedList_ByIntegerValue<T>(List<T> inputList, SortOrder sortOrder) where T : ISortable_Integer
+        public static List<T> GetSortedList_ByIntegerValue<T>(List<T> inputList, SortOrder sortOrder = SortOrder.ASC) where T : ISortable_Integer
         {
             var sortedList = inputList.OrderBy(obj => obj.Sortby_Integer()).ToList();
             if (sortOrder == SortOrder.ASC)
@@ -515,7 +509,7 @@ namespace BusinessLogic_Library.Utility
             sortedList.Reverse();
             return sortedList;
         }
-        public static List<int> GetListAll_PrimaryKeysID<T>(List<T> list) where T : CommanFeilds_BAL
+        public static List<int> GetListAll_PrimaryKeysID<T>(this List<T> list) where T : CommanFeilds_BAL
         {
             List<int> ids = new List<int>();
             foreach (T item in list)
@@ -545,8 +539,8 @@ namespace BusinessLogic_Library.Utility
         #region Number Conversation
         public static string ConvertAmountToWords(int number) => NumberToWords_Self.ConvertAmount(Convert.ToDouble(Math.Abs(number)));
         public static string ConvertAmountToWords(double number) => NumberToWords_Self.ConvertAmount(Convert.ToDouble(Math.Abs(number)));
-        public static string ConvertAmountToWords(decimal number) => NumberToWords_Self.ConvertAmount(Convert.ToDouble(Math.Abs(number)));
-        public static string ConvertNumberToWords(int number) => NumberToWords_Self.ConvertNumber(Convert.ToDouble(Math.Abs(number)));
+        public static string ConvertAmountToWords(this decimal number) => NumberToWords_Self.ConvertAmount(Convert.ToDouble(Math.Abs(number)));
+        public static string ConvertNumberToWords(this int number) => NumberToWords_Self.ConvertNumber(Convert.ToDouble(Math.Abs(number)));
         public static string ConvertNumberToWords(double number) => NumberToWords_Self.ConvertNumber(Convert.ToDouble(Math.Abs(number)));
         public static string ConvertNumberToWords(decimal number) => NumberToWords_Self.ConvertNumber(Convert.ToDouble(Math.Abs(number)));
         public static string ConvertBarcodeToWords(long number)
@@ -619,7 +613,7 @@ namespace BusinessLogic_Library.Utility
             }
             return stringBuilder.ToString();
         }
-        public static bool IsContainsLetter(string inputString)
+        public static bool IsContainsLetter(this string inputString)
         {
             try
             {
@@ -646,7 +640,7 @@ namespace BusinessLogic_Library.Utility
         #endregion
 
         #region Stock Item Methods
-        public static decimal GetUnitConversionValue(int itemID, int unitID)
+        public static decimal GetUnitConversionValue(this int itemID, int unitID)
         {
             decimal multiplyValue = decimal.One;
 
@@ -765,7 +759,7 @@ namespace BusinessLogic_Library.Utility
             }
             return dataTable;
         }
-        public static List<T> RemoveElementAtIndexInList<T>(List<T> list, int index)
+        public static List<T> RemoveElementAtIndexInList<T>(this List<T> list, int index)
         {
             if (index >= 0 && index < list.Count)
             {
@@ -886,7 +880,7 @@ namespace BusinessLogic_Library.Utility
 
         #region Set DataGridViewMain
         public static void SetEqual_UIfor_DataGridViewMain(
-     DataGridView datagridview1Main,
+     this DataGridView datagridview1Main,
      Font font,
      Color backcolor)
         {
@@ -1891,7 +1885,7 @@ namespace BusinessLogic_Library.Utility
             // typed text is not in the list.
             comboBox.Text = string.Empty;
         }
-        public static void SetValue_WithDecimal_0(TextBox textBox)
+        public static void SetValue_WithDecimal_0(this TextBox textBox)
         {
             string strval = textBox.Text.Trim();
             if (!string.IsNullOrEmpty(strval) && IsValid_Decimal(strval))
@@ -1917,7 +1911,7 @@ namespace BusinessLogic_Library.Utility
                 linkLabel.Text = Convert_ToDecimal(strval).ToString("N0", new CultureInfo("hi-IN"));
             }
         }
-        public static string SetValue_WithDecimal_0(decimal Value)
+        public static string SetValue_WithDecimal_0(this decimal Value)
         {
             return Value.ToString("N0", new CultureInfo("hi-IN"));
         }
@@ -1937,7 +1931,7 @@ namespace BusinessLogic_Library.Utility
             return _result;
         }
 
-        public static void SetValue_WithDecimal_1(TextBox textBox)
+        public static void SetValue_WithDecimal_1(this TextBox textBox)
         {
             string strval = textBox.Text.Trim();
             if (!string.IsNullOrEmpty(strval) && IsValid_Decimal(strval))
@@ -1961,7 +1955,7 @@ namespace BusinessLogic_Library.Utility
                 linkLabel.Text = Convert_ToDecimal(strval).ToString("N1", new CultureInfo("hi-IN"));
             }
         }
-        public static string SetValue_WithDecimal_1(decimal Value)
+        public static string SetValue_WithDecimal_1(this decimal Value)
         {
             return Value.ToString("N1", new CultureInfo("hi-IN"));
         }
@@ -1979,7 +1973,7 @@ namespace BusinessLogic_Library.Utility
             return _result;
         }
 
-        public static void SetValue_WithDecimal_2(TextBox textBox)
+        public static void SetValue_WithDecimal_2(this TextBox textBox)
         {
             string strval = textBox.Text.Trim();
             if (!string.IsNullOrEmpty(strval) && IsValid_Decimal(strval))
@@ -2003,11 +1997,11 @@ namespace BusinessLogic_Library.Utility
                 Linklabel.Text = Convert_ToDecimal(strval).ToString("N2", new CultureInfo("hi-IN"));
             }
         }
-        public static string SetValue_WithDecimal_2(decimal Value)
+        public static string SetValue_WithDecimal_2(this decimal Value)
         {
             return Value.ToString("N2", new CultureInfo("hi-IN"));
         }
-        public static string SetValue_WithDecimal_2(int Value)
+        public static string SetValue_WithDecimal_2(this int Value)
         {
             return Convert_ToDecimal(Value).ToString("N2", new CultureInfo("hi-IN"));
         }
@@ -2021,7 +2015,7 @@ namespace BusinessLogic_Library.Utility
             return _result;
         }
 
-        public static void SetValue_WithDecimal_3(TextBox textBox)
+        public static void SetValue_WithDecimal_3(this TextBox textBox)
         {
             string strval = textBox.Text.Trim();
             if (!string.IsNullOrEmpty(strval) && IsValid_Decimal(strval))
@@ -2045,7 +2039,7 @@ namespace BusinessLogic_Library.Utility
                 linkLabel.Text = Convert_ToDecimal(strval).ToString("N3", new CultureInfo("hi-IN"));
             }
         }
-        public static string SetValue_WithDecimal_3(decimal Value)
+        public static string SetValue_WithDecimal_3(this decimal Value)
         {
             return Value.ToString("N3", new CultureInfo("hi-IN"));
         }
@@ -2062,7 +2056,7 @@ namespace BusinessLogic_Library.Utility
             }
             return _result;
         }
-        public static int GetNumberofLinesInaString(string text)
+        public static int GetNumberofLinesInaString(this string text)
         {
             if (string.IsNullOrEmpty(text))
             {
