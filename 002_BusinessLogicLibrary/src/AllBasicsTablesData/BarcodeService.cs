@@ -8,6 +8,7 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms.VisualStyles;
 using BusinessLogic_Library.Utility.UI_Settings;
+using BusinessLogic_Library.AllInventoryTablesBAL;
 
 namespace BusinessLogic_Library.AllBasicsTablesData
 {

@@ -1,4 +1,5 @@
 using BusinessLogic_Library.Utility;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,3 +1,4 @@
+using BusinessLogic_Library.AllInventoryTablesBAL;
 using BusinessLogic_Library.Utility;
 using DataAccess_Library.BacisTables;
 using System;

@@ -9,7 +9,7 @@ namespace BusinessLogic_Library.TablesLogic
     {
         public static List<AVT_DataModel> GetAllVoucher_Enteries()
         {
-            return AvtDataModel_Service.GetAllVoucherEnteries(unionwithObP_Opbalance:false);
+            return AvtDataModel_Service.GetAllVoucherEnteries(IsaddClosing:false);
         }
         public static DateTime GetAllVouchers_MaxDate()
         {

@@ -1,5 +1,6 @@
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.Utility;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 using System;
 using System.Collections.Generic;
 

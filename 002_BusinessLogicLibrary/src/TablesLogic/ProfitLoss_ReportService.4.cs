@@ -45,8 +45,8 @@ namespace BusinessLogic_Library.TablesLogic
             {
                 // Purchase bill discounts reduce the debit side and sale bill discounts reduce the
                 // credit side, e.g. debit 1000 with purchase discount 50 gives 950.
-                decimal PurDiscount = LogginInformation.PurchaseVoucher_MainList.Where(x1 => x1.LedgerID == item.Key).ToList().Sum(x => x.BillDiscountAmount);
-                decimal SaleDiscount = LogginInformation.SaleVoucher_MainList.Where(x1 => x1.LedgerID == item.Key).ToList().Sum(x => x.BillDiscountAmount);
+                decimal PurDiscount = LogginInformation.PurchaseVoucher_MainList.Where(x1 => x1.PurchaseLedgerID == item.Key).ToList().Sum(x => x.BillDiscountAmount);
+                decimal SaleDiscount = LogginInformation.SaleVoucher_MainList.Where(x1 => x1.SalesLedgerID == item.Key).ToList().Sum(x => x.BillDiscountAmount);
                 ReportBalancesBreakup_D obj = new ReportBalancesBreakup_D() { ID = item.Key, Debit = item.Debit - PurDiscount, Credit = item.Credit - SaleDiscount, ISGroup = false, ISLedger = true };
                 // Balance is debit minus credit, so a positive value means a net debit.
                 obj.Balance = obj.Debit - obj.Credit;

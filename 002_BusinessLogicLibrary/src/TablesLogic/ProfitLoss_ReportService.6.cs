@@ -107,9 +107,9 @@ namespace BusinessLogic_Library.TablesLogic
             {
                 // Each ledger scans the whole purchase and sale voucher lists, so the work grows
                 // with ledgers times vouchers.
-                decimal PurchaseBilldiscount = LogginInformation.PurchaseVoucher_MainList.ToList().Where(buc => buc.DebitLedgerID == item.key).Sum(x => x.BillDiscountAmount);
+                decimal PurchaseBilldiscount = LogginInformation.PurchaseVoucher_MainList.ToList().Where(buc => buc.PurchaseLedgerID == item.key).Sum(x => x.BillDiscountAmount);
 
-                decimal SaleBillDiscountAmount = LogginInformation.SaleVoucher_MainList.ToList().Where(bud => bud.CreditLedgerID == item.key).Sum(x => x.BillDiscountAmount);
+                decimal SaleBillDiscountAmount = LogginInformation.SaleVoucher_MainList.ToList().Where(bud => bud.SalesLedgerID == item.key).Sum(x => x.BillDiscountAmount);
 
 
 
