@@ -9,7 +9,7 @@ namespace BusinessLogic_Library.TablesLogic
     {
         public static List<AVT_DataModel> GetAllVoucher_Enteries()
         {
-            return AvtDataModel_Service.GetAllVoucherEnteries(IsaddClosing:false);
+            return AvtDataModel_Service.GetAllVoucherEnteries(IsaddClosing: false, IsaddOpening: true);
         }
         public static DateTime GetAllVouchers_MaxDate()
         {

@@ -21,7 +21,7 @@ namespace BusinessLogic_Library.TablesLogic
                 return new List<AVT_DataModel>();
             }
 
-            List<AVT_DataModel> alltable_entries_list = AvtDataModel_Service.GetAllVoucherEnteries();
+            List<AVT_DataModel> alltable_entries_list = AvtDataModel_Service.GetAllVoucherEnteries(IsaddOpening: true);
             List<AVT_DataModel> alltable_entries_list_sorted = UtilityMethods_BAL.GetSortedList_ByDateValue(alltable_entries_list, SortOrder.ASC);
 
             List<AVT_DataModel> alltable_entries_list_sorted_balList = new List<AVT_DataModel>();
@@ -165,8 +165,8 @@ namespace BusinessLogic_Library.TablesLogic
                         CreditAmt_Total += (Math.Abs(item.CreditAmount));
                         firstCall = false;
                         // Opening amounts are only taken from the first row, and only when its
-                        // LedgerName is exactly "Opening Balance".
-                        if(item.LedgerName == "Opening Balance")
+                        // VoucherName is exactly "Opening Balance".
+                        if(item.VoucherName == "Opening Balance")
                         {
                             Opening_DebitAmount = item.DebitAmount;
                             Opening_CreditAmount = item.CreditAmount;

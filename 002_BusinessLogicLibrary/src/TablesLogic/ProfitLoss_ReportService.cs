@@ -247,8 +247,8 @@ namespace BusinessLogic_Library.TablesLogic
                 {
                     ID = NetProfitID,
                     Name = NetProfitName,
-                    Debit = 0,
-                    Credit = Math.Round(Math.Abs(netBalance), 2)
+                    Debit = Math.Round(Math.Abs(netBalance), 2),
+                    Credit = 0
                 });
             }
             else if (netBalance < 0) // Net Loss
@@ -257,8 +257,8 @@ namespace BusinessLogic_Library.TablesLogic
                 {
                     ID = NetLossID,
                     Name = NetLossName,
-                    Debit = Math.Round(Math.Abs(netBalance), 2),
-                    Credit = 0
+                    Debit = 0,
+                    Credit = Math.Round(Math.Abs(netBalance), 2)
                 });
             }
 
