@@ -6,9 +6,9 @@ Answers, under /api/ (the program's CloudApiBaseUrl setting points here):
   GET  /api/ApiConfig/ApiKey          the API key the program then sends as x-api-key on every call below
   POST /api/License/Validate          LicenseRequest -> LicenseResponse; always refuses (Status "Invalid",
                                       no expiry, no offline use); no licence is ever issued
-  GET  /api/MetaSettings              MetaSettingsModel: blob storage on Azurite, latest versions, links
-  POST /api/OfflineSync               OfflineSyncRequest -> OfflineSyncResponse; stores each record
-  GET  /api/StringMessage/HelloUsers?userName=NAME
+  GET  /api/MetaSettings/Get          MetaSettingsModel: blob storage on Azurite, latest versions, links
+  POST /api/OfflineSync/Post          OfflineSyncRequest -> OfflineSyncResponse; stores each record
+  GET  /api/Message/HelloUsers?userName=NAME
                                       ApiModels (Message, Status, Timestamp): greeting for the user
 and outside /api/ (the CloudStoreBaseUrl and VendorWebsiteUrl settings point here):
   GET  /erpdownloads/ERP.zip          the program's package ("check for updates" downloads it)
@@ -235,10 +235,10 @@ class Handler(BaseHTTPRequestHandler):
         st = self.state
         if path == "/api/apiconfig/apikey":
             self.send_json(200, {"apiKey": st.api_key, "status": "Success", "timestamp": utc_now()})
-        elif path == "/api/metasettings":
+        elif path == "/api/metasettings/get":
             if self.api_key_ok():
                 self.send_json(200, st.meta_settings())
-        elif path == "/api/stringmessage/hellousers":
+        elif path == "/api/message/hellousers":
             if self.api_key_ok():
                 name = (query.get("userName") or query.get("username") or [""])[0].strip()
                 hour = datetime.datetime.now().hour
@@ -280,7 +280,7 @@ class Handler(BaseHTTPRequestHandler):
                 "ServerTime": utc_now(),
                 "Fingerprint": req.get("Fingerprint"),
             })
-        elif path == "/api/offlinesync":
+        elif path == "/api/offlinesync/post":
             if not self.api_key_ok():
                 return
             req = self.read_body()
