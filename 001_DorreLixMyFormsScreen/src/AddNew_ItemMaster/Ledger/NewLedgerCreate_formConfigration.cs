@@ -150,9 +150,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
                     int FormNameSelect = (int)FormNameSelect_User_ConfigrationSettings_Enum.NewLedgerCreate_form;
                     List<ConfigrationsSettings_D> settingsSaves = new List<ConfigrationsSettings_D>
                 {
-                    ConfigrationSettings_Service.GetUpdateData(FormId: FormNameSelect, SN: (int)AllDataSettings_UI_NewLedger_Enum.IsAutoCapsLockOn_theName, "", Settings: AutoCapsLockOn_theName),
-                    ConfigrationSettings_Service.GetUpdateData(FormNameSelect, (int)AllDataSettings_UI_NewLedger_Enum.IsResetAcGroup, "", Settings: ResetAcGroup),
-                    ConfigrationSettings_Service.GetUpdateData(FormNameSelect, (int)AllDataSettings_UI_NewLedger_Enum.DefaultLedgerAcGroupID, Setting_ID:DefaultLedgerAcGroupID),
+                    ConfigrationSettings_Service.GetUpdateData(FormId: FormNameSelect, SN: (int)UI_Settings.UI_LedgersAddNew.ConfigrationEnum.AutoCapsLockOnTheName1, "", Settings: AutoCapsLockOn_theName),
+                    ConfigrationSettings_Service.GetUpdateData(FormNameSelect, (int)UI_Settings.UI_LedgersAddNew.ConfigrationEnum.ResetAcGroup2, "", Settings: ResetAcGroup),
+                    ConfigrationSettings_Service.GetUpdateData(FormNameSelect, (int)UI_Settings.UI_LedgersAddNew.ConfigrationEnum.DefaultAcGroupIndex, Setting_ID:DefaultLedgerAcGroupID),
 
                 };
                      // If this throws, Closefunction is skipped and the dialog stays open after
