@@ -1,22 +1,12 @@
 namespace DorreLix.MyFormsScreen.Dashbord
 {
     using BusinessLogic_Library;
-    using BusinessLogic_Library.AddTableInformation;
     using BusinessLogic_Library.AllBasicsTablesData;
-    using BusinessLogic_Library.CloudDataUploader;
-    using BusinessLogic_Library.ControlDataBoundCollection;
-    using BusinessLogic_Library.FixAllTableDatas;
     using BusinessLogic_Library.OnlineGet.APISolution;
-    using BusinessLogic_Library.OnlineGet.LicensingSystem.Models_And_View_Models;
-    using BusinessLogic_Library.Print_dll;
     using BusinessLogic_Library.Utility;
     using BusinessLogic_Library.Utility.MyUIinputBoxesAndDesigns;
     using DorreLix.BasicUtility;
-    using DorreLix.BasicUtility.Reports;
-    using DorreLix.Forms;
     using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-    using DorreLix.MyFormsScreen.TransactionForms.MaterialCentres;
-    using DorreLix.MyFormsScreen.TransactionForms.MaterialCentres.BuildAsType_UI;
     using DorreLix.Properties;
     using System;
     using System.Collections.Generic;
@@ -28,6 +18,7 @@ namespace DorreLix.MyFormsScreen.Dashbord
     using System.Text.RegularExpressions;
     using System.Threading.Tasks;
     using System.Windows.Forms;
+    using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
     public partial class DashbordMain_form : TempleteMainform_form
     {

@@ -8,18 +8,9 @@ using BusinessLogic_Library.OnlineGet.APISolution;
 using BusinessLogic_Library.Utility;
 using BusinessLogic_Library.Utility.MyUIinputBoxesAndDesigns;
 using DorreLix.BasicUtility;
-using DorreLix.MyFormsScreen.Cash_Bank_Reports;
-using DorreLix.MyFormsScreen.CashMemo;
-using DorreLix.MyFormsScreen.Configration_Others;
-using DorreLix.MyFormsScreen.Employee_Management;
 using DorreLix.MyFormsScreen.FinacialStatments;
 using DorreLix.MyFormsScreen.FinacialStatments.LedgerDetail;
-using DorreLix.MyFormsScreen.Ledgers;
-using DorreLix.MyFormsScreen.Online_Shopping_App_Website;
-using DorreLix.MyFormsScreen.OtherVouchers;
 using DorreLix.MyFormsScreen.Valnevex;
-using DorreLix.MyFormsScreen.Service.ServiceVouchers;
-using DorreLix.MyFormsScreen.Stock_Item_Wise_Reports;
 using DorreLix.MyFormsScreen.Vouchers.Contra;
 using DorreLix.MyFormsScreen.Vouchers.Discounts_Offers_Vouchers;
 using DorreLix.MyFormsScreen.Vouchers.InterstCalculater;
@@ -32,6 +23,7 @@ using DorreLix.MyFormsScreen.Vouchers.Reciept;
 using DorreLix.MyFormsScreen.Vouchers.Sale;
 using DorreLix.MyFormsScreen.Vouchers.Sale_Return;
 using DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 namespace DorreLix.MyFormsScreen.Dashbord
 {
     public partial class DashbordMain_form : DorreLix.MyFormsScreen.Basic_Foundation_Forms.TempleteMainform_form

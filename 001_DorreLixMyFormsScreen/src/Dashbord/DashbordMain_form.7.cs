@@ -2,7 +2,6 @@ using System;
 using System.Management;
 using System.Windows.Forms;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using BusinessLogic_Library.UtilityClasses;
 using BusinessLogic_Library.Utility;
 
 namespace DorreLix.MyFormsScreen.Dashbord

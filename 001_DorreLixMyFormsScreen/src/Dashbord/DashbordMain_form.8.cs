@@ -1,9 +1,4 @@
-using DorreLix.myCustomClasses;
-using DorreLix.MyFormsScreen.AdminSetting;
-using DorreLix.MyFormsScreen.MasterForms;
-using DorreLix.MyFormsScreen.Reports;
 using DorreLix.MyFormsScreen.UtilityForms;
-using DorreLix.MyFormsScreen.Voucher;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

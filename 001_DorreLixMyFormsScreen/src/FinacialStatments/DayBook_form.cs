@@ -28,6 +28,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using VoucherEnum = BusinessLogic_Library.AllBasicsTablesData.UsersCompanyFormsActivity_EnumValues;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.FinacialStatments
 {

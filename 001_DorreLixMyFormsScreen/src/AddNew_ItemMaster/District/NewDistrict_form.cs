@@ -2,7 +2,6 @@ using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.TablesLogic;
 using BusinessLogic_Library.Utility;
 using DorreLix.BasicUtility;
-using DorreLix.MyFormsScreen.AddNew_ItemMaster.ProductCategory;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.State;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using DorreLix.Properties;

@@ -8,8 +8,9 @@ using BusinessLogic_Library;
 using BusinessLogic_Library.Utility;
 using DorreLix.BasicUtility;
 using BusinessLogic_Library.GarleDex;
-using static BusinessLogic_Library.AllBasicsTablesData;
+using BusinessLogic_Library.AllBasicsTablesData;
 using System.Drawing;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
 {

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using BusinessLogic_Library.AllBasicsTablesData;
-using BusinessLogic_Library.Master;
 using BusinessLogic_Library.Utility;
 using DorreLix.BasicUtility;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;

@@ -1,6 +1,5 @@
 using System;
 using BusinessLogic_Library.Utility;
-using BusinessLogic_Library.Utility.Print_BAL;
 using BusinessLogic_Library.AllBasicsTablesData;
 using DorreLix.BasicUtility;
 using DorreLix.MyFormsScreen.Reporting.ReportBasicClasses;

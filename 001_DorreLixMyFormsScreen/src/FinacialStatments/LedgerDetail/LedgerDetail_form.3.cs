@@ -18,11 +18,7 @@ using DorreLix;
 using DorreLix.BasicUtility;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 
-using DorreLix.MyFormsScreen.Customer;
-using DorreLix.MyFormsScreen.FinishGoods;
 using DorreLix.MyFormsScreen.FinacialStatments.LedgerDetail.LedgerReports;
-using DorreLix.MyFormsScreen.RawMatrial;
-using DorreLix.MyReportManageSpace;
 using DorreLix.MyFormsScreen.Reporting.ReportBasicClasses;
 
 

@@ -1,25 +1,7 @@
-using DorreLix.Classes.DataBase;
-using DorreLix.Crystal_Report;
-using DorreLix.CustomControls.BarControls;
-using DorreLix.DataSetReport;
-using DorreLix.Models;
 using DorreLix.MyFormsScreen;
-using DorreLix.MyFormsScreen.Acc_Detail.PartyStatements;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using DorreLix.Repositories.AccountDetail.Query_Repo;
-using DorreLix.Repositories.Invoice.Query_Repo;
-using DorreLix.Repositories.Master_Detail;
-using DorreLix.Repositories.Report_Repo;
-using DorreLix.Repositories.Repo_AccoundDetail.PartyStatements;
-using DorreLix.Repositories.Repo_AccoundDetail.PartyTypeStatements;
-using DorreLix.Repositories.Repo_TransactionDetail.Invoice;
-using DorreLix.Repositories.Repo_TransactionDetail.Ledger;
-using DorreLix.Repositories.Specific_Repo;
-using DorreLix.ReportDesign.Acc_Reports.PartyStatements;
-using DorreLix.ReportDesign.Invoice_Report.Invoice_report;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using static DorreLix.MyFormsScreen.Purchase.Purchase_form;
 namespace DorreLix.MyFormsScreen.FinacialStatments.LedgerDetail
 {
     public partial class LedgerDetail_form : TempleteSubformNewCreation_form

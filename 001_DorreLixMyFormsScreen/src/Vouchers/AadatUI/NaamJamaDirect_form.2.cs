@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.TablesLogic;
 using BusinessLogic_Library.Utility;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
 {

@@ -3,12 +3,9 @@ using BusinessLogic_Library.TablesLogic;
 using BusinessLogic_Library.Utility;
 using CrystalDecisions.CrystalReports.Engine;
 using DorreLix.BasicUtility;
-using DorreLix.Forms_Utility;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using DorreLix.MyFormsScreen.Masters.Accounts;
 using DorreLix.MyFormsScreen.Reporting.ReportBasicClasses;
 using DorreLix.MyFormsScreen.Vouchers.Payment.Reports;
-using DorreLix.MyFormsScreen.Vouchers.Receipt.Reports;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -18,6 +15,7 @@ using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using static BusinessLogic_Library.Utility.UtilityMethods_BAL;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
 {

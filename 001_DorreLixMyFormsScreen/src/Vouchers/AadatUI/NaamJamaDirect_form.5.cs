@@ -11,6 +11,7 @@ using BusinessLogic_Library.TablesLogic;
 using BusinessLogic_Library.Utility;
 using DorreLix.BasicUtility;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
 {

@@ -1,6 +1,7 @@
 using BusinessLogic_Library.Utility;
 using System;
 using System.Windows.Forms;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
 {

@@ -8,11 +8,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using BusinessLogic_Library.AllBasicsTablesData;
-using BusinessLogic_Library.AllBasicsTablesData.Methods;
-using BusinessLogic_Library.AllMyReportFormats;
-using BusinessLogic_Library.MyCrystalReport;
 using BusinessLogic_Library.Utility;
 using BusinessLogic_Library.Utility.MyUIinputBoxesAndDesigns;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
 {

@@ -8,6 +8,8 @@ using BusinessLogic_Library.Utility;
 using DorreLix.BasicUtility;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using BusinessLogic_Library;
+using AllBasicsTablesData = BusinessLogic_Library.AllBasicsTablesData;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
 {

@@ -17,6 +17,7 @@ using DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using DorreLix.MyFormsScreen.Reporting.ReportBasicClasses;
 using DorreLix.MyFormsScreen.Vouchers.Contra.ContraVoucherReports;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Contra
 {

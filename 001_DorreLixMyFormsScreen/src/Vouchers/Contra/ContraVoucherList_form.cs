@@ -9,7 +9,6 @@ using DorreLix.BasicUtility;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using DorreLix.MyFormsScreen.Reporting;
 using DorreLix.MyFormsScreen.Reporting.ReportBasicClasses;
-using DorreLix.MyFormsScreen.Vouchers.Contra.ContraVoucherReports;
 
 
 namespace DorreLix.MyFormsScreen.Vouchers.Contra

@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using DorreLix.BasicUtility;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.Utility;
-using BusinessLogic_Library.AllReportsOptions;
-using BusinessLogic_Library.Report_CL;
 
 namespace DorreLix.MyFormsScreen.Vouchers.InterstCalculater
 {

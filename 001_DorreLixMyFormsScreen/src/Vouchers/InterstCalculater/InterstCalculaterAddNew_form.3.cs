@@ -12,6 +12,7 @@ using System.Data;
 using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 namespace DorreLix.MyFormsScreen.Vouchers.InterstCalculater
 {
     public partial class InterstCalculaterAddNew_form : TempleteSubformNewCreation_form

@@ -5,6 +5,7 @@ using DorreLix.Properties;
 using DorreLix.BasicUtility;
 using System.Drawing;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Journal
 { 

@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
-using DorreLix.MyFormsScreen.Reporting.Inventory_SalesPurchase_Reports;
 using System.Drawing;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.TablesLogic;
 using BusinessLogic_Library.Utility;
-using BusinessLogic_Library.Connection_String;
 using System.Data.SqlClient;
 using System.Data;
 using DorreLix.BasicUtility;
@@ -20,6 +18,7 @@ using System.Threading.Tasks;
 using DorreLix.MyFormsScreen.Reporting;
 using DorreLix.MyFormsScreen.Reporting.ReportBasicClasses;
 using DorreLix.MyFormsScreen.Vouchers.Payment.Reports;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Payment
 {

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using BusinessLogic_Library.Utility;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Payment
 {

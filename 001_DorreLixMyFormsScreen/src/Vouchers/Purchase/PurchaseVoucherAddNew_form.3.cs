@@ -11,6 +11,7 @@ using BusinessLogic_Library.Utility;
 using BusinessLogic_Library.AllBasicsTablesData;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using DorreLix.BasicUtility;
+using TablesLogic = BusinessLogic_Library.TablesLogic;
 
 
 namespace DorreLix.MyFormsScreen.Vouchers.Purchase

@@ -4,12 +4,8 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using BusinessLogic_Library.AllBasicsTablesData;
-using BusinessLogic_Library.AllBasicsTablesData.APITablesClasses.ApiRequest;
-using BusinessLogic_Library.AllBasicsTablesData.APITablesClasses.ApiResponce;
 using BusinessLogic_Library.Utility;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using DorreLix.Utiltiy_User_Controls;
-using DorreLix.Utiltiy_User_Controls.BasicControls;
 using Microsoft.VisualBasic;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Purchase

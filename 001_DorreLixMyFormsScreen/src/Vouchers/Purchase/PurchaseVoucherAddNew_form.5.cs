@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using BusinessLogic_Library.Utility;
 using BusinessLogic_Library.AllBasicsTablesData;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Purchase
 {

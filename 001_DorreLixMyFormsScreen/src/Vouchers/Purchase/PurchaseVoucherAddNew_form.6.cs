@@ -8,6 +8,7 @@ using BusinessLogic_Library.AllBasicsTablesData;
 
 using DorreLix.MyFormsScreen.Reporting.ReportBasicClasses;
 using DorreLix.BasicUtility;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Purchase
 {

@@ -1,5 +1,4 @@
 using BusinessLogic_Library.AllBasicsTablesData;
-using BusinessLogic_Library.CommanForms;
 using BusinessLogic_Library.Utility;
 using DorreLix.BasicUtility;
 using Microsoft.VisualBasic;
@@ -9,12 +8,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Linq;
-using BusinessLogic_Library.AlldataTables_CompleteInformation;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockItem;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using BusinessLogic_Library.BAL;
-using BusinessLogic_Library.Common;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Purchase
 {

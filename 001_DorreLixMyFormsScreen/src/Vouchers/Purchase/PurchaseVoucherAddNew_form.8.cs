@@ -3,11 +3,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using BusinessLogic_Library.AllBasicsTablesData;
-using BusinessLogic_Library.AllBasicsTablesData.AccountingFormula.VoucherFormula;
 using BusinessLogic_Library.Utility;
-using BusinessLogic_Library.Utility.BasicOperations;
 using DorreLix.BasicUtility;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 
 

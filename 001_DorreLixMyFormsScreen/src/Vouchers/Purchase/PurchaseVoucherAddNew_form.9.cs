@@ -2,10 +2,7 @@ using System;
 using System.Windows.Forms;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.Utility;
-using BusinessLogic_Library.Purchase.Vouchers;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using DorreLix.RegularClasses;
-using DorreLix.MyFormsScreen.BillDistribution;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Purchase
 {

@@ -2,10 +2,7 @@ using BusinessLogic_Library;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.TablesLogic;
 using BusinessLogic_Library.Utility;
-using DorreLix.BasicMethods;
 using DorreLix.BasicUtility;
-using DorreLix.BasicUtility.Printing;
-using DorreLix.BasicUtility.UI_ControlsFunction;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -14,6 +11,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using static BusinessLogic_Library.Utility.UtilityMethods_BAL;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Purchase
 {

@@ -6,7 +6,6 @@ using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.Utility;
 using BusinessLogic_Library.Utility.UI_Settings;
 using DorreLix.BasicUtility;
-using DorreLix.MyUtilityForms;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -14,7 +14,6 @@ using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using DorreLix.MyFormsScreen.Vouchers.Purchase;
 
 using BusinessLogic_Library.AllBasicsTablesData;
-using BusinessLogic_Library.SaleBillentryClasses;
 using BusinessLogic_Library.Utility;
 using Microsoft.VisualBasic;
 

@@ -11,6 +11,7 @@ using DorreLix.BasicUtility;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using DorreLix.MyFormsScreen.Reporting.ReportBasicClasses;
 using DorreLix.MyFormsScreen.Vouchers.Purchase.Reports;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Purchase
 {

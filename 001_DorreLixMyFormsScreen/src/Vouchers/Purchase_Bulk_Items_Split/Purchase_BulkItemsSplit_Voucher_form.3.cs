@@ -7,9 +7,9 @@ using System.Windows.Forms;
 using BusinessLogic_Library;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.Utility;
-using DorreLix.Views_Forms;
 using System.Management;
-using ControlLibrary.ComboBoxesAndButtons;
+using AllBasicsTablesData = BusinessLogic_Library.AllBasicsTablesData;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
 	{

@@ -8,8 +8,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.Utility;
-using DorreLix.ReportForms;
-using DorreLix.MyFormsScreen.Voucher_Types;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using CrystalDecisions.ReportSource;
 

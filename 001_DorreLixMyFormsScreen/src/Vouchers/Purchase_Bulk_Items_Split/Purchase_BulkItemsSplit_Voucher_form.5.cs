@@ -1,7 +1,5 @@
 using BusinessLogic_Library.AllBasicsTablesData;
-using BusinessLogic_Library.CompanySettingsValues;
 
-using BusinessLogic_Library.TableAttributes;
 using BusinessLogic_Library.TablesLogic;
 using BusinessLogic_Library.Utility;
 using DorreLix.BasicUtility;

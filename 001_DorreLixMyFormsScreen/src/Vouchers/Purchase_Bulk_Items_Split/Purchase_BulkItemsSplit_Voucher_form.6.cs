@@ -14,6 +14,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DorreLix.BasicUtility;
 using DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split.Reports;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
 {

@@ -8,11 +8,7 @@ using BusinessLogic_Library.Utility;
 using BusinessLogic_Library.Utility.UI_Settings;
 using BusinessLogic_Library;
 using BusinessLogic_Library.AllBasicsTablesData;
-using ErpWinFormClient_2024.Printing_Reports.AllReports_form2;
-using ErpWinFormClient_2024.Printing_Reports.Reports;
 using System.Data.SqlClient;
-using DorreLix.ValidationAndTools;
-using DorreLix.ToolsandDataBase;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
 {

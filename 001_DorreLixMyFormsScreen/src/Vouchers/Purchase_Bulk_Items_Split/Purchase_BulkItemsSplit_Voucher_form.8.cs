@@ -1,13 +1,12 @@
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.Utility;
-using BusinessLogic_Library.Utility.BarcodeMaker;
 using DorreLix.BasicUtility;
-using DorreLix.DBFolder.DocumentScaning;
 using System;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
 {

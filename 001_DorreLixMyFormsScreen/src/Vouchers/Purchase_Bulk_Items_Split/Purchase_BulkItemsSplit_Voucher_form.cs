@@ -1,12 +1,7 @@
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.Utility;
-using DorreLix.BasicClasses.ColorConfiguration;
 using DorreLix.BasicUtility;
-using DorreLix.BasicVouchers;
-using DorreLix.Basics_New;
-using DorreLix.MyForms;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using DorreLix.MyFormsScreen.Master_Details;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -14,6 +9,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 
 namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
@@ -158,6 +154,18 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
         public bool IsNewRecord { get; set; }
         public bool IsUpdateRecord { get; set; }
         private int BarCodeMain_NewID { get; set; }
+
+        /// <summary>
+        /// Set by Purchase_BulkItemsSplit_VoucherAddNew_formConfigration when settings are saved;
+        /// read and cleared after that dialog closes.
+        /// </summary>
+        public static bool IsConfigrationChanged { get; set; }
+        /// <summary>
+        /// Filled by GetDataPurchaseVoucher_Popupform with the chosen purchase bill; read and
+        /// cleared after the popup closes.
+        /// </summary>
+        public static PurchaseVocMain_D PurchaseVocMain_forGetData { get; set; } = new PurchaseVocMain_D();
+        public static List<PurchaseVocDetail_D> PurchaseVocDetailData_forGetData { get; set; } = new List<PurchaseVocDetail_D>();
 
         #region PictureBox and Barcode 
 

@@ -1,13 +1,7 @@
 using BusinessLogic_Library.AllBasicsTablesData;
-using BusinessLogic_Library.AllInventoryData;
-using BusinessLogic_Library.AllQRCodeDetails;
 using BusinessLogic_Library.Utility;
 using DorreLix.BasicUtility;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using DorreLix.MyFormsScreen.ListDetails;
-using DorreLix.MyFormsScreen.ListDetails.ListDetails_with_dgv;
-using DorreLix.MyFormsScreen.Reports;
-using DorreLix.MyFormsScreen.Voucher_Print;
 using System;
 using System.Data;
 using System.Drawing;

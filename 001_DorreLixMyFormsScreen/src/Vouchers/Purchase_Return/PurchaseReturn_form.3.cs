@@ -8,6 +8,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.Utility;
 using DorreLix.BasicUtility;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 
 namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Return

@@ -1,5 +1,4 @@
 using BusinessLogic_Library;
-using DorreLix.MyFormsScreen.Masters;
 using DorreLix.MyFormsScreen.Vouchers.Purchase;
 using System.Collections.Generic;
 using System.Data.OleDb;

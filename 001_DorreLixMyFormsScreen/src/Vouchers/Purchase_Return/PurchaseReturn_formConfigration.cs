@@ -2,6 +2,7 @@ using BusinessLogic_Library.Utility;
 using DorreLix.Properties;
 using System;
 using System.Windows.Forms;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Return
 {

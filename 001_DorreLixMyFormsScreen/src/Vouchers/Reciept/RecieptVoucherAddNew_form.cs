@@ -18,6 +18,7 @@ using DorreLix.MyFormsScreen.Vouchers.Reciept.Reports;
 using BusinessLogic_Library.Utility;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.TablesLogic;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 
 namespace DorreLix.MyFormsScreen.Vouchers.Reciept

@@ -1,11 +1,12 @@
 using System;
 using System.Threading.Tasks;
-using DorreLix.BusinessLogic_Library.Utility;
-using DorreLix.BusinessLogic_Library.AllBasicsTablesData;
+using BusinessLogic_Library.Utility;
+using BusinessLogic_Library.AllBasicsTablesData;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 
 namespace DorreLix.MyFormsScreen.Vouchers.Sale

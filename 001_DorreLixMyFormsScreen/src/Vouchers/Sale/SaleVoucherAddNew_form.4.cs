@@ -1,6 +1,4 @@
 using BusinessLogic_Library.AllBasicsTablesData;
-using BusinessLogic_Library.AllReportsClasses;
-using BusinessLogic_Library.Bill_Printing.SaleVoucher;
 using BusinessLogic_Library.Utility;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using System;
@@ -11,6 +9,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Sale
 {

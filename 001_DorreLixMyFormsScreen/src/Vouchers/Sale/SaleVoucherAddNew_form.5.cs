@@ -1,6 +1,5 @@
 #region
 
-using Accounting.Properties;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.Utility;
 using DorreLix.BasicUtility;
@@ -13,6 +12,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 #endregion
 

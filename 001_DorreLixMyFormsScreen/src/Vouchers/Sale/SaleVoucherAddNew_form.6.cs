@@ -1,14 +1,8 @@
 using BusinessLogic_Library.AllBasicsTablesData;
-using BusinessLogic_Library.AllSettingData;
-using BusinessLogic_Library.AllTableTransaction;
 using BusinessLogic_Library.Utility;
-using BusinessLogicLibrary.AllTableTransaction;
 using DorreLix.BasicUtility;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger;
-using DorreLix.MyFormsScreen.AddNew_ItemMaster.StockItem;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using DorreLix.ReportSheet;
-using DorreLix.ReportSheet.VoucherBillReports;
 using System;
 using System.Data;
 using System.Drawing;

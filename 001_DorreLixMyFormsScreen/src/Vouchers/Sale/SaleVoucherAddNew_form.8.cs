@@ -3,19 +3,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Collections.Generic;
-using BalModels;
-using MyBAL.Vouchers;
-using DorreLix.Reports;
-using DorreLix.Default;
 using DorreLix.Properties;
 using System.Text.RegularExpressions;
-using DorreLix.MyFormsScreen.Ledger;
-using DorreLix.Scripts_functions.ValidatingClasses;
-using DorreLix.Scripts_functions.LoadingClasses;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using DorreLix.MyFormsScreen.StockItems_En_Groups;
-using DorreLix.MyFormsScreen.Payments;
-using DorreLix.Scripts_functions.Common_Helper_Classes;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Sale
 {

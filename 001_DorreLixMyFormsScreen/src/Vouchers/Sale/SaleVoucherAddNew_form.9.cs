@@ -1,13 +1,8 @@
 using System.Windows.Forms;
 
-using DorreLix.All_Controls;
-using DorreLix.MyFormsScreen.AllReports.GstReports;
-using DorreLix.MyFormsScreen.AllReports.UltimateReports;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using BusinessLogic_Library;
 using BusinessLogic_Library.AllBasicsTablesData;
-using BusinessLogic_Library.AllogicTables.Vouchers;
-using BusinessLogic_Library.AllVouchersAccessData;
 using CrystalDecisions.CrystalReports.Engine;
 using BusinessLogic_Library.Utility;
 using MessagingToolkit.Barcode;

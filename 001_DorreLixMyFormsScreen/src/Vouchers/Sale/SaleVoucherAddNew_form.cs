@@ -7,18 +7,11 @@ using System;
 using BusinessLogic_Library.Utility;
 using DorreLix.BasicUtility;
 using BusinessLogic_Library.AllBasicsTablesData;
-using BusinessLogic_Library.Reports_Data;
 using BusinessLogic_Library;
-using DorreLix.MyData_Clients.Vouchers.Gst_Vouchers.Sale;
-using DorreLix.MyFormsScreen.ReportsShow;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGroup;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockItem;
-using DorreLix.BasicUtility.LoggingHistory;
-using DorreLix.MyData_Clients.Vouchers;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using DorreLix.MyAllReports;
-using BusinessLogic_Library.Pos_BranchTables.SaleInvoice;
 using DorreLix.MyFormsScreen.Vouchers.Sale;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Sale

@@ -8,8 +8,6 @@ using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.Utility;
 using BusinessLogic_Library.Utility.UI_Settings;
 using DorreLix.BasicUtility;
-using DorreLix.MyFormsScreen.MasterslistScreen;
-using DorreLix.MyFormsScreen.Vouchers.Voucher_More;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return
 {

@@ -1,9 +1,4 @@
-using DorreLix.BusinessLogic_Library;
-using DorreLix.BusinessLogic_Library.Inventory_Classess;
-using DorreLix.BusinessLogic_Library.LedgersAccount_NatureOfAcc;
-using DorreLix.BusinessLogic_Library.Naration_Class;
-using DorreLix.BusinessLogic_Library.Utility;
-using DorreLix.BusinessLogic_Library.Voucher_Class;
+using BusinessLogic_Library.Utility;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using System;
 using System.Windows.Forms;

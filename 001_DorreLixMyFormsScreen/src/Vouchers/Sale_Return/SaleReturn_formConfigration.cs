@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DorreLix.BasicUtility;
 using BusinessLogic_Library.Utility;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return
 {

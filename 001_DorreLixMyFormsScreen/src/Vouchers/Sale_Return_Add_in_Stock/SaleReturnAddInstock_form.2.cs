@@ -2,7 +2,7 @@ using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.Utility;
 using DorreLix.BasicUtility;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using DorreLix.MyFormsScreen.ShowingInformation.StockInformation;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;

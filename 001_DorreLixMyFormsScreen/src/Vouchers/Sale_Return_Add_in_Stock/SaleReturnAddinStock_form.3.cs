@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using BusinessLogic_Library.Utility;
 using BusinessLogic_Library.AllBasicsTablesData;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
 {
     public partial class SaleReturnAddinStock_form : TempleteSubformNewCreation_form

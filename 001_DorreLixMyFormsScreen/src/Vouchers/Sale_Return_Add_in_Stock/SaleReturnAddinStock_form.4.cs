@@ -1,11 +1,7 @@
 using BusinessLogic_Library;
 using BusinessLogic_Library.AllBasicsTablesData;
-using BusinessLogic_Library.AllBasicsUtilityClasses;
 using BusinessLogic_Library.Utility;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using DorreLix.MyFormsScreen.Bill_Scanner;
-using DorreLix.MyFormsScreen.Receptionist_Form;
-using DorreLix.MyFormsScreen.Stock_Item.Stock_ItemForm;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -15,12 +11,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using DorreLix.UserControls.MyButtonControls;
 using System.Text.RegularExpressions;
-using DorreLix.MyFormsScreen.Vouchers.Sales_Voucher_Frontend_Software;
-using DorreLix.MyFormsScreen.Vouchers.Sales_Voucher_Wholesale;
-using DorreLix.MyFormsScreen.Vouchers.Sales_Voucher_Offline;
-using DorreLix.MyFormsScreen.Vouchers.Sales_Voucher_With_Card_Machine;
 namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
 {
     public partial class SaleReturnAddinStock_form : TempleteSubformNewCreation_form

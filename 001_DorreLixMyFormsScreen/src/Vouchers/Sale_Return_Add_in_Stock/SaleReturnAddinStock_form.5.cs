@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.TablesLogic;
 using BusinessLogic_Library.Utility;
-using BusinessLogic_Library.Utility.QRCodeGenerator;
 using BasicUtility = DorreLix.BasicUtility;
 using MessageBox = System.Windows.Forms.MessageBox;
 using MyForms = DorreLix.MyFormsScreen.Basic_Foundation_Forms;

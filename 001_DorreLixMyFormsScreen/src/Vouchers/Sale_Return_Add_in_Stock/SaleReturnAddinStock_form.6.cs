@@ -7,11 +7,11 @@ using System.Threading.Tasks;
 using BusinessLogic_Library.Utility;
 using BusinessLogic_Library.AllBasicsTablesData;
 using DorreLix.BasicUtility;
-using TemplatesBasicDesign_DLL;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using DorreLix.MyFormsScreen.Reporting.ReportBasicClasses;
 using DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock.Reports;
 using CrystalDecisions.CrystalReports.Engine;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
 {

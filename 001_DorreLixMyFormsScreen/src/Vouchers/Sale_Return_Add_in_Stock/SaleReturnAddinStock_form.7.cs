@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DorreLix.BasicUtility;
-using DorreLix.BasicUtility.Basic_QuireSelectControl;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using BusinessLogic_Library.Utility;
 using BusinessLogic_Library.Utility.UI_Settings;
-using BusinessLogic_Library.database_quire_Select;
-using BusinessLogic_Library.extra_classes_for_application;
-using BusinessLogic_Library.extra_classes_for_application.ForAllScreen_Checked_Passed;
 using BusinessLogic_Library.AllBasicsTablesData;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock

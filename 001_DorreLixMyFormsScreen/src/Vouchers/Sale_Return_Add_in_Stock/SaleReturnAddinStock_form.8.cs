@@ -5,6 +5,7 @@ using DorreLix.BasicUtility;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.Utility;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock{
 	public partial class SaleReturnAddinStock_form : TempleteSubformNewCreation_form
 	{

@@ -3,16 +3,11 @@ using System.Data;
 using System.Diagnostics;
 using System.Windows.Forms;
 using BusinessLogic_Library;
-using BusinessLogic_Library.Scandit;
 using BusinessLogic_Library.Utility;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using DorreLix.MyFormsScreen.Basic_Foundation_Forms.Utility_Forms;
-using DorreLix.MyFormsScreen.Master_Entries_Forms.Users_Master;
-using DorreLix.MyFormsScreen.Master_Entries_Forms.Users_Forms;
 using DorreLix.MyFormsScreen.Vouchers;
-using DorreLix.MyFormsScreen.Vouchers.Other_Vouchers;
-using DorreLix.MyFormsScreen.Vouchers.Sale_Vouchers;
 using DorreLix.Properties;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock;
 

@@ -1,7 +1,6 @@
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.Utility;
 using BusinessLogic_Library.Utility.UI_Settings;
-using DorreLix.MessagesHelper_Forms;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using System;
 using System.Collections.Generic;
@@ -10,16 +9,8 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DorreLix.BasicUtility;
-using BusinessLogic_Library.Voucher_BLL.Vocher_Service;
-using BusinessLogic_Library.Voucher_BLL.VoucherValidation_Service;
 using System.Threading.Tasks;
-using DorreLix.Services;
-using BusinessLogic_Library.Configration_MethodsTable_BAL;
-using BusinessLogic_Library.TableStaticMessages_Methods;
 using DorreLix.MyFormsScreen.Vouchers.GetVoucherData_Popupforms;
-using DorreLix.BasicUtility.LogginUserInfromation;
-using DorreLix.UIConfigrationSettings;
-using DorreLix.MyGloabalMethods;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
 {
@@ -181,6 +172,18 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
         public bool IsNewRecord { get; set; }
         public bool IsUpdateRecord { get; set; }
         private int BarCodeMain_NewID { get; set; }
+
+        /// <summary>
+        /// Set by SaleReturnAddinStock_formConfigration when settings are saved; read and cleared
+        /// after that dialog closes.
+        /// </summary>
+        public static bool IsConfigrationChanged { get; set; }
+        /// <summary>
+        /// Filled by GetDataSaleReturnVoucher_Popupform with the chosen sale return voucher; read
+        /// and cleared after the popup closes.
+        /// </summary>
+        public static SaleReturnMain_D SaleReturnVocMain_forGetData { get; set; } = new SaleReturnMain_D();
+        public static List<SaleReturnDetail_D> SaleReturnVoucherDetailData_forGetData { get; set; } = new List<SaleReturnDetail_D>();
         private bool IsBarcode_UserCreated { get; set; }
         private bool IsQuantityChange { get; set; }
         private bool IsRateChange { get; set; }

@@ -7,8 +7,8 @@ using System.Windows.Forms;
 using BusinessLogic_Library.AllBasicsTablesData;
 using DorreLix.BasicUtility;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using DorreLix.MyFormsScreen.Temple_Reports_Forms;
 using BusinessLogic_Library.Utility;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.Utility;
-using DorreLix.MyFormsScreen.AddNew_ItemMaster.General;
 
 namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
 {

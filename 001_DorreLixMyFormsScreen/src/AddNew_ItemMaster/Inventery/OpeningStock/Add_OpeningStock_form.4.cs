@@ -11,9 +11,6 @@ using BusinessLogic_Library.Utility;
 using DorreLix.BasicUtility;
 
 using BusinessLogic_Library.AllBasicsTablesData;
-using BusinessLogic_Library.LedgerPosting;
-using BusinessLogic_Library.LogginUserData;
-using BusinessLogic_Library.ConstantValues;
 using BusinessLogic_Library.TablesLogic;
 
 namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock

@@ -10,6 +10,7 @@ using BusinessLogic_Library.Utility;
 using Utility = BusinessLogic_Library.Utility;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockItem;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockLocation;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
 {

@@ -1,16 +1,13 @@
 using System;
 using System.Windows.Forms;
 using BusinessLogic_Library;
-using BusinessLogic_Library.BAL.AddNew_ItemMaster.Inventery;
-using BusinessLogic_Library.Buisness_Object.AddNew_ItemMaster.Inventery;
-using BusinessLogic_Library.Validation;
 using BusinessLogic_Library.Utility;
 using DorreLix.BasicUtility;
 using System.Data.SqlClient;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using DorreLix.MyReportsScreen.Report_AddNewItemMaster;
 using MessagingToolkit.Barcode;
 using System.Drawing.Printing;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
 {

@@ -11,6 +11,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
   using System.Drawing;
   using System.Threading.Tasks;
   using System.Windows.Forms;
+  using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
   public partial class Add_OpeningStock_form : TempleteSubformNewCreation_form
   {

@@ -1,11 +1,8 @@
-using BasicUtility;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.Utility;
 using CrystalDecisions.CrystalReports.Engine;
 using DorreLix.BasicUtility;
-using DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockLoacation;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using DorreLix.MyFormsScreen.Galnovel_TemplateForm;
 using DorreLix.MyFormsScreen.Reporting.ReportBasicClasses;
 using System;
 using System.Collections.Generic;

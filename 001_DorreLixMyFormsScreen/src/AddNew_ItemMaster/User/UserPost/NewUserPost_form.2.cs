@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using BusinessLogic_Library.AllBasicsTablesData;
-using BusinessLogic_Library.DatabaseLayer;
-using BusinessLogic_Library.ErrorHandling;
 
 namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
 {

@@ -1,15 +1,12 @@
 #nullable disable
 namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost;
 
-using BusinessLogic_Library.Authentication.UserPost;
 using BusinessLogic_Library.Utility;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Zuby.ADGV;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using DorreLix.MyFormsScreen.Menu;
-using DorreLix.MyFormsScreen.Other;
 
 public partial class NewUserPost_form : TempleteSubformNewCreation_form
 {
