@@ -169,9 +169,9 @@ namespace DorreLix.MyFormsScreen.Dashbord
                 StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen
             });
 
-            if (this.IsConfigration_Change_forColors)
+            if (IsConfigration_Change_forColors)
             {
-                this.IsConfigration_Change_forColors = false;
+                IsConfigration_Change_forColors = false;
                 this.SaveColor_Configrations();
             }
         }

@@ -274,7 +274,6 @@ namespace DorreLix.MyFormsScreen.Dashbord
         private ToolStripMenuItem Utility_CustomDomains;
         private ToolStripMenuItem Utility_ReloadAllData;
         private ToolStripSeparator toolStripSeparator48;
-        private readonly ToolTip ToolTipAll;
 
         #region PROPERTIES :
 

@@ -14,8 +14,6 @@ namespace DorreLix.MyFormsScreen.FinacialStatments.LedgerDetail
     {
         #region Load_Crystel_Report_Print :-
 
-        private decimal InterestRate { get; set; }
-
         /// <summary>
         /// This is layout 1. It prints the grid rows with the screen's totals, and any failure is
         /// reported through ExceptionMessage instead of being thrown.

@@ -24,19 +24,6 @@ namespace DorreLix.MyFormsScreen.FinacialStatments.LedgerDetail
     {
         private int panelFromToDateSearchWidth;
         #region ComboBoxesValues -Print Formats
-     
-        /// <summary>
-        /// Order here is the combo box order; the second value is the print format code from the
-        /// enum.
-        /// </summary>
-        private static readonly List<Defaultformats> DefaultFormats = new List<Defaultformats>
-        {
-            new Defaultformats(1, (DatabasesPrintFormatEnumAccounting.LedgerDetailTransactionReport_A4.GetHashCode()),
-                "StatmentReport A4"),
-            new Defaultformats(2, (DatabasesPrintFormatEnumAccounting.LedgerDetailTransactionReport_DoubleA4.GetHashCode()),
-                "StatmentReport A4 - 2")
-
-        };
 
         private List<Defaultformats> GetDefaultformats()
         {

@@ -131,10 +131,6 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Return
 
         #region "          Variables           "
 
-        public bool IsNewRecord { get; set; }
-
-        public bool IsUpdateRecord { get; set; }
-
 
 
 

@@ -771,45 +771,5 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
         }
         #endregion
 
-        #region Form Design Components
-        private System.Windows.Forms.DataGridView DTView_Total;
-        private System.Windows.Forms.DataGridView DTView_List;
-        private System.Windows.Forms.ComboBox CmbPartyLedger;
-        private System.Windows.Forms.Button BtnAdd;
-        private System.Windows.Forms.ComboBox CmbSaleLedger;
-        private System.Windows.Forms.ComboBox CmbStockGroup;
-        private System.Windows.Forms.Label LblQuantity;
-        private System.Windows.Forms.TextBox TxtQuantity;
-        private System.Windows.Forms.Label LblRate;
-        private System.Windows.Forms.TextBox TxtSaleRate;
-        private System.Windows.Forms.TextBox TxtNote_Item;
-        private System.Windows.Forms.Label LblNetAmount;
-        private System.Windows.Forms.TextBox TxtNetAmount;
-        private System.Windows.Forms.ErrorProvider errorProvider;
-        private System.Windows.Forms.DataGridViewButtonColumn ClmBtnEdit;
-        private System.Windows.Forms.Panel PanelGroupItemsRateAmount;
-        private System.Windows.Forms.ComboBox CmbStockUnit_Rate;
-        private System.Windows.Forms.Label LblCmbStockUnit_RateLabel;
-        private System.Windows.Forms.TextBox TxtDiscountAmount;
-        private System.Windows.Forms.TextBox TxtMRP;
-        private System.Windows.Forms.Label LblMRP;
-        private System.Windows.Forms.PictureBox pictureBox1;
-        private System.Windows.Forms.TextBox TxtBarcode;
-        private System.Windows.Forms.Panel PanelAllLabelsExtraDetail;
-        private System.Windows.Forms.LinkLabel LblItemlinkLabel;
-        private System.Windows.Forms.ComboBox CmbBarcodeStockItems_forSale;
-        private System.Windows.Forms.TextBox TxtItemAmountReadOnly;
-        public bool IsUpdateRecord { get; set; }
-        private bool IsAmountChange { get; set; }
-        private bool IsRateChange { get; set; }
-        private decimal RateEnterValue { get; set; }
-        private bool IsDataEdit { get; set; }
-        private int UnitDecimals { get; set; }
-        private bool IsChangeImage { get; set; }
-        private bool OldImage { get; set; }
-        private TextBox TxtBillDiscount;
-        private NumericUpDown TxtDiscount_NumericUpDown;
-        #endregion
-
     }
 }

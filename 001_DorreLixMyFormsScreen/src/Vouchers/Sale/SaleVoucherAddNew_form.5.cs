@@ -626,30 +626,6 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
 
         #region BuyerAndDispatchDocumentMethod
 
-        #region BuyerDetailProperties
-        /// <summary>
-        /// Buyer and dispatch values are public so the detail dialogs can read and set them; they
-        /// are reset whenever the party changes.
-        /// </summary>
-        public int BuyerLedger_ID { get; set; } = 0;
-        public string BuyerAddress { get; set; } = string.Empty;
-        public string BuyerBillfrom { get; set; } = string.Empty;
-        public string BuyerMailingName { get; set; } = string.Empty;
-        public string BuyerGSTIN { get; set; } = string.Empty;
-        public int BuyerCity_ID { get; set; } = 0;
-        public int BuyerRegistrationType_ID { get; set; } = RegistrationTypesValues.Regular.GetHashCode();
-        public int PlaceofSupply_StateID { get; set; } = StateEnum_DefaultValues.Rajasthan.GetHashCode();
-
-        #endregion
-
-        #region DispatchDocumentProperties
-        public string DispatchDocumentDetail { get; set; } = string.Empty;
-        public string OtherReferences { get; set; } = string.Empty;
-        public string DispatchedThrough { get; set; } = string.Empty;
-        public string Destination { get; set; } = string.Empty;
-        public string TermsofDelivery { get; set; } = string.Empty;
-        #endregion
-
         /// <summary>
         /// Buyer and dispatch values are reset first, so a cleared or unknown party leaves them at
         /// defaults.

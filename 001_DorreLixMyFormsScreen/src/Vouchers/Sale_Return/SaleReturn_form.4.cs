@@ -245,14 +245,5 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return
 				UsersUISettings_BAL.ExceptionMessage(ex);
 			}
 		}
-
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && components != null)
-			{
-				components.Dispose();
-			}
-			base.Dispose(disposing);
-		}
 	}
 }

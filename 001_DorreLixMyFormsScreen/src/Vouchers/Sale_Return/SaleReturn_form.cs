@@ -16,8 +16,6 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return
 {
     public partial class SaleReturn_form : TempleteSubformNewCreation_form
     {
-        private IContainer components;
-
         private ContextMenuStrip contextMenuBlank;
 
         private Label label1;

@@ -16,22 +16,6 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
 {
     public partial class Add_OpeningStock_form : TempleteSubformNewCreation_form
     {
-        
-        #region Make Component Window Form
-        private System.ComponentModel.IContainer components = null;
-
-        private ComboBox CmbColorStockItems;
-        private DateTimePicker MfgdateTimePicker1;
-        private Label LblExpDate;
-        private ComboBox CmbSizeStockItems;
-        private DateTimePicker ExpdateTimePicker2;
-        private Label LblMfgDate;
-        private DataGridView DTView_List;
-        private DataGridViewTextBoxColumn ClmSrNo;
-
-        #endregion
-
-        public bool IsNewRecord { get; set; }
         #region CmbSizeStockItems
         private void CmbSizeStockItems_KeyUp(object sender, KeyEventArgs e)
         {

@@ -11,11 +11,6 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
 {
     public partial class NewUserPost_form : MyFormsScreen.Basic_Foundation_Forms.TempleteSubformNewCreation_form
     {
-        //vars
-        public bool IsNewRecord { get; set; }
-
-        public bool IsUpdateRecord { get; set; }
-
         /// <summary>
         /// Only an update of a record with a positive ID passes that record to the name check. A
         /// new record, or an update whose ID is 0 or less, passes null.
