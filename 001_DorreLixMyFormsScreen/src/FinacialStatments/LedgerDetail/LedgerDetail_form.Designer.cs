@@ -2,6 +2,11 @@ namespace DorreLix.MyFormsScreen.FinacialStatments.LedgerDetail
     {
     partial class LedgerDetail_form
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
@@ -1215,5 +1220,96 @@ namespace DorreLix.MyFormsScreen.FinacialStatments.LedgerDetail
             PanelCenterMain_Data.ResumeLayout(false);
             ResumeLayout(false);
         }
+
+        private System.Windows.Forms.Panel Panel_FromToDate_Search;
+        private System.Windows.Forms.ContextMenuStrip ContextMenuStripConfigration;
+        private System.Windows.Forms.ToolStripMenuItem ConfigrationToolStripMenuItem;
+        private System.Windows.Forms.Panel PanelToDateSearch_Center;
+        private System.Windows.Forms.Button BtnClearLedgers;
+        private System.Windows.Forms.ComboBox CmbTrasationsLedgers;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStripBlank;
+        private System.Windows.Forms.Button BtnReload;
+        private System.Windows.Forms.Button BtnFindData;
+        private System.Windows.Forms.Label LblfilterByLedgers;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.DateTimePicker DateTimePicker_ToDate;
+        private System.Windows.Forms.DateTimePicker DateTimePicker_FromDate;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label LblBooksStart;
+        private System.Windows.Forms.Panel Panel_CalculaterOrDateSearch_Main;
+        private System.Windows.Forms.Panel Panel_CalculateInterst;
+        private System.Windows.Forms.GroupBox GroupBoxInterstCalculate;
+        private System.Windows.Forms.RadioButton Rd_CrAmount;
+        private System.Windows.Forms.RadioButton Rd_DrAmount;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.NumericUpDown Num_DaysLess;
+        private System.Windows.Forms.Button BtnSave_intersetCalculation;
+        private System.Windows.Forms.NumericUpDown TxtInterstYearly_Num;
+        private System.Windows.Forms.Label LblInterstPresent;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Button BtnCalculationClear;
+        private System.Windows.Forms.Button BtnCalculate;
+        private System.Windows.Forms.NumericUpDown TxtCompaund_Num;
+        private System.Windows.Forms.NumericUpDown TxtInterstMonthely_Num;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.DateTimePicker DateTimePicker_ToDateforInterest;
+        private System.Windows.Forms.Label LblDateTme_Day;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Panel PanelCenterTop_Main;
+        private System.Windows.Forms.Label LblBalanceAsDate;
+        private System.Windows.Forms.Label LblLedgerName;
+        private System.Windows.Forms.Label LblClosingDebitAmount;
+        private System.Windows.Forms.Label LblClosingBalanceName;
+        private System.Windows.Forms.Label LblClosingCreditAmount;
+        private System.Windows.Forms.Label LblCurrentBalanceName;
+        private System.Windows.Forms.Label LblCurrentDebitAmount;
+        private System.Windows.Forms.Label LblCurrentCreditAmount;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.TableLayoutPanel TableLayoutPanel_forTotal;
+        private System.Windows.Forms.Label LblOpeningBalanceName;
+        private System.Windows.Forms.Label LblOpeningCreditAmount;
+        private System.Windows.Forms.Label LblOpeningDebitAmount;
+        private System.Windows.Forms.Label LBLGridRupees;
+        private System.Windows.Forms.Panel PanelTableLayoutPanel_forTotal;
+        private System.Windows.Forms.Panel PanelToatlEnteriesBottam;
+        private System.Windows.Forms.Panel PanelButtons_Bottam;
+        private System.Windows.Forms.Button BtnSave_PrintSettings;
+        private System.Windows.Forms.Label LblSpacePrint;
+        private System.Windows.Forms.ComboBox CmbPrintFormats;
+        private System.Windows.Forms.Button BtnPrint;
+        private System.Windows.Forms.Panel PanelSpace1;
+        private System.Windows.Forms.Panel PanelButtonsTop;
+        private System.Windows.Forms.Label LblText;
+        private System.Windows.Forms.Panel PanelClose;
+        private System.Windows.Forms.Button BtnClose;
+        private System.Windows.Forms.Panel PanelThemeLeft;
+        private System.Windows.Forms.Panel PanelThemeTop;
+        private System.Windows.Forms.Panel PanelThemeBottam;
+        private System.Windows.Forms.Panel PanelThemeRight;
+        private System.Windows.Forms.ErrorProvider errorProvider;
+        private System.Windows.Forms.DataGridView DTView_List;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClmSrNo;
+        private System.Windows.Forms.DataGridViewButtonColumn ClmBtnEdit;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClmVoucherDate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClmLedgerName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClmVocName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClmVocNo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClmDebitAmount;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClmCreditAmount;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClmBalanceAmount;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClmInterstPerDay;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClmInterstDayCount;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClmLastBalance;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClmDrCr;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClmNarration;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClmLedgerID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClmTableID;
+        private System.Windows.Forms.Panel Panel_DtView;
+        private System.Windows.Forms.DataGridView DTView_Total;
+        private System.Windows.Forms.Panel PanelCenterBottam_Main;
+        private System.Windows.Forms.Panel PanelCenterMain_Data;
+        private System.Windows.Forms.Timer Timer1TabStop;
     }
 }
