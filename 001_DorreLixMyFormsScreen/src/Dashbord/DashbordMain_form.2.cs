@@ -602,8 +602,8 @@ namespace DorreLix.MyFormsScreen.Dashbord
                 string input = MyPromptBox.Show(
                     "Rename Favorite",
                     "Enter new display name:",
-                    isMultiline: false,
-                    defaultValue: lastRightClickedMenuItem.Text
+                    isPassword: false,
+                    placeholder: lastRightClickedMenuItem.Text
                 );
 
                 // A blank or null result from the prompt fails validation, and a warning is shown

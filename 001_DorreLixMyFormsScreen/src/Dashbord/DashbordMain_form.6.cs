@@ -613,6 +613,16 @@ namespace DorreLix.MyFormsScreen.Dashbord
                     }
                 };
 
+                // Ctrl+S takes the selected item and closes, as the OK button does.
+                void MyShortcutPrint_SaveandClose()
+                {
+                    if (listBox.SelectedItem != null)
+                    {
+                        selectionForm.DialogResult = DialogResult.OK;
+                        selectionForm.Close();
+                    }
+                }
+
                 // KeyPreview is on, so this handler sees Ctrl+S before the focused child control
                 // does.
                 selectionForm.KeyDown += (sender, e) =>

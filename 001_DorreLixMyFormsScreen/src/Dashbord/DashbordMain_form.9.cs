@@ -24,9 +24,9 @@ namespace DorreLix.MyFormsScreen.Dashbord
         /// <summary>
         /// new Color() is Color.Empty, not a usable colour, until a theme value is assigned.
         /// </summary>
-        private static Color themeColorPrimary = new Color();
-        private static Color themeColorSecondary = new Color();
-        private static Color themeColorAccent = new Color();
+        private static Color ConfigrationBackColor2 = new Color();
+        private static Color ConfigrationForeColor2 = new Color();
+        private static Color ConfigrationThemeColor2 = new Color();
 
         private static  bool isFunctionMappingsInitialized = false;
        

@@ -100,7 +100,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
                 // responsive; only Isdelete crosses back, read after the await.
                 await Task.Run(() =>
                 {
-                    _ = UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.SaleVoucher.GetHashCode(), UsersCompanyFormsActivity_EnumValues.DeleteRecord);
+                    UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.SaleVoucher.GetHashCode(), UsersCompanyFormsActivity_EnumValues.DeleteRecord);
                     Isdelete = SaleVocMain_Service.Delete(UpdateMainRecord);
                 });
 
@@ -488,12 +488,12 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
             }
             else if (keyData == (Keys.Control | Keys.Space | Keys.MButton | Keys.RButton))
             {
-                _ = this.SelectNextControl(this.ActiveControl, forward: false, tabbable: true, nested: true, wrap: true);
+                _ = this.SelectNextControl(this.ActiveControl, forward: false, tabStopOnly: true, nested: true, wrap: true);
                 return true;
             }
             else if (keyData == (Keys.Control | Keys.Back | Keys.Space))
             {
-                _ = this.SelectNextControl(this.ActiveControl, forward: true, tabbable: true, nested: true, wrap: true);
+                _ = this.SelectNextControl(this.ActiveControl, forward: true, tabStopOnly: true, nested: true, wrap: true);
                 return true;
             }
             else if (keyData == (Keys.Control | Keys.A))
@@ -542,7 +542,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
                 }
                 else if (ActiveControl is TextBox || ActiveControl is ComboBox || ActiveControl is DateTimePicker || ActiveControl == TxtDiscount_NumericUpDown)
                 {
-                    _ = this.SelectNextControl(this.ActiveControl, forward: true, tabbable: true, nested: true, wrap: true);
+                    _ = this.SelectNextControl(this.ActiveControl, forward: true, tabStopOnly: true, nested: true, wrap: true);
                     return true;
                 }
             }
@@ -564,7 +564,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
         }
         private void SaleVoucherAddNew_form_FormClosing(object sender, FormClosingEventArgs e)
         {
-            _ = UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.SaleVoucher.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Open_Close);
+            UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.SaleVoucher.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Open_Close);
         }
         /// <summary>
         /// Link labels are taken out of the tab order on a timer tick so Tab moves only across the

@@ -302,8 +302,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
           if (Quantity > 0 && Amount > 0)
           {
             TxtRate.Text = (Amount / Quantity).ToString();
-            _ = UtilityMethods_BAL.SetValue_WithDecimal_2(TxtRate); //Amount Decimal Places
-            _ = UtilityMethods_BAL.SetValue_WithDecimal_2(TxtAmount); //Amount Decimal Places
+            UtilityMethods_BAL.SetValue_WithDecimal_2(TxtRate); //Amount Decimal Places
+            UtilityMethods_BAL.SetValue_WithDecimal_2(TxtAmount); //Amount Decimal Places
           }
           else
           {
@@ -359,16 +359,16 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
                   switch (StckUnit.NumberOfDecimal)
                   {
                     case 0:
-                      _ = UtilityMethods_BAL.SetValue_WithDecimal_0(TxtQuantity);
+                      UtilityMethods_BAL.SetValue_WithDecimal_0(TxtQuantity);
                       break;
                     case 1:
-                      _ = UtilityMethods_BAL.SetValue_WithDecimal_1(TxtQuantity);
+                      UtilityMethods_BAL.SetValue_WithDecimal_1(TxtQuantity);
                       break;
                     case 2:
-                      _ = UtilityMethods_BAL.SetValue_WithDecimal_2(TxtQuantity);
+                      UtilityMethods_BAL.SetValue_WithDecimal_2(TxtQuantity);
                       break;
                     case 3:
-                      _ = UtilityMethods_BAL.SetValue_WithDecimal_3(TxtQuantity);
+                      UtilityMethods_BAL.SetValue_WithDecimal_3(TxtQuantity);
                       break;
                   }
                 }

@@ -37,8 +37,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D Ledger_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Ledger,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.Ledger.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_Ledger,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_Ledger.ToString(),
                 ViewPermit = Ledger_View.Checked,
                 SavePermit = Ledger_Save.Checked,
                 UpdatePermit = Ledger_Update.Checked,
@@ -53,8 +53,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D AcGroup_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.AcGroup,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.AcGroup.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_AcGroupforLedger,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_AcGroupforLedger.ToString(),
                 ViewPermit = AcGroup_View.Checked,
                 SavePermit = AcGroup_Save.Checked,
                 UpdatePermit = AcGroup_Update.Checked,
@@ -67,8 +67,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D City_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.City,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.City.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_City,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_City.ToString(),
                 ViewPermit = City_View.Checked,
                 SavePermit = City_Save.Checked,
                 UpdatePermit = City_Update.Checked,
@@ -81,8 +81,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D District_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.District,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.District.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_District,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_District.ToString(),
                 ViewPermit = District_View.Checked,
                 SavePermit = District_Save.Checked,
                 UpdatePermit = District_Update.Checked,
@@ -95,8 +95,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D State_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.State,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.State.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_State,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_State.ToString(),
                 ViewPermit = State_View.Checked,
                 SavePermit = State_Save.Checked,
                 UpdatePermit = State_Update.Checked,
@@ -109,8 +109,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D StockGroup_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.StockGroup,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.StockGroup.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_StockGroup,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_StockGroup.ToString(),
                 ViewPermit = StockGroup_View.Checked,
                 SavePermit = StockGroup_Save.Checked,
                 UpdatePermit = StockGroup_Update.Checked,
@@ -123,8 +123,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D StockUnit_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.StockUnit,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.StockUnit.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_StockUnit,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_StockUnit.ToString(),
                 ViewPermit = StockUnit_View.Checked,
                 SavePermit = StockUnit_Save.Checked,
                 UpdatePermit = StockUnit_Update.Checked,
@@ -137,8 +137,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D StockItem_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.StockItem,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.StockItem.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_StockItem,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_StockItem.ToString(),
                 ViewPermit = StockItem_View.Checked,
                 SavePermit = StockItem_Save.Checked,
                 UpdatePermit = StockItem_Update.Checked,
@@ -169,8 +169,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D LedgerDetail_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.LedgerDetails,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.LedgerDetails.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.LedgerDetail_Report,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.LedgerDetail_Report.ToString(),
                 ViewPermit = LedgerDetail_View.Checked,
                 SavePermit = false,
                 UpdatePermit = false,
@@ -183,8 +183,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D DayBook_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.DayBook,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.DayBook.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.DayBook_Report,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.DayBook_Report.ToString(),
                 ViewPermit = DayBook_View.Checked,
                 SavePermit = false,
                 UpdatePermit = false,
@@ -197,8 +197,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D TrialBalance_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.TrialBalance,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.TrialBalance.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.TrialBalance_Report,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.TrialBalance_Report.ToString(),
                 ViewPermit = TrialBalance_View.Checked,
                 SavePermit = false,
                 UpdatePermit = false,
@@ -211,8 +211,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D ProfitLoss_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.ProfitLoss,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.ProfitLoss.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.ProfitAndLoss_Report,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.ProfitAndLoss_Report.ToString(),
                 ViewPermit = ProfitLoss_View.Checked,
                 SavePermit = false,
                 UpdatePermit = false,
@@ -225,8 +225,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D BalanceSheet_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.BalanceSheet,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.BalanceSheet.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.BalanceSheet_Report,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.BalanceSheet_Report.ToString(),
                 ViewPermit = BalanceSheet_View.Checked,
                 SavePermit = false,
                 UpdatePermit = false,
@@ -325,8 +325,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D ClosingStock_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.ClosingStock,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.ClosingStock.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.ClosingStockVoucher,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.ClosingStockVoucher.ToString(),
                 ViewPermit = ClosingStock_View.Checked,
                 SavePermit = ClosingStock_Save.Checked,
                 UpdatePermit = ClosingStock_Update.Checked,
@@ -426,8 +426,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D StockCategory_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.StockCategory,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.StockCategory.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.AddStockCategory,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.AddStockCategory.ToString(),
                 ViewPermit = StockCategory_View.Checked,
                 SavePermit = StockCategory_Save.Checked,
                 UpdatePermit = StockCategory_Update.Checked,
@@ -440,8 +440,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D StockLocation_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.StockLocation,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.StockLocation.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.AddStockLocation,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.AddStockLocation.ToString(),
                 ViewPermit = StockLocation_View.Checked,
                 SavePermit = StockLocation_Save.Checked,
                 UpdatePermit = StockLocation_Update.Checked,
@@ -454,8 +454,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D OpeningStock_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.OpeningStock,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.OpeningStock.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.OpeningStockAdd,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.OpeningStockAdd.ToString(),
                 ViewPermit = OpeningStock_View.Checked,
                 SavePermit = OpeningStock_Save.Checked,
                 UpdatePermit = OpeningStock_Update.Checked,
@@ -468,8 +468,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D SaleReturn_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturn,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturn.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SalesReturnVoucher,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.SalesReturnVoucher.ToString(),
                 ViewPermit = SaleReturn_View.Checked,
                 SavePermit = SaleReturn_Save.Checked,
                 UpdatePermit = SaleReturn_Update.Checked,
@@ -482,8 +482,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D PurchaseReturn_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseReturn,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseReturn.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseReturnVoucher,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseReturnVoucher.ToString(),
                 ViewPermit = PurchaseReturn_View.Checked,
                 SavePermit = PurchaseReturn_Save.Checked,
                 UpdatePermit = PurchaseReturn_Update.Checked,
@@ -498,8 +498,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D SaleReturnList_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturnList,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturnList.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturnReport,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturnReport.ToString(),
                 ViewPermit = SaleReturnList_View.Checked,
                 SavePermit = false,
                 UpdatePermit = false,
@@ -512,8 +512,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D PurchaseReturnList_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseReturnList,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseReturnList.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseReturnReport,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseReturnReport.ToString(),
                 ViewPermit = PurchaseReturnList_View.Checked,
                 SavePermit = false,
                 UpdatePermit = false,
@@ -528,8 +528,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D SaleReturnAddinStockVocher_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturnAddinStockVocher,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturnAddinStockVocher.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturn_AddinStock_Voucher,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturn_AddinStock_Voucher.ToString(),
                 ViewPermit = SaleReturnAddinStockVocher_View.Checked,
                 SavePermit = SaleReturnAddinStockVocher_Save.Checked,
                 UpdatePermit = SaleReturnAddinStockVocher_Update.Checked,
@@ -543,8 +543,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D SaleReturnAddinStockReport_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturnAddinStockReport,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturnAddinStockReport.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturn_AddinStock_Report,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturn_AddinStock_Report.ToString(),
                 ViewPermit = SaleReturnAddinStockReport_View.Checked,
                 SavePermit = false,
                 UpdatePermit = false,
@@ -559,8 +559,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D PurchaseBulkItemSplitVochser_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseBulkItemsSplitVoucher,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseBulkItemsSplitVoucher.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseBulkItemsSplit_Voucher,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseBulkItemsSplit_Voucher.ToString(),
                 ViewPermit = PurchaseBulkItemsSplitVoucher_View.Checked,
                 SavePermit = PurchaseBulkItemsSplitVoucher_Save.Checked,
                 UpdatePermit = PurchaseBulkItemsSplitVoucher_Update.Checked,
@@ -574,8 +574,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D PurchaseBulkItemSplitReport_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseBulkItemsSplitReport,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseBulkItemsSplitReport.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseBulkItemsSplit_Report,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseBulkItemsSplit_Report.ToString(),
                 ViewPermit = PurchaseBulkItemsSplitReport_View.Checked,
                 SavePermit = false,
                 UpdatePermit = false,
