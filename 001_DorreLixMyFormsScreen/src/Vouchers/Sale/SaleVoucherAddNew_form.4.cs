@@ -603,6 +603,130 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
+
+        /// <summary>
+        /// Builds the grids and lists, resets the voucher and, in update mode, fills it from
+        /// UpdateMainRecord and UpdateDetailList. The main panel stays hidden until all of it is
+        /// done. The ledger combos pick the saved or default ledger themselves once loaded.
+        /// </summary>
+        private void FormLoadFuncion()
+        {
+            try
+            {
+                PanelCenterMain_Data.Visible = false;
+                UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.SaleVoucherMain.GetHashCode(), UsersCompanyFormsActivity_EnumValues.FormOpen);
+
+                // The voucher date can never be earlier than the company's books starting date.
+                DtPicVoucherDate.MinDate = LogginInformation.CompanayInfo.BooksStartingDate;
+                DtPicVoucherDate.Value = DateTime.Today.Date;
+
+                ShowAndHideDataGridViewList();
+                Show_Configration_Settings();
+
+                BtnSave.Visible = false;
+                BtnUpdate.Visible = false;
+                BtnDelete.Visible = false;
+
+                ResetForm();
+                LoadLedgerfromDatabase();
+                LoadStockGroup();
+                LoadMainBarcodeList();
+                LoadSaleStockItemsAll();
+
+                // Narration suggestions are fetched only while the lists are empty, cut to the
+                // box's MaxLength, with a blank entry at the end.
+                if (Narration_List1.Count == 0)
+                {
+                    int maxlength = TxtNarration.MaxLength;
+                    List<string> LS = NarrationforAll_Service.GetNarrationsList(AllTablesNameEnum.SaleVoucherMain.GetHashCode());
+                    Narration_List1.AddRange(LS.Select(item => UtilityMethods_BAL.GetTheString_Truncate(item, maxlength)));
+                    Narration_List1.Add(string.Empty);
+                }
+                if (Narration_List2.Count == 0)
+                {
+                    int maxlength = TxtNote_Item.MaxLength;
+                    List<string> LS = NarrationforAll_Service.GetNarrationsList(AllTablesNameEnum.SaleVoucherDetail.GetHashCode());
+                    Narration_List2.AddRange(LS.Select(item => UtilityMethods_BAL.GetTheString_Truncate(item, maxlength)));
+                    Narration_List2.Add(string.Empty);
+                }
+
+                string voucher_name = UI_Settings.UI_SaleVoc_AddNew.GetVoucherName();
+                if (IsNewRecord)
+                {
+                    this.Text = "Create Voucher :  " + voucher_name + "...";
+                    if (FormBorderStyle == FormBorderStyle.None)
+                    {
+                        LblText.Text = "Create Voucher :  " + voucher_name + "...";
+                    }
+                    BtnSave.Visible = true;
+                }
+                else if (IsUpdateRecord && UpdateMainRecord.ID > 0 && UpdateDetailList.Count > 0)
+                {
+                    SaleVocMain_D maindata = UpdateMainRecord;
+                    this.Text = "Update Voucher : " + voucher_name + "...";
+                    LblText.Text = "Party : " + maindata.PartyLedgerName + " | Sales Ac : " + maindata.SalesLedgerName + " | Voucher No : " + maindata.VoucherNo.ToString();
+
+                    LblVocNo.Text = maindata.VoucherNo.ToString();
+                    DtPicVoucherDate.Value = maindata.VoucherDate;
+                    TxtBillDiscount.Text = UtilityMethods_BAL.SetValue_WithDecimal_2(maindata.BillDiscountAmount);
+                    // A stored narration equal to the watermark is treated as empty, so it stays
+                    // grey.
+                    if (maindata.Narration.Length > 0 && maindata.Narration != Narration_Watermark)
+                    {
+                        TxtNarration.Text = maindata.Narration;
+                        TxtNarration.ForeColor = Color.Black;
+                        Narration_List1.Add(maindata.Narration);
+                    }
+
+                    // The ledger handlers are off while the ledgers load, so the saved buyer and
+                    // dispatch values are put back here.
+                    UpdateValuesIn_BuyerAndDispatchDocuments(maindata);
+
+                    // Saved lines without an item are dropped; the rest become the entered lines.
+                    List<SaleVocDetail_D> savedlist = UtilityMethods_BAL.GetSortedList_ByIntegerValue(UpdateDetailList,
+                                                    BusinessLogic_Library.Utility.SortOrder.Ascending).Where(x => x.ItemID > 0).ToList();
+                    UpdateDetailList.Clear();
+                    UpdateDetailList.AddRange(savedlist);
+                    EnterDataList.AddRange(savedlist);
+                    AssignValueinGridview(EnterDataList);
+
+                    // A voucher used elsewhere can be neither updated nor deleted; otherwise each
+                    // button is shown only with its permission.
+                    int usedcount = BusinessLogic_Library.TablesLogic.CheckRowisUsed_Service.UsedRowCounts(maindata.TableID, maindata.ID);
+                    if (usedcount > 0)
+                    {
+                        LblWarningMessage.Text = "        (It Can't be Update or Delete Because, this Record Used = " + UtilityMethods_BAL.ConvertNumberToWords(usedcount) + " time Used)";
+                    }
+                    else
+                    {
+                        if (LogginInformation.SaleVoucher_Permit.UpdatePermit)
+                        {
+                            BtnUpdate.Visible = true;
+                        }
+                        if (LogginInformation.SaleVoucher_Permit.DeletePermit)
+                        {
+                            BtnDelete.Visible = true;
+                        }
+                    }
+                }
+
+                // Starts the timer after every control is set up.
+                TimerTabStops.Start();
+                PanelCenterMain_Data.Visible = true;
+            }
+            catch (Exception ex)
+            {
+                UsersUISettings_BAL.ExceptionMessage(ex);
+            }
+        }
+
+        private void CloseFunction()
+        {
+            if (UsersUISettings_BAL.Message_CloseConfirmation() == DialogResult.Yes)
+            {
+                this.Close();
+            }
+        }
         #endregion
 
     }

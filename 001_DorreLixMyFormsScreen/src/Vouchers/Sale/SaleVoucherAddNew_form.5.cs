@@ -122,6 +122,232 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
             catch (Exception exp) { UsersUISettings_BAL.ExceptionMessage(exp); }
         }
         /// <summary>
+        /// Saves a new voucher. Checks run in order: permission, the form, IsDataOkforAdd, then the
+        /// user's confirmation; nothing is written before the confirmation.
+        /// </summary>
+        private async void InsertData()
+        {
+            try
+            {
+                Cursor.Current = Cursors.Default;
+                if (!IsNewRecord) { return; }
+                if (!LogginInformation.SaleVoucher_Permit.SavePermit)
+                {
+                    UsersUISettings_BAL.MessageSave_PermissionDenied();
+                    return;
+                }
+                if (!IsFormValid()) { return; }
+                SaleVocMain_D getdata = GetMainData();
+                List<SaleVocDetail_D> getdatalist = GetDetailList();
+                if (!SaleVocMain_Service.IsDataOkforAdd(getdata, getdatalist)) { return; }
+                if (UsersUISettings_BAL.Message_SaveConfirmation() == DialogResult.No) { return; }
+
+                // A throwaway CancelButton stands in while the save runs, so Escape cannot close
+                // the form mid-save; Save and Clear are off so the voucher is not sent twice.
+                var cancelbuttoncurrent = CancelButton;
+                CancelButton = new Button() { DialogResult = DialogResult.None };
+                BtnSave.Enabled = false;
+                BtnClear.Enabled = false;
+
+                bool Isinsert = false;
+                await Task.Run(() =>
+                {
+                    UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.SaleVoucherMain.GetHashCode(), UsersCompanyFormsActivity_EnumValues.VoucherInsert);
+                    Isinsert = SaleVocMain_Service.Insert(getdata, getdatalist);
+                });
+
+                BtnSave.Enabled = true;
+                BtnClear.Enabled = true;
+                CancelButton = cancelbuttoncurrent;
+                CancelButton.DialogResult = DialogResult.None;
+
+                // A fresh voucher number is fetched whether or not the insert succeeded.
+                GetVoucherNo();
+                if (Isinsert)
+                {
+                    // The preview, when the user asks for it, takes the place of the notification.
+                    if (LogginInformation.SaleVoucher_Permit.PrintPermit &&
+                        UI_Settings.UI_DashbordMainForm.IsSaleVoucher_AskforPrint() &&
+                        UsersUISettings_BAL.Message_PrintConfirmation() == DialogResult.Yes)
+                    {
+                        PrintReport(getdata, SaleVocDetail_Service.GetaDataWithVocherNo(getdata.VoucherNo));
+                    }
+                    else
+                    {
+                        UI_UtilityMethods_Erp.ShowNotification(NotifiValueEnum.Save);
+                    }
+                    ResetForm();
+                }
+            }
+            catch (Exception exp) { UsersUISettings_BAL.ExceptionMessage(exp); }
+        }
+        /// <summary>
+        /// Saves the changes of a loaded voucher under the same checks as InsertData, plus the
+        /// service's rule for this record. A successful update closes the form.
+        /// </summary>
+        private async void UpdateData()
+        {
+            try
+            {
+                Cursor.Current = Cursors.Default;
+                if (IsUpdateRecord == false || UpdateMainRecord.ID <= 0 || UpdateDetailList.Count == 0) { return; }
+                if (LogginInformation.SaleVoucher_Permit.UpdatePermit == false)
+                {
+                    UsersUISettings_BAL.MessageUpdate_PermissionDenied();
+                    return;
+                }
+                if (SaleVocMain_Service.ISUpdatePermition(UpdateMainRecord) == false)
+                {
+                    UsersUISettings_BAL.MessageUpdate_PermissionDeniedOLD();
+                    return;
+                }
+                if (!IsFormValid()) { return; }
+                SaleVocMain_D getdata = GetMainData();
+                List<SaleVocDetail_D> getdatalist = GetDetailList();
+                if (!SaleVocMain_Service.IsDataOkforUpdate(UpdateMainRecord.ID, getdata, getdatalist)) { return; }
+                if (UsersUISettings_BAL.Message_UpdateConfirmation() == DialogResult.No) { return; }
+
+                var cancelbuttoncurrent = CancelButton;
+                CancelButton = new Button() { DialogResult = DialogResult.None };
+                BtnUpdate.Enabled = false;
+                BtnDelete.Enabled = false;
+
+                bool Isupdate = false;
+                await Task.Run(() =>
+                {
+                    UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.SaleVoucherMain.GetHashCode(), UsersCompanyFormsActivity_EnumValues.VoucherUpdate);
+                    Isupdate = SaleVocMain_Service.Update(UpdateMainRecord.ID, getdata, getdatalist);
+                });
+
+                BtnUpdate.Enabled = true;
+                BtnDelete.Enabled = true;
+                CancelButton = cancelbuttoncurrent;
+                CancelButton.DialogResult = DialogResult.None;
+                if (Isupdate)
+                {
+                    if (LogginInformation.SaleVoucher_Permit.PrintPermit &&
+                        UI_Settings.UI_DashbordMainForm.IsSaleVoucher_AskforPrint() &&
+                        UsersUISettings_BAL.Message_PrintConfirmation() == DialogResult.Yes)
+                    {
+                        PrintReport(getdata, SaleVocDetail_Service.GetaDataWithVocherNo(getdata.VoucherNo));
+                    }
+                    else
+                    {
+                        UI_UtilityMethods_Erp.ShowNotification(NotifiValueEnum.Update);
+                    }
+                    Close();
+                }
+            }
+            catch (Exception exp) { UsersUISettings_BAL.ExceptionMessage(exp); }
+        }
+        /// <summary>
+        /// The first failing check shows its message, moves focus there and stops.
+        /// </summary>
+        private bool IsFormValid()
+        {
+            errorProvider.Clear();
+            if (DTView_List.RowCount <= 0)
+            {
+                MessageBox.Show("Please Enter Some Data, Press Add Button", "Blank Value", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                CmbBarcodeStockItems_forSale.Select();
+                CmbBarcodeStockItems_forSale.Focus();
+                return false;
+            }
+            if (CmbPartyLedger.SelectedIndex == -1)
+            {
+                CmbPartyLedger.Select();
+                CmbPartyLedger.Focus();
+                errorProvider.SetError(LblCmbPartyLedgerlinkLabel, "Please Select Party..");
+                return false;
+            }
+            if (CmbSaleLedger.SelectedIndex == -1)
+            {
+                CmbSaleLedger.Select();
+                CmbSaleLedger.Focus();
+                errorProvider.SetError(LblCmbSaleLedgerName, "Please Select Sales Ledger..");
+                return false;
+            }
+            // A line still open for editing has to be added or cleared first.
+            if (IsDataEdit)
+            {
+                MessageBox.Show("Your Data is in Edit Mode, Please Save it or Clear it", "Edit Mode", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                BtnAdd.Select();
+                BtnAdd.Focus();
+                return false;
+            }
+            return true;
+        }
+        /// <summary>
+        /// ID and TableID come from UpdateMainRecord, so an edited voucher keeps its own keys. The
+        /// watermark narration is stored as empty.
+        /// </summary>
+        private SaleVocMain_D GetMainData()
+        {
+            string narration = "";
+            if (TxtNarration.Text.Trim() != Narration_Watermark)
+            {
+                narration = TxtNarration.Text.Trim();
+            }
+
+            int partyLedgerID = UtilityMethods_BAL.Convert_ToInt32(CmbPartyLedger.SelectedValue);
+            int salesLedgerID = UtilityMethods_BAL.Convert_ToInt32(CmbSaleLedger.SelectedValue);
+            var data = new SaleVocMain_D()
+            {
+                ID = UpdateMainRecord.ID,
+                TableID = UpdateMainRecord.TableID,
+
+                VoucherNo = UtilityMethods_BAL.Convert_ToInt32(LblVocNo.Text.Trim()),
+                VoucherDate = DtPicVoucherDate.Value.Date,
+                PartyLedgerID = partyLedgerID,
+                SalesLedgerID = salesLedgerID,
+                Narration = narration,
+                DrAmountParty = UtilityMethods_BAL.Convert_ToDecimal(TxtTotalFinalAmount.Text.Trim()),
+                BillDiscountAmount = UtilityMethods_BAL.Convert_ToDecimal(TxtBillDiscount.Text.Trim()),
+
+                DispatchDocumentDetail = DispatchDocumentDetail,
+                OtherReferences = OtherReferences,
+                DispatchedThrough = DispatchedThrough,
+                Destination = Destination,
+                TermsofDelivery = TermsofDelivery,
+                BuyerLedger_ID = BuyerLedger_ID,
+                BuyerBillfrom = BuyerBillfrom,
+                BuyerMailingName = BuyerMailingName,
+                BuyerCity_ID = BuyerCity_ID,
+                BuyerAddress = BuyerAddress,
+                BuyerRegistrationType_ID = BuyerRegistrationType_ID,
+                BuyerGSTIN = BuyerGSTIN,
+                PlaceofSupply_StateID = PlaceofSupply_StateID,
+
+                PartyLedgerName = Ledger_Service.GetLedgerName(partyLedgerID),
+                SalesLedgerName = Ledger_Service.GetLedgerName(salesLedgerID),
+            };
+
+            // Narration recall starts again from the top after each save; a new narration joins
+            // the suggestions once.
+            Narration_index1 = -1;
+            Narration_FirstTime1 = true;
+            if (!string.IsNullOrEmpty(data.Narration) && string.IsNullOrEmpty(Narration_List1.FirstOrDefault(x => x == data.Narration)))
+            {
+                Narration_List1.Add(data.Narration);
+            }
+            return data;
+        }
+        /// <summary>
+        /// The entered lines take the voucher number, date and party; they are changed in place.
+        /// </summary>
+        private List<SaleVocDetail_D> GetDetailList()
+        {
+            int voucherNo = UtilityMethods_BAL.Convert_ToInt32(LblVocNo.Text.Trim());
+            int partyLedgerID = UtilityMethods_BAL.Convert_ToInt32(CmbPartyLedger.SelectedValue);
+            foreach (SaleVocDetail_D data in EnterDataList)
+            {
+                data.VoucherNo = voucherNo;
+                data.VoucherDate = DtPicVoucherDate.Value.Date;
+                data.LedgerIDParty = partyLedgerID;
+            }
+            return new List<SaleVocDetail_D>(EnterDataList);
+        }
+        /// <summary>
         /// Builds one report row per detail line with a positive ItemAmount and opens the preview;
         /// nothing happens when reporting is not installed.
         /// </summary>
