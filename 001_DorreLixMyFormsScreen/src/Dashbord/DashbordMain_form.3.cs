@@ -10,7 +10,6 @@ using System.Drawing;
 using System.Linq;
 using System.Net;
 using System.Windows.Forms;
-using System.Windows.Forms.VisualStyles;
 
 namespace DorreLix.MyFormsScreen.Dashbord
 {

@@ -196,33 +196,33 @@ public partial class PurchaseReturn_form
 
             // Both suggestion lists are filled only while empty, so reopening the form does not
             // add the stored narrations again.
-            if (base.Narration_List1.Count == 0)
+            if (this.Narration_List1.Count == 0)
             {
                 int maxLength = TxtNarration.MaxLength;
                 List<string> listnarration = NarrationforAll_Service.GetNarrationsList(AllTablesNameEnum.PurchaseReturnMain.GetHashCode());
                 // Stored narrations are cut to the box MaxLength that SetStartingPositions sets
                 // earlier, so a picked entry always fits in the box.
-                base.Narration_List1.AddRange(listnarration.Select(item => BusinessLogic_Library.Utility.UtilityMethods_BAL.GetTheString_Truncate(item, maxLength)));
+                this.Narration_List1.AddRange(listnarration.Select(item => BusinessLogic_Library.Utility.UtilityMethods_BAL.GetTheString_Truncate(item, maxLength)));
                 // The empty entry added at the end lets the user cycle back to a blank narration.
-                base.Narration_List1.Add(string.Empty);
+                this.Narration_List1.Add(string.Empty);
             }
-            if (base.Narration_List2.Count == 0)
+            if (this.Narration_List2.Count == 0)
             {
                 int maxLength = TxtNote_Item.MaxLength;
                 List<string> noteList = NarrationforAll_Service.GetNarrationsList(AllTablesNameEnum.PurchaseReturnDetail.GetHashCode());
-                base.Narration_List2.AddRange(noteList.Select(item => BusinessLogic_Library.Utility.UtilityMethods_BAL.GetTheString_Truncate(item, maxLength)));
-                base.Narration_List2.Add(string.Empty);
+                this.Narration_List2.AddRange(noteList.Select(item => BusinessLogic_Library.Utility.UtilityMethods_BAL.GetTheString_Truncate(item, maxLength)));
+                this.Narration_List2.Add(string.Empty);
             }
 
             string voucherHeadline = this.VoucherName_OfThisCurrent_Page;
-            if (base.IsNewRecord)
+            if (this.IsNewRecord)
             {
                 this.Text = "Create " + voucherHeadline + "...";
                 if (FormBorderStyle == FormBorderStyle.None) { LblText.Text = "\tCreate " + voucherHeadline + "..."; }
                 BtnResetAllValues.Visible = true;
                 BtnSave.Visible = true;
             }
-            else if (base.IsUpdateRecord && UpdateMainRecord.ID > 0 && UpdateDataList.Count > 0)
+            else if (this.IsUpdateRecord && UpdateMainRecord.ID > 0 && UpdateDataList.Count > 0)
             {
                 PurchaseReturnMain_D mainUpdaterecord = UpdateMainRecord;
                 this.Text = "Update " + voucherHeadline + "...";
@@ -248,7 +248,7 @@ public partial class PurchaseReturn_form
                     {
                         TxtNarration.Text = mainUpdaterecord.Narration;
                         TxtNarration.ForeColor = Color.Black;
-                        base.Narration_List1.Add(mainUpdaterecord.Narration);
+                        this.Narration_List1.Add(mainUpdaterecord.Narration);
                     }
 
                     TxtPurchaseVoucherNo.Text = vocherMain.VoucherNo.ToString();
@@ -397,7 +397,7 @@ public partial class PurchaseReturn_form
         // A new narration is added to the suggestion list only once; empty text and the watermark
         // are never added.
         if (!string.IsNullOrEmpty(data.Narration) && data.Narration != Narration_Watermark &&
-               string.IsNullOrEmpty(base.Narration_List1.FirstOrDefault(x => x == data.Narration))) { base.Narration_List1.Add(data.Narration); }
+               string.IsNullOrEmpty(this.Narration_List1.FirstOrDefault(x => x == data.Narration))) { this.Narration_List1.Add(data.Narration); }
         return data;
     }
 

@@ -279,7 +279,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Return
 
                 // The default button is Button2, so pressing Enter at the prompt does not confirm
                 // the delete.
-                if (UsersUISettings_BAL.Message_DeleteConfirmation(buttonSelect: System.Windows.Forms.MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No)
+                if (UsersUISettings_BAL.Message_DeleteConfirmation(button: System.Windows.Forms.MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No)
                 {
                     return;
                 }

@@ -683,7 +683,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
 
                     // Saved lines without an item are dropped; the rest become the entered lines.
                     List<SaleVocDetail_D> savedlist = UtilityMethods_BAL.GetSortedList_ByIntegerValue(UpdateDetailList,
-                                                    BusinessLogic_Library.Utility.SortOrder.Ascending).Where(x => x.ItemID > 0).ToList();
+                                                    BusinessLogic_Library.Utility.SortOrder.ASC).Where(x => x.ItemID > 0).ToList();
                     UpdateDetailList.Clear();
                     UpdateDetailList.AddRange(savedlist);
                     EnterDataList.AddRange(savedlist);
