@@ -4,7 +4,6 @@ using DorreLix.BasicUtility;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.TablesLogic;
 using BusinessLogic_Library.Utility;
-using BusinessLogic_Library.Utility.ReportSetup_Related_Databases;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
