@@ -5,7 +5,6 @@ using BusinessLogic_Library;
 using BusinessLogic_Library.AllBasicsTablesData;
 using CrystalDecisions.CrystalReports.Engine;
 using BusinessLogic_Library.Utility;
-using MessagingToolkit.Barcode;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Sale
 {

@@ -5,7 +5,6 @@ using BusinessLogic_Library.Utility;
 using DorreLix.BasicUtility;
 using System.Data.SqlClient;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using MessagingToolkit.Barcode;
 using System.Drawing.Printing;
 using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 

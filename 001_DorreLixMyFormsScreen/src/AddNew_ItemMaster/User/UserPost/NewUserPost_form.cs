@@ -5,7 +5,6 @@ using BusinessLogic_Library.Utility;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Zuby.ADGV;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 
 public partial class NewUserPost_form : TempleteSubformNewCreation_form
