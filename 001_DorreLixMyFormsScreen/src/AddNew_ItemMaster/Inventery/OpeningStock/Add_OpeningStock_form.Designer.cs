@@ -5,7 +5,6 @@ using BusinessLogic_Library.Utility;
 using DorreLix.BasicUtility;
 using System.Data.SqlClient;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using MessagingToolkit.Barcode;
 using System.Drawing.Printing;
 using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
@@ -13,22 +12,6 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
 {
     public partial class Add_OpeningStock_form : TempleteSubformNewCreation_form
     {
-        
-        #region Make Component Window Form
-        private System.ComponentModel.IContainer components = null;
-
-        private ComboBox CmbColorStockItems;
-        private DateTimePicker MfgdateTimePicker1;
-        private Label LblExpDate;
-        private ComboBox CmbSizeStockItems;
-        private DateTimePicker ExpdateTimePicker2;
-        private Label LblMfgDate;
-        private DataGridView DTView_List;
-        private DataGridViewTextBoxColumn ClmSrNo;
-
-        #endregion
-
-        public bool IsNewRecord { get; set; }
         #region CmbSizeStockItems
         private void CmbSizeStockItems_KeyUp(object sender, KeyEventArgs e)
         {
