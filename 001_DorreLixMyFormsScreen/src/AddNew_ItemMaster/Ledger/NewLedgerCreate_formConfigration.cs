@@ -151,9 +151,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
                     int FormNameSelect = (int)FormNameSelect_User_ConfigrationSettings_Enum.NewLedgerCreate_form;
                     List<ConfigrationsSettings_D> settingsSaves = new List<ConfigrationsSettings_D>
                 {
-                    ConfigrationSettings_Service.GetUpdateData(FormId: FormNameSelect, SN: (int)UI_Settings.UI_LedgersAddNew.ConfigrationEnum.AutoCapsLockOnTheName1, "", Settings: AutoCapsLockOn_theName),
-                    ConfigrationSettings_Service.GetUpdateData(FormNameSelect, (int)UI_Settings.UI_LedgersAddNew.ConfigrationEnum.ResetAcGroup2, "", Settings: ResetAcGroup),
-                    ConfigrationSettings_Service.GetUpdateData(FormNameSelect, (int)UI_Settings.UI_LedgersAddNew.ConfigrationEnum.DefaultAcGroupIndex, Setting_ID:DefaultLedgerAcGroupID),
+                    ConfigrationSettings_Service.GetUpdateData(FormID: FormNameSelect, QuestionID: (int)UI_Settings.UI_LedgersAddNew.ConfigrationEnum.AutoCapsLockOnTheName1, "", boolAns1: AutoCapsLockOn_theName),
+                    ConfigrationSettings_Service.GetUpdateData(FormNameSelect, (int)UI_Settings.UI_LedgersAddNew.ConfigrationEnum.ResetAcGroup2, "", boolAns1: ResetAcGroup),
+                    ConfigrationSettings_Service.GetUpdateData(FormNameSelect, (int)UI_Settings.UI_LedgersAddNew.ConfigrationEnum.DefaultAcGroupIndex, integerAns2:DefaultLedgerAcGroupID),
 
                 };
                      // If this throws, Closefunction is skipped and the dialog stays open after

@@ -28,9 +28,9 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
         private PaymentVocMain_D UpdateDelete_PaymentMain { get; set; } = new PaymentVocMain_D();
         private PaymentVocDetail_D Update_PaymentDetail { get; set; } = new PaymentVocDetail_D();
 
-        private string AmountWatermark_English { get; } = "Rupees";
-        private string AmountWatermark_Hindi { get; } = "रुपये";
-        private string AmountWatermark_Punjabi { get; } = "ਰੁਪਏ";
+        private static string AmountWatermark_English { get; } = "Rupees";
+        private static string AmountWatermark_Hindi { get; } = "रुपये";
+        private static string AmountWatermark_Punjabi { get; } = "ਰੁਪਏ";
 
         private string NarrationWatermark_English { get; } = "Note";
         private string NarrationWatermark_Hindi { get; } = "बाबत";

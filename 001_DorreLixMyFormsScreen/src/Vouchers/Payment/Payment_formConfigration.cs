@@ -237,12 +237,12 @@ namespace DorreLix.MyFormsScreen.Vouchers.Payment
             }
             else if (keyData == (Keys.Space | Keys.MButton | Keys.RButton | Keys.Control))
             {
-                this.SelectNextControl(this.ActiveControl, forward: false, tabbable: true, nested: true, wrap: true);
+                this.SelectNextControl(this.ActiveControl, forward: false, tabStopOnly: true, nested: true, wrap: true);
                 return true;
             }
             else if (keyData == (Keys.Space | Keys.Back | Keys.Control))
             {
-                this.SelectNextControl(this.ActiveControl, forward: true, tabbable: true, nested: true, wrap: true);
+                this.SelectNextControl(this.ActiveControl, forward: true, tabStopOnly: true, nested: true, wrap: true);
                 return true;
             }
             else if (keyData == Keys.Enter)
@@ -250,7 +250,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Payment
                 // Enter on a button is left for the button to handle; on any other control it
                 // moves to the next tab stop.
                 if (this.ActiveControl is Button) { return false; }
-                this.SelectNextControl(this.ActiveControl, forward: true, tabbable: true, nested: true, wrap: true);
+                this.SelectNextControl(this.ActiveControl, forward: true, tabStopOnly: true, nested: true, wrap: true);
                 return true;
             }
 

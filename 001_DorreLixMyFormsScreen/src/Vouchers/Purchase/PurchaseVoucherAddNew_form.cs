@@ -217,7 +217,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
             }
             catch (Exception ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(ex);
+                UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
         private void OpenPictureDialogBox_Selection()
@@ -368,7 +368,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
             }
             catch (Exception ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(ex);
+                UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
 
@@ -439,7 +439,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
             }
             catch (Exception ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(ex);
+                UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
         private void CalculateValues()
@@ -504,7 +504,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
             }
             catch (Exception ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(ex);
+                UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
         /// <summary>
@@ -533,7 +533,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
             }
             catch (Exception ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(ex);
+                UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
         /// <summary>
@@ -563,7 +563,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                 DateTime enddate = DtpicVoucherDate.Value;
 
                 decimal balance = TrialBalance_ReportService.GetCurrentLedgerBalance(ledger.ID, enddate);
-                _ = TrialBalance_ReportService.SetLabelBalanceAndForeColor(balance, LBLPartyLedger_CurrentBalance, this.ForeColor);
+                TrialBalance_ReportService.SetLabelBalanceAndForeColor(balance, LBLPartyLedger_CurrentBalance, this.ForeColor);
 
 
             }
@@ -580,7 +580,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                 DateTime enddate = DtpicVoucherDate.Value;
 
                 decimal balance = TrialBalance_ReportService.GetCurrentLedgerBalance(ledger.ID, enddate);
-                _ = TrialBalance_ReportService.SetLabelBalanceAndForeColor(balance, LBLPurchaseLedger_CurrentBalance, this.ForeColor);
+                TrialBalance_ReportService.SetLabelBalanceAndForeColor(balance, LBLPurchaseLedger_CurrentBalance, this.ForeColor);
 
 
             }
@@ -619,7 +619,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
             }
             catch (Exception ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(ex);
+                UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
 
@@ -680,7 +680,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
             }
             catch (Exception ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(ex);
+                UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
 
@@ -733,7 +733,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
             }
             catch (Exception ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(ex);
+                UsersUISettings_BAL.ExceptionMessage(ex);
             }
 
         }

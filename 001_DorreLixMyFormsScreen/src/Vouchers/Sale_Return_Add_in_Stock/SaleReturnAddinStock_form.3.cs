@@ -54,7 +54,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
             }
             catch (Exception ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(ex);
+                UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
 
@@ -83,7 +83,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
             }
             catch (Exception ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(ex);
+                UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
 
@@ -513,7 +513,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
             }
             catch (Exception ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(ex);
+                UsersUISettings_BAL.ExceptionMessage(ex);
             }
 
             // This is also reached after an exception has been reported.

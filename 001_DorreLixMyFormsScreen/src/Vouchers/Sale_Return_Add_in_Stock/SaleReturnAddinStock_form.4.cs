@@ -157,7 +157,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
             }
             catch (Exception Ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(Ex);
+                UsersUISettings_BAL.ExceptionMessage(Ex);
             }
 
         }
@@ -187,7 +187,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
             }
             catch (Exception Ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(Ex);
+                UsersUISettings_BAL.ExceptionMessage(Ex);
             }
         }
         /// <summary>
@@ -274,7 +274,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
             }
             catch (Exception Ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(Ex);
+                UsersUISettings_BAL.ExceptionMessage(Ex);
             }
         }
         /// <summary>
@@ -301,7 +301,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
             }
             catch (Exception Ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(Ex);
+                UsersUISettings_BAL.ExceptionMessage(Ex);
             }
         }
         /// <summary>
@@ -328,7 +328,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
             }
             catch (Exception Ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(Ex);
+                UsersUISettings_BAL.ExceptionMessage(Ex);
             }
         }
         /// <summary>
@@ -398,7 +398,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
             }
             catch (Exception Ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(Ex);
+                UsersUISettings_BAL.ExceptionMessage(Ex);
             }
 
         }

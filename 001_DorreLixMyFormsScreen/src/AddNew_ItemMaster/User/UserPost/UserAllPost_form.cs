@@ -284,7 +284,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
 						string message = "Do You Want To Delete this User Post...  (" + data.UserPostName + ")  And All Their Software Using Permissions";
 						// Only an explicit No cancels. Any other dialog result, including closing
 						// the box, goes ahead with the delete.
-						if (UsersUISettings_BAL.Message_DeleteConfirmation(message, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2, isbtn1Yes: true) != DialogResult.No)
+						if (UsersUISettings_BAL.Message_DeleteConfirmation(message, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2, soundplay: true) != DialogResult.No)
 						{
 							ButtonsDisabled();
 							bool isdelete = false;
@@ -331,7 +331,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
 				UserPost_D userPost_D = UserPost_Service.GetUserPostFullDetaByID(num);
 				if (userPost_D != null && ((CommanFeilds_BAL)userPost_D).ID > 0)
 				{
-					if (UsersUISettings_BAL.Message_EditConfirmation("Do you Want to Edit this User Post...", MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, isbtn1Yes: true) != DialogResult.No)
+					if (UsersUISettings_BAL.Message_EditConfirmation("Do you Want to Edit this User Post...", MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, soundplay: true) != DialogResult.No)
 					{
 						OpenFormbyEditfunction(userPost_D);
 					}
