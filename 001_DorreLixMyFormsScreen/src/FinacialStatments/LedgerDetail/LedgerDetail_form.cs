@@ -4,7 +4,6 @@ using DorreLix.BasicUtility;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.TablesLogic;
 using BusinessLogic_Library.Utility;
-using BusinessLogic_Library.Utility.ReportSetup_Related_Databases;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
@@ -24,19 +23,6 @@ namespace DorreLix.MyFormsScreen.FinacialStatments.LedgerDetail
     {
         private int panelFromToDateSearchWidth;
         #region ComboBoxesValues -Print Formats
-     
-        /// <summary>
-        /// Order here is the combo box order; the second value is the print format code from the
-        /// enum.
-        /// </summary>
-        private static readonly List<Defaultformats> DefaultFormats = new List<Defaultformats>
-        {
-            new Defaultformats(1, (DatabasesPrintFormatEnumAccounting.LedgerDetailTransactionReport_A4.GetHashCode()),
-                "StatmentReport A4"),
-            new Defaultformats(2, (DatabasesPrintFormatEnumAccounting.LedgerDetailTransactionReport_DoubleA4.GetHashCode()),
-                "StatmentReport A4 - 2")
-
-        };
 
         private List<Defaultformats> GetDefaultformats()
         {

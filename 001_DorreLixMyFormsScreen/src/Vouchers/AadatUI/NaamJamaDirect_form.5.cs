@@ -11,6 +11,7 @@ using BusinessLogic_Library.TablesLogic;
 using BusinessLogic_Library.Utility;
 using DorreLix.BasicUtility;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
 {
@@ -27,9 +28,9 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
         private PaymentVocMain_D UpdateDelete_PaymentMain { get; set; } = new PaymentVocMain_D();
         private PaymentVocDetail_D Update_PaymentDetail { get; set; } = new PaymentVocDetail_D();
 
-        private string AmountWatermark_English { get; } = "Rupees";
-        private string AmountWatermark_Hindi { get; } = "रुपये";
-        private string AmountWatermark_Punjabi { get; } = "ਰੁਪਏ";
+        private static string AmountWatermark_English { get; } = "Rupees";
+        private static string AmountWatermark_Hindi { get; } = "रुपये";
+        private static string AmountWatermark_Punjabi { get; } = "ਰੁਪਏ";
 
         private string NarrationWatermark_English { get; } = "Note";
         private string NarrationWatermark_Hindi { get; } = "बाबत";

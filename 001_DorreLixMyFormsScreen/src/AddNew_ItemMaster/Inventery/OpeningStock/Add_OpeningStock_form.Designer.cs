@@ -1,37 +1,17 @@
 using System;
 using System.Windows.Forms;
 using BusinessLogic_Library;
-using BusinessLogic_Library.BAL.AddNew_ItemMaster.Inventery;
-using BusinessLogic_Library.Buisness_Object.AddNew_ItemMaster.Inventery;
-using BusinessLogic_Library.Validation;
 using BusinessLogic_Library.Utility;
 using DorreLix.BasicUtility;
 using System.Data.SqlClient;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using DorreLix.MyReportsScreen.Report_AddNewItemMaster;
-using MessagingToolkit.Barcode;
 using System.Drawing.Printing;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
 {
     public partial class Add_OpeningStock_form : TempleteSubformNewCreation_form
     {
-        
-        #region Make Component Window Form
-        private System.ComponentModel.IContainer components = null;
-
-        private ComboBox CmbColorStockItems;
-        private DateTimePicker MfgdateTimePicker1;
-        private Label LblExpDate;
-        private ComboBox CmbSizeStockItems;
-        private DateTimePicker ExpdateTimePicker2;
-        private Label LblMfgDate;
-        private DataGridView DTView_List;
-        private DataGridViewTextBoxColumn ClmSrNo;
-
-        #endregion
-
-        public bool IsNewRecord { get; set; }
         #region CmbSizeStockItems
         private void CmbSizeStockItems_KeyUp(object sender, KeyEventArgs e)
         {
