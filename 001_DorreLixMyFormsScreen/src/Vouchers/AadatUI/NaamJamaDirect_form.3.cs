@@ -653,5 +653,193 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
             }
             return detaillist;
         }
+        /// <summary>
+        /// The receipt side of ResetPayment_Values: watermarks back in the boxes, insert mode, and
+        /// the party's receipts listed newest first with their total.
+        /// </summary>
+        private void ResetReceipt_Values()
+        {
+            TxtCreditAmount_Jama.Clear();
+            TxtNarration_Jama.Clear();
+            if (UI_Settings.UI_NaamJamaformUI.IsLanguageHindi())
+            {
+                TxtCreditAmount_Jama.Text = AmountWatermark_Hindi;
+                TxtNarration_Jama.Text = NarrationWatermark_Hindi;
+            }
+            else if (UI_Settings.UI_NaamJamaformUI.IsLanguagePunjabi())
+            {
+                TxtCreditAmount_Jama.Text = AmountWatermark_Punjabi;
+                TxtNarration_Jama.Text = NarrationWatermark_Punjabi;
+            }
+            else
+            {
+                TxtCreditAmount_Jama.Text = AmountWatermark_English;
+                TxtNarration_Jama.Text = NarrationWatermark_English;
+            }
+            TxtCreditAmount_Jama.ForeColor = Color.DarkGray;
+            TxtNarration_Jama.ForeColor = Color.DarkGray;
+
+            BtnCreditSave_JamaReceipt.Text = ButtonName.insert.ToString();
+            Update_ReceiptDetail = new ReceiptVocDetail_D();
+            UpdateDelete_ReceiptMain = new ReceiptVocMain_D();
+
+            errorProvider.Clear();
+
+            List<ReceiptVocDetail_D> getCustomerreceiptDetailRecords = UtilityMethods_BAL.GetSortedList_ByDateValue(ReceiptVocDetail_Service.GetaDataWithLedgerID(SelectedCustomer.ID), BusinessLogic_Library.Utility.SortOrder.Descending);
+            if (DtView_Jama.RowCount > 0)
+            {
+                DtView_Jama.Rows.Clear();
+            }
+            int i = 1;
+            foreach (ReceiptVocDetail_D item in getCustomerreceiptDetailRecords)
+            {
+                DtView_Jama.Rows.Add();
+                int index = DtView_Jama.Rows.Count - 1;
+                DtView_Jama.Rows[index].Cells[ClmSrNo_Jama.Index].Value = i.ToString();
+                DtView_Jama.Rows[index].Cells[ClmDate_Jama.Index].Value = item.VoucherDate.ToString("d");
+                DtView_Jama.Rows[index].Cells[ClmAmount_Jama.Index].Value = SetValue_WithDecimal_2(item.CreditAmount);
+                DtView_Jama.Rows[index].Cells[ClmPrimaryKey_JamaReceipt.Index].Value = item.ID;
+                DtView_Jama.Rows[index].Cells[ClmNarration_Jama.Index].Value = item.Narration;
+                i++;
+            }
+            decimal totalCreditAmount = getCustomerreceiptDetailRecords.Sum(x => x.CreditAmount);
+            LblTotalCredit.Text = SetValue_WithDecimal_2(totalCreditAmount);
+
+            SumTotalValues_AllCustomers();
+            NowCalculate_InterstBalance();
+
+            if (UI_Settings.UI_NaamJamaformUI.IsResetAutomatically_DateTime())
+            {
+                DateTimePicker1_Jama.Value = DateTime.Now;
+            }
+
+            DateTimePicker1_Jama.Select();
+            DateTimePicker1_Jama.Focus();
+        }
+
+        /// <summary>
+        /// The receipt side of EditPayment_NaamAmount: the row's receipt line and its voucher are
+        /// held for update and their values shown in the boxes.
+        /// </summary>
+        private void EditReceipt_JamaAmount(DataGridViewRow currentrow)
+        {
+            try
+            {
+                int primarykey = Convert_ToInt32(currentrow.Cells[ClmPrimaryKey_JamaReceipt.Index].Value);
+                if (primarykey <= 0)
+                {
+                    return;
+                }
+
+                ReceiptVocDetail_D objdetail = LogginInformation.ReceiptVoucher_DetailList.Find(x => x.ID == primarykey);
+                if (objdetail == null || objdetail.ID <= 0 || objdetail.VoucherNo <= 0)
+                {
+                    return;
+                }
+
+                ReceiptVocMain_D objmain = ReceiptVocMain_Service.GetaDataWithVocherNo(objdetail.VoucherNo);
+                if (objmain == null || objmain.ID <= 0 || objmain.VoucherNo <= 0 || objmain.DebitAmountTotal <= 0)
+                {
+                    return;
+                }
+
+                UpdateDelete_ReceiptMain = objmain;
+                Update_ReceiptDetail = objdetail;
+
+                BtnCreditSave_JamaReceipt.Text = ButtonName.update.ToString();
+
+                DateTimePicker1_Jama.Value = objdetail.VoucherDate;
+                TxtCreditAmount_Jama.Text = Math.Round(objdetail.CreditAmount, 2).ToString();
+                TxtCreditAmount_Jama.ForeColor = Color.Black;
+                if (!string.IsNullOrEmpty(objdetail.Narration))
+                {
+                    TxtNarration_Jama.Text = objdetail.Narration;
+                    TxtNarration_Jama.ForeColor = Color.Black;
+                }
+
+                DateTimePicker1_Jama.Select();
+                DateTimePicker1_Jama.Focus();
+            }
+            catch (Exception ex)
+            {
+                UsersUISettings_BAL.ExceptionMessage(ex);
+            }
+        }
+
+        /// <summary>
+        /// The receipt side of PrintPayment_NaamAmount: a direct receipt has one line, the party is
+        /// credited and cash debited with the same amount.
+        /// </summary>
+        private void PrintReceipt_JamaAmount(DataGridViewRow currentrow)
+        {
+            try
+            {
+                if (!DorreLix.BasicUtility.UI_UtilityMethods_Erp.IsReporting_Installed())
+                {
+                    return;
+                }
+
+                int primarykey = Convert_ToInt32(currentrow.Cells[ClmPrimaryKey_JamaReceipt.Index].Value);
+                if (primarykey <= 0)
+                {
+                    return;
+                }
+
+                ReceiptVocDetail_D objdetail = LogginInformation.ReceiptVoucher_DetailList.Find(x => x.ID == primarykey);
+                if (objdetail == null || objdetail.CreditAmount <= 0 || objdetail.ID <= 0)
+                {
+                    return;
+                }
+
+                ReceiptVoc_report_D item = new ReceiptVoc_report_D()
+                {
+                    VoucherNo = objdetail.VoucherNo.ToString(),
+                    VoucherDate = objdetail.VoucherDate.ToString("d"),
+
+                    LedgerDebitMain = CashLedgerDefault.LedgerName,
+                    DebitAmountTotal = SetValue_WithDecimal_2(objdetail.CreditAmount),
+
+                    LedgersCredit = objdetail.LedgerName,
+                    CreditAmount = SetValue_WithDecimal_2(objdetail.CreditAmount),
+                    Narration = objdetail.Narration,
+
+                    SrNo = 1.ToString(),
+                    TotalDebit = SetValue_WithDecimal_2(objdetail.CreditAmount),
+                    TotalCredit = SetValue_WithDecimal_2(objdetail.CreditAmount),
+
+                    AmountinWords = ConvertAmountToWords(objdetail.CreditAmount)
+                };
+
+                Cursor.Current = Cursors.WaitCursor;
+
+                DorreLix.MyFormsScreen.Vouchers.Reciept.Reports.ReceiptVoc_CrystalReport1 crystalreceipt = new DorreLix.MyFormsScreen.Vouchers.Reciept.Reports.ReceiptVoc_CrystalReport1();
+                ((TextObject)crystalreceipt.ReportDefinition.Sections["Section1"].ReportObjects["TxtCompanayName_Crystel"]).Text = LogginInformation.CompanayInfo.CompanayPrintName;
+                ((TextObject)crystalreceipt.ReportDefinition.Sections["Section5"].ReportObjects["TxtValnevexDeveloperName_Crystel"]).Text = LogginInformation.Valnevex_Name_forReporting;
+
+                DataTable cur_report_dt = new DataTable();
+                foreach (PropertyInfo prop in new ReceiptVoc_report_D().GetType().GetProperties())
+                {
+                    cur_report_dt.Columns.Add(prop.Name);
+                }
+                // Values are added by position in the property order of ReceiptVoc_report_D.
+                cur_report_dt.Rows.Add(item.VoucherNo, item.VoucherDate,
+                    item.LedgerDebitMain, item.DebitAmountTotal,
+                    item.LedgersCredit, item.CreditAmount, item.Narration,
+                    item.SrNo, item.TotalDebit, item.TotalCredit, item.AmountinWords);
+                crystalreceipt.SetDataSource(cur_report_dt);
+                ReportPrintPreview_form frm = new ReportPrintPreview_form()
+                {
+                    crystalReportViewer1 =
+                    {
+                        ReportSource = crystalreceipt
+                    }
+                };
+                OpenForms_inTabControl.ShowDialog_Report(frm, BackColor, ForeColor);
+            }
+            catch (Exception ex)
+            {
+                UsersUISettings_BAL.ExceptionMessage(ex);
+            }
+        }
     }
 }

@@ -733,5 +733,71 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
                 Show_Configration_Settings();
             }
         }
+        /// <summary>
+        /// Fills the print format list. No format is selected here; the form load selects the
+        /// saved default afterwards.
+        /// </summary>
+        void LoadPrintFormatsValues()
+        {
+            try
+            {
+                CmbPrintFormats.DataSource = new BindingSource { DataSource = GetDefaultformats() };
+                CmbPrintFormats.ValueMember = "ID";
+                CmbPrintFormats.DisplayMember = "FormatName";
+                CmbPrintFormats.SelectedIndex = -1;
+                CmbPrintFormats.DropDownStyle = ComboBoxStyle.DropDownList;
+            }
+            catch (Exception ex)
+            {
+                BusinessLogic_Library.Utility.UsersUISettings_BAL.ExceptionMessage(ex);
+            }
+        }
+
+        /// <summary>
+        /// Prints the calculated statement in the selected format: format1 is layout 4, format2
+        /// layout 5 and so on up to layout 10; any other selection prints layout 4. Nothing is
+        /// printed without the reporting runtime or without calculated entries.
+        /// </summary>
+        void PrintReports()
+        {
+            if (!DorreLix.BasicUtility.UI_UtilityMethods_Erp.IsReporting_Installed() || EnteriesList_Calculation.Count == 0)
+            {
+                return;
+            }
+
+            switch (CmbPrintFormats.SelectedIndex)
+            {
+                case 1: LoadCrystelReport5_Print(); break;
+                case 2: LoadCrystelReport6_Print(); break;
+                case 3: LoadCrystelReport7_Print(); break;
+                case 4: LoadCrystelReport8_Print(); break;
+                case 5: LoadCrystelReport9_Print(); break;
+                case 6: LoadCrystelReport10_Print(); break;
+                default: LoadCrystelReport4_Print(); break;
+            }
+        }
+
+        /// <summary>
+        /// Stores the selected print format as this screen's default.
+        /// </summary>
+        void SavePrintformatSettings()
+        {
+            try
+            {
+                if (CmbPrintFormats.SelectedIndex != -1)
+                {
+                    if (BusinessLogic_Library.Utility.UsersUISettings_BAL.Message_SaveConfirmation("Do you Want to Save this Print format as your Default format", MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, true) == DialogResult.Yes)
+                    {
+                        BusinessLogic_Library.Utility.AdminSettings_Service.Update_PrintFormat_NaamJamaUI(CmbPrintFormats.SelectedIndex);
+                        DefaultPrintFormat = CmbPrintFormats.SelectedIndex;
+                        BusinessLogic_Library.Utility.UsersUISettings_BAL.Message_Information("Save this Print format as Default...", "", true);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                BusinessLogic_Library.Utility.UsersUISettings_BAL.ExceptionMessage(ex);
+            }
+        }
     }
 }

@@ -854,5 +854,191 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
                 CalculateInterest();
             }
         }
+        /// <summary>
+        /// Interest on the selected party's ledger up to the interest date. A positive monthly rate
+        /// wins over the yearly one; a yearly rate is turned into a monthly one (18 a year gives
+        /// 1.5 a month). The entries are kept for printing and saving.
+        /// </summary>
+        private void CalculateInterest()
+        {
+            try
+            {
+                if (TxtInterstMonthely_Num.Value > 0)
+                {
+                    IsInterstMonthely = true;
+                    IsInterstYearly = false;
+                    InterestRate = TxtInterstMonthely_Num.Value;
+                }
+                else if (TxtInterstYearly_Num.Value > 0)
+                {
+                    IsInterstMonthely = false;
+                    IsInterstYearly = true;
+                    InterestRate = TxtInterstYearly_Num.Value / 12;
+                }
+                else
+                {
+                    IsInterstMonthely = false;
+                    IsInterstYearly = false;
+                    InterestRate = 0;
+                }
+
+                Interest_ToDate_forCalculation = DateTimePicker_ToDateforInterest.Value.Date;
+                CompauondMonths_Calculated = Convert.ToInt32(TxtCompaund_Num.Value);
+                int dayless = Convert.ToInt32(Num_DaysLess.Value);
+                DrCrEnum drcr = Rd_DrAmount.Checked ? DrCrEnum.Dr : DrCrEnum.Cr;
+
+                DateTime fromDate = LogginInformation.CompanayInfo.BooksStartingDate.Date;
+                List<AVT_DataModel> entries = Ledger_AllEnteriesData_Service.SearchAllEntery_A_LedgerGivenDates(SelectedCustomer, fromDate, Interest_ToDate_forCalculation);
+                EnteriesList_Calculation = Ledger_AllEnteriesData_Service.GetfilterDataInterstCalculation(entries, InterestRate, Interest_ToDate_forCalculation, CompauondMonths_Calculated, dayless, drcr);
+
+                // Every entry carries the same totals, so the first one gives the total interest.
+                decimal interestTotal = EnteriesList_Calculation.Count > 0 ? EnteriesList_Calculation[0].InterstAmount_Total : 0;
+                LblTotalInterst.Text = UtilityMethods_BAL.SetValue_WithDecimal_2(interestTotal);
+                LblBalanceAsDate = fromDate.ToShortDateString() + "    to    " + Interest_ToDate_forCalculation.ToShortDateString();
+            }
+            catch (Exception ex)
+            {
+                UsersUISettings_BAL.ExceptionMessage(ex);
+            }
+        }
+
+        /// <summary>
+        /// Sets the rate, compounding and day-less boxes back to their minimum and recalculates,
+        /// which then runs without interest.
+        /// </summary>
+        private void ClearCalculation()
+        {
+            try
+            {
+                TxtInterstMonthely_Num.Value = TxtInterstMonthely_Num.Minimum;
+                TxtInterstYearly_Num.Value = TxtInterstYearly_Num.Minimum;
+                TxtCompaund_Num.Value = TxtCompaund_Num.Minimum;
+                Num_DaysLess.Value = Num_DaysLess.Minimum;
+                Rd_DrAmount.Checked = true;
+                InterestRate = 0;
+                LblInterstPresent.Text = "0%";
+                CalculateInterest();
+            }
+            catch (Exception ex)
+            {
+                UsersUISettings_BAL.ExceptionMessage(ex);
+            }
+        }
+
+        /// <summary>
+        /// The selected party's balance from its payments (Naam, debit) and receipts (Jama,
+        /// credit) only, then the interest on its ledger.
+        /// </summary>
+        private void NowCalculate_InterstBalance()
+        {
+            try
+            {
+                decimal totalDebit = PaymentVocDetail_Service.GetaDataWithLedgerID(SelectedCustomer.ID).Sum(x => x.DebitAmount);
+                decimal totalCredit = ReceiptVocDetail_Service.GetaDataWithLedgerID(SelectedCustomer.ID).Sum(x => x.CreditAmount);
+                decimal balance = totalDebit - totalCredit;
+
+                LblTotalBalance.Text = UtilityMethods_BAL.SetValue_WithDecimal_2(Math.Abs(balance));
+                LblTotalBalanceDrCr.Text = balance > 0 ? DrCrEnum.Dr.ToString() : balance < 0 ? DrCrEnum.Cr.ToString() : "-";
+
+                CalculateInterest();
+            }
+            catch (Exception ex)
+            {
+                UsersUISettings_BAL.ExceptionMessage(ex);
+            }
+        }
+
+        /// <summary>
+        /// Saves the calculated entries of the selected party in the interest calculation tables,
+        /// as the interest calculator does. Entries without a debit or credit amount are not saved.
+        /// </summary>
+        private async void InsertData_in_InterstCalculation_Table()
+        {
+            try
+            {
+                if (EnteriesList_Calculation.Count == 0 || InterestRate <= 0)
+                {
+                    UsersUISettings_BAL.MessageSave_PermissionDenied(InterestRate <= 0 ? "Interest Rate is Missing...." : "Data not found....");
+                    return;
+                }
+                else if (!LogginInformation.IntersetCalculaterForm_Permit.SavePermit)
+                {
+                    UsersUISettings_BAL.MessageSave_PermissionDenied();
+                    return;
+                }
+
+                int voucherno = InterstCalculationMain_Service.GetVoucherNo_New();
+                InterstCalculationMain_D maindata = new InterstCalculationMain_D()
+                {
+                    VoucherNo = voucherno,
+                    NameofCustomer = SelectedCustomer.LedgerPrintName,
+                    Address = SelectedCustomer.Address,
+                    ToDateforInterst = Interest_ToDate_forCalculation,
+                    InterstRate = InterestRate,
+                    Compaunding_Month_InterstRate = CompauondMonths_Calculated,
+                    ISInterstMonthely = IsInterstMonthely,
+                    ISInterstYearly = IsInterstYearly,
+                    DayLess = Convert.ToInt32(Num_DaysLess.Value),
+                    DayLess_DrAmount = Rd_DrAmount.Checked
+                };
+                List<InterstCalculationDetail_D> detaillist = new List<InterstCalculationDetail_D>();
+                foreach (LedgerDetail_D item in EnteriesList_Calculation)
+                {
+                    if (item.DebitAmount > 0 || item.CreditAmount > 0)
+                    {
+                        detaillist.Add(new InterstCalculationDetail_D()
+                        {
+                            VoucherNoMain = voucherno,
+                            VoucherDate = item.VoucherDate,
+                            DebitAmount = item.DebitAmount,
+                            CreditAmount = item.CreditAmount,
+                            Descripition_Entery = item.LedgerName,
+                            Narration = item.Narration,
+                            IndexNoID = item.SrNo,
+                            BalanceAmount = item.BalanceAmount,
+                            Interst_PerDay_Amount = item.InterstAmount,
+                            Interst_Days_Count = item.DaysCount,
+                            BalanceWithInterst = item.Balance_WithInterst,
+                            DrCrValue = item.DrCrValue
+                        });
+                    }
+                }
+
+                if (!InterstCalculationMain_Service.IsDataOkforAdd(maindata, detaillist))
+                {
+                    return;
+                }
+                if (UsersUISettings_BAL.Message_SaveConfirmation("", MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, true) == DialogResult.No)
+                {
+                    return;
+                }
+
+                // As in the other saves of this form, Escape cannot close the form while the
+                // insert runs.
+                IButtonControl cancelbuttoncurrent = CancelButton; CancelButton = new Button() { DialogResult = DialogResult.None };
+                GroupBoxInterstCalculate.Enabled = false;
+
+                bool isinsert = false;
+                await System.Threading.Tasks.Task.Run(() =>
+                {
+                    UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.InterstCalculationMain.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Save);
+                    isinsert = InterstCalculationMain_Service.Insert(maindata, detaillist);
+                });
+
+                CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
+                GroupBoxInterstCalculate.Enabled = true;
+
+                if (isinsert)
+                {
+                    // Counts the saves of this form instance; the next save asks again.
+                    SaveinInterstCalulation++;
+                    UI_UtilityMethods_Erp.ShowNotification(NotifiValueEnum.Save);
+                }
+            }
+            catch (Exception ex)
+            {
+                UsersUISettings_BAL.ExceptionMessage(ex);
+            }
+        }
     }
 }
