@@ -18,7 +18,6 @@ using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using DorreLix.MyFormsScreen;
 using DorreLix.MyFormsScreen.Reports.Reports_Voucher;
 using DorreLix.MyFormsScreen.UtilityForms;
-using DorreLix.MyFormsScreen.UtilityForms.PreviewEditForms;
 using DorreLix.MyFormsScreen.Vouchers.Contra;
 using DorreLix.MyFormsScreen.Vouchers.Journal;
 using DorreLix.MyFormsScreen.Vouchers.Payment;
