@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using BusinessLogic_Library.AllInventoryTablesBAL;
 using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 

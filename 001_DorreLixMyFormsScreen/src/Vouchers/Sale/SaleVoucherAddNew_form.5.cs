@@ -12,6 +12,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using BusinessLogic_Library.AllInventoryTablesBAL;
 using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 #endregion

@@ -8,6 +8,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using BusinessLogic_Library.AllInventoryTablesBAL;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Sale
 {

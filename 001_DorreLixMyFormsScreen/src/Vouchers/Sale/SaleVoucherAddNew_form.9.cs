@@ -5,6 +5,7 @@ using BusinessLogic_Library;
 using BusinessLogic_Library.AllBasicsTablesData;
 using CrystalDecisions.CrystalReports.Engine;
 using BusinessLogic_Library.Utility;
+using BusinessLogic_Library.AllInventoryTablesBAL;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Sale
 {

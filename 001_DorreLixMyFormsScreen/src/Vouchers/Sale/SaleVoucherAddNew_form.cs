@@ -13,6 +13,7 @@ using DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockItem;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using DorreLix.MyFormsScreen.Vouchers.Sale;
+using BusinessLogic_Library.AllInventoryTablesBAL;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Sale
 {
