@@ -8,6 +8,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.Utility;
 using DorreLix.BasicUtility;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 
 namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Return
@@ -278,7 +279,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Return
 
                 // The default button is Button2, so pressing Enter at the prompt does not confirm
                 // the delete.
-                if (UsersUISettings_BAL.Message_DeleteConfirmation(buttonSelect: System.Windows.Forms.MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No)
+                if (UsersUISettings_BAL.Message_DeleteConfirmation(button: System.Windows.Forms.MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No)
                 {
                     return;
                 }

@@ -1,19 +1,14 @@
 using BusinessLogic_Library.AllBasicsTablesData;
-using BusinessLogic_Library.AllSettingData;
-using BusinessLogic_Library.AllTableTransaction;
 using BusinessLogic_Library.Utility;
-using BusinessLogicLibrary.AllTableTransaction;
 using DorreLix.BasicUtility;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger;
-using DorreLix.MyFormsScreen.AddNew_ItemMaster.StockItem;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using DorreLix.ReportSheet;
-using DorreLix.ReportSheet.VoucherBillReports;
 using System;
 using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using BusinessLogic_Library.AllInventoryTablesBAL;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Sale
 {

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using BusinessLogic_Library.Utility;
 using BusinessLogic_Library.AllBasicsTablesData;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
 {
     public partial class SaleReturnAddinStock_form : TempleteSubformNewCreation_form
@@ -53,7 +54,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
             }
             catch (Exception ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(ex);
+                UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
 
@@ -82,7 +83,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
             }
             catch (Exception ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(ex);
+                UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
 
@@ -512,7 +513,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
             }
             catch (Exception ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(ex);
+                UsersUISettings_BAL.ExceptionMessage(ex);
             }
 
             // This is also reached after an exception has been reported.
