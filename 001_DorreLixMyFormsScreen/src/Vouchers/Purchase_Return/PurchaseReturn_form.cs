@@ -477,7 +477,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Return
                             .SetValue_WithDecimal_2();
                         DTViewList.Rows[lastrow].Cells[ClmMrp.Index].Value = item.MRPAmount.SetValue_WithDecimal_2();
                         DTViewList.Rows[lastrow].Cells[ClmNarration.Index].Value = item.NarrationItem;
-                        DTViewList.Rows[lastrow].Cells[ClmPicture.Index].Value = item.Picture.GetImageForPictureBox();
+                        DTViewList.Rows[lastrow].Cells[ClmPicture.Index].Value = UI_UtilityMethods_Erp.GetImageForPictureBox(item.Picture);
                         DTViewList.Rows[lastrow].Cells[ClmBatchNo.Index].Value = item.BatchNo;
                         DTViewList.Rows[lastrow].Cells[ClmSerial1.Index].Value = item.SerialNo1;
                         DTViewList.Rows[lastrow].Cells[ClmSerial2.Index].Value = item.SerialNo2;

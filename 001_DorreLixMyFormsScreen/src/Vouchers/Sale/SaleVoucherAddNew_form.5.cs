@@ -899,7 +899,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
             BuyerAddress = string.Empty;
             BuyerGSTIN = string.Empty;
             BuyerCity_ID = 0;
-            BuyerRegistrationType_ID = RegistrationTypesValues.Regular.GetHashCode();
+            BuyerRegistrationType_ID = RegistrationTypesValues.Regular_Registered.GetHashCode();
             PlaceofSupply_StateID = StateEnum_DefaultValues.Rajasthan.GetHashCode();
 
             DispatchDocumentDetail = string.Empty;

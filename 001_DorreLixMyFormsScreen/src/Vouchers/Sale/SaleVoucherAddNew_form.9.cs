@@ -31,7 +31,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
         /// GetHashCode on an enum returns its underlying integer, so this stores the enum's numeric
         /// value as the default registration type ID.
         /// </summary>
-        public static int BuyerRegistrationType_ID { get; set; } = RegistrationTypesValues.Unregistered.GetHashCode();
+        public static int BuyerRegistrationType_ID { get; set; } = RegistrationTypesValues.UnRegistered.GetHashCode();
         public static string BuyerGSTIN { get; set; } = string.Empty;
         /// <summary>
         /// Place of supply defaults to the Rajasthan enum value until buyer details set it.
