@@ -35,8 +35,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D Ledger_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_Ledger,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_Ledger.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Ledger,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.Ledger.ToString(),
                 ViewPermit = Ledger_View.Checked,
                 SavePermit = Ledger_Save.Checked,
                 UpdatePermit = Ledger_Update.Checked,
@@ -51,8 +51,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D AcGroup_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_AcGroupforLedger,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_AcGroupforLedger.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.AcGroup,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.AcGroup.ToString(),
                 ViewPermit = AcGroup_View.Checked,
                 SavePermit = AcGroup_Save.Checked,
                 UpdatePermit = AcGroup_Update.Checked,
@@ -65,8 +65,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D City_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_City,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_City.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.City,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.City.ToString(),
                 ViewPermit = City_View.Checked,
                 SavePermit = City_Save.Checked,
                 UpdatePermit = City_Update.Checked,
@@ -79,8 +79,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D District_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_District,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_District.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.District,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.District.ToString(),
                 ViewPermit = District_View.Checked,
                 SavePermit = District_Save.Checked,
                 UpdatePermit = District_Update.Checked,
@@ -93,8 +93,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D State_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_State,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_State.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.State,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.State.ToString(),
                 ViewPermit = State_View.Checked,
                 SavePermit = State_Save.Checked,
                 UpdatePermit = State_Update.Checked,
@@ -107,8 +107,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D StockGroup_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_StockGroup,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_StockGroup.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.StockGroup,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.StockGroup.ToString(),
                 ViewPermit = StockGroup_View.Checked,
                 SavePermit = StockGroup_Save.Checked,
                 UpdatePermit = StockGroup_Update.Checked,
@@ -121,8 +121,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D StockUnit_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_StockUnit,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_StockUnit.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.StockUnit,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.StockUnit.ToString(),
                 ViewPermit = StockUnit_View.Checked,
                 SavePermit = StockUnit_Save.Checked,
                 UpdatePermit = StockUnit_Update.Checked,
@@ -135,8 +135,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D StockItem_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_StockItem,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_StockItem.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.StockItem,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.StockItem.ToString(),
                 ViewPermit = StockItem_View.Checked,
                 SavePermit = StockItem_Save.Checked,
                 UpdatePermit = StockItem_Update.Checked,
@@ -167,8 +167,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D LedgerDetail_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.LedgerDetail_Report,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.LedgerDetail_Report.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.LedgerDetails,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.LedgerDetails.ToString(),
                 ViewPermit = LedgerDetail_View.Checked,
                 SavePermit = false,
                 UpdatePermit = false,
@@ -181,8 +181,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D DayBook_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.DayBook_Report,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.DayBook_Report.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.DayBook,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.DayBook.ToString(),
                 ViewPermit = DayBook_View.Checked,
                 SavePermit = false,
                 UpdatePermit = false,
@@ -195,8 +195,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D TrialBalance_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.TrialBalance_Report,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.TrialBalance_Report.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.TrialBalance,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.TrialBalance.ToString(),
                 ViewPermit = TrialBalance_View.Checked,
                 SavePermit = false,
                 UpdatePermit = false,
@@ -209,8 +209,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D ProfitLoss_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.ProfitAndLoss_Report,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.ProfitAndLoss_Report.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.ProfitLoss,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.ProfitLoss.ToString(),
                 ViewPermit = ProfitLoss_View.Checked,
                 SavePermit = false,
                 UpdatePermit = false,
@@ -223,8 +223,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D BalanceSheet_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.BalanceSheet_Report,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.BalanceSheet_Report.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.BalanceSheet,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.BalanceSheet.ToString(),
                 ViewPermit = BalanceSheet_View.Checked,
                 SavePermit = false,
                 UpdatePermit = false,
@@ -323,8 +323,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D ClosingStock_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.ClosingStockVoucher,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.ClosingStockVoucher.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.ClosingStock,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.ClosingStock.ToString(),
                 ViewPermit = ClosingStock_View.Checked,
                 SavePermit = ClosingStock_Save.Checked,
                 UpdatePermit = ClosingStock_Update.Checked,
@@ -424,8 +424,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D StockCategory_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.AddStockCategory,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.AddStockCategory.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.StockCategory,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.StockCategory.ToString(),
                 ViewPermit = StockCategory_View.Checked,
                 SavePermit = StockCategory_Save.Checked,
                 UpdatePermit = StockCategory_Update.Checked,
@@ -438,8 +438,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D StockLocation_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.AddStockLocation,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.AddStockLocation.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.StockLocation,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.StockLocation.ToString(),
                 ViewPermit = StockLocation_View.Checked,
                 SavePermit = StockLocation_Save.Checked,
                 UpdatePermit = StockLocation_Update.Checked,
@@ -452,8 +452,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D OpeningStock_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.OpeningStockAdd,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.OpeningStockAdd.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.OpeningStock,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.OpeningStock.ToString(),
                 ViewPermit = OpeningStock_View.Checked,
                 SavePermit = OpeningStock_Save.Checked,
                 UpdatePermit = OpeningStock_Update.Checked,
@@ -466,8 +466,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D SaleReturn_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SalesReturnVoucher,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.SalesReturnVoucher.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturn,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturn.ToString(),
                 ViewPermit = SaleReturn_View.Checked,
                 SavePermit = SaleReturn_Save.Checked,
                 UpdatePermit = SaleReturn_Update.Checked,
@@ -480,8 +480,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D PurchaseReturn_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseReturnVoucher,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseReturnVoucher.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseReturn,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseReturn.ToString(),
                 ViewPermit = PurchaseReturn_View.Checked,
                 SavePermit = PurchaseReturn_Save.Checked,
                 UpdatePermit = PurchaseReturn_Update.Checked,
@@ -496,8 +496,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D SaleReturnList_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturnReport,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturnReport.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturnList,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturnList.ToString(),
                 ViewPermit = SaleReturnList_View.Checked,
                 SavePermit = false,
                 UpdatePermit = false,
@@ -510,8 +510,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D PurchaseReturnList_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseReturnReport,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseReturnReport.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseReturnList,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseReturnList.ToString(),
                 ViewPermit = PurchaseReturnList_View.Checked,
                 SavePermit = false,
                 UpdatePermit = false,
@@ -526,8 +526,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D SaleReturnAddinStockVocher_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturn_AddinStock_Voucher,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturn_AddinStock_Voucher.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturnAddinStockVocher,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturnAddinStockVocher.ToString(),
                 ViewPermit = SaleReturnAddinStockVocher_View.Checked,
                 SavePermit = SaleReturnAddinStockVocher_Save.Checked,
                 UpdatePermit = SaleReturnAddinStockVocher_Update.Checked,
@@ -541,8 +541,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D SaleReturnAddinStockReport_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturn_AddinStock_Report,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturn_AddinStock_Report.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturnAddinStockReport,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturnAddinStockReport.ToString(),
                 ViewPermit = SaleReturnAddinStockReport_View.Checked,
                 SavePermit = false,
                 UpdatePermit = false,
@@ -557,8 +557,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D PurchaseBulkItemSplitVochser_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseBulkItemsSplit_Voucher,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseBulkItemsSplit_Voucher.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseBulkItemsSplitVoucher,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseBulkItemsSplitVoucher.ToString(),
                 ViewPermit = PurchaseBulkItemsSplitVoucher_View.Checked,
                 SavePermit = PurchaseBulkItemsSplitVoucher_Save.Checked,
                 UpdatePermit = PurchaseBulkItemsSplitVoucher_Update.Checked,
@@ -572,8 +572,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
             UserPost_Permission_D PurchaseBulkItemSplitReport_d = new UserPost_Permission_D()
             {
                 UserPostID = PostID,
-                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseBulkItemsSplit_Report,
-                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseBulkItemsSplit_Report.ToString(),
+                VoucherForm_ID = (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseBulkItemsSplitReport,
+                VoucherForm_Name = BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseBulkItemsSplitReport.ToString(),
                 ViewPermit = PurchaseBulkItemsSplitReport_View.Checked,
                 SavePermit = false,
                 UpdatePermit = false,

@@ -480,49 +480,49 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
 
                 foreach (BusinessLogic_Library.AllBasicsTablesData.UserPost_Permission_D CurrentRow in UserPostPermitList)
                 {
-                    if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_Ledger)
+                    if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Ledger)
                     {
                         Ledger_View.Checked = CurrentRow.ViewPermit; Ledger_Save.Checked = CurrentRow.SavePermit; Ledger_Update.Checked = CurrentRow.UpdatePermit;
                         Ledger_Delete.Checked = CurrentRow.DeletePermit; Ledger_Print.Checked = CurrentRow.PrintPermit;
                         Ledger_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_AcGroupforLedger)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.AcGroup)
                     {
                         AcGroup_View.Checked = CurrentRow.ViewPermit; AcGroup_Save.Checked = CurrentRow.SavePermit; AcGroup_Update.Checked = CurrentRow.UpdatePermit;
                         AcGroup_Delete.Checked = CurrentRow.DeletePermit; AcGroup_Print.Checked = CurrentRow.PrintPermit;
                         AcGroup_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_City)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.City)
                     {
                         City_View.Checked = CurrentRow.ViewPermit; City_Save.Checked = CurrentRow.SavePermit; City_Update.Checked = CurrentRow.UpdatePermit;
                         City_Delete.Checked = CurrentRow.DeletePermit; City_Print.Checked = CurrentRow.PrintPermit;
                         City_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_District)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.District)
                     {
                         District_View.Checked = CurrentRow.ViewPermit; District_Save.Checked = CurrentRow.SavePermit; District_Update.Checked = CurrentRow.UpdatePermit;
                         District_Delete.Checked = CurrentRow.DeletePermit; District_Print.Checked = CurrentRow.PrintPermit;
                         District_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_State)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.State)
                     {
                         State_View.Checked = CurrentRow.ViewPermit; State_Save.Checked = CurrentRow.SavePermit; State_Update.Checked = CurrentRow.UpdatePermit;
                         State_Delete.Checked = CurrentRow.DeletePermit; State_Print.Checked = CurrentRow.PrintPermit;
                         State_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_StockGroup)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.StockGroup)
                     {
                         StockGroup_View.Checked = CurrentRow.ViewPermit; StockGroup_Save.Checked = CurrentRow.SavePermit; StockGroup_Update.Checked = CurrentRow.UpdatePermit;
                         StockGroup_Delete.Checked = CurrentRow.DeletePermit; StockGroup_Print.Checked = CurrentRow.PrintPermit;
                         StockGroup_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_StockUnit)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.StockUnit)
                     {
                         StockUnit_View.Checked = CurrentRow.ViewPermit; StockUnit_Save.Checked = CurrentRow.SavePermit; StockUnit_Update.Checked = CurrentRow.UpdatePermit;
                         StockUnit_Delete.Checked = CurrentRow.DeletePermit; StockUnit_Print.Checked = CurrentRow.PrintPermit;
                         StockUnit_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.Add_StockItem)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.StockItem)
                     {
                         StockItem_View.Checked = CurrentRow.ViewPermit; StockItem_Save.Checked = CurrentRow.SavePermit; StockItem_Update.Checked = CurrentRow.UpdatePermit;
                         StockItem_Delete.Checked = CurrentRow.DeletePermit; StockItem_Print.Checked = CurrentRow.PrintPermit;
@@ -534,27 +534,27 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
                         InterstCalculater_Delete.Checked = CurrentRow.DeletePermit; InterstCalculater_Print.Checked = CurrentRow.PrintPermit;
                         InterstCalculater_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.LedgerDetail_Report)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.LedgerDetails)
                     {
                         LedgerDetail_View.Checked = CurrentRow.ViewPermit; LedgerDetail_Print.Checked = CurrentRow.PrintPermit;
                         LedgerDetail_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.DayBook_Report)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.DayBook)
                     {
                         DayBook_View.Checked = CurrentRow.ViewPermit; DayBook_Print.Checked = CurrentRow.PrintPermit;
                         DayBook_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.TrialBalance_Report)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.TrialBalance)
                     {
                         TrialBalance_View.Checked = CurrentRow.ViewPermit; TrialBalance_Print.Checked = CurrentRow.PrintPermit;
                         TrialBalance_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.ProfitAndLoss_Report)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.ProfitLoss)
                     {
                         ProfitLoss_View.Checked = CurrentRow.ViewPermit; ProfitLoss_Print.Checked = CurrentRow.PrintPermit;
                         ProfitLoss_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.BalanceSheet_Report)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.BalanceSheet)
                     {
                         BalanceSheet_View.Checked = CurrentRow.ViewPermit; BalanceSheet_Print.Checked = CurrentRow.PrintPermit;
                         BalanceSheet_IDForUpdateDelete = CurrentRow.ID;
@@ -595,7 +595,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
                         Purchase_Delete.Checked = CurrentRow.DeletePermit; Purchase_Print.Checked = CurrentRow.PrintPermit;
                         PurchaseVoc_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.ClosingStockVoucher)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.ClosingStock)
                     {
                         ClosingStock_View.Checked = CurrentRow.ViewPermit; ClosingStock_Save.Checked = CurrentRow.SavePermit; ClosingStock_Update.Checked = CurrentRow.UpdatePermit;
                         ClosingStock_Delete.Checked = CurrentRow.DeletePermit; ClosingStock_Print.Checked = CurrentRow.PrintPermit;
@@ -631,64 +631,64 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
                         PurchaseVoucherList_View.Checked = CurrentRow.ViewPermit; PurchaseVoucherList_Print.Checked = CurrentRow.PrintPermit;
                         PurchaseVoucherReport_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.AddStockCategory)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.StockCategory)
                     {
                         StockCategory_View.Checked = CurrentRow.ViewPermit; StockCategory_Save.Checked = CurrentRow.SavePermit; StockCategory_Update.Checked = CurrentRow.UpdatePermit;
                         StockCategory_Delete.Checked = CurrentRow.DeletePermit; StockCategory_Print.Checked = CurrentRow.PrintPermit;
                         StockCategory_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.AddStockLocation)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.StockLocation)
                     {
                         StockLocation_View.Checked = CurrentRow.ViewPermit; StockLocation_Save.Checked = CurrentRow.SavePermit; StockLocation_Update.Checked = CurrentRow.UpdatePermit;
                         StockLocation_Delete.Checked = CurrentRow.DeletePermit; StockLocation_Print.Checked = CurrentRow.PrintPermit;
                         StockLocation_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.OpeningStockAdd)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.OpeningStock)
                     {
                         OpeningStock_View.Checked = CurrentRow.ViewPermit; OpeningStock_Save.Checked = CurrentRow.SavePermit; OpeningStock_Update.Checked = CurrentRow.UpdatePermit;
                         OpeningStock_Delete.Checked = CurrentRow.DeletePermit; OpeningStock_Print.Checked = CurrentRow.PrintPermit;
                         OpeningStock_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SalesReturnVoucher)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturn)
                     {
                         SaleReturn_View.Checked = CurrentRow.ViewPermit; SaleReturn_Save.Checked = CurrentRow.SavePermit; SaleReturn_Update.Checked = CurrentRow.UpdatePermit;
                         SaleReturn_Delete.Checked = CurrentRow.DeletePermit; SaleReturn_Print.Checked = CurrentRow.PrintPermit;
                         SaleReturn_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseReturnVoucher)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseReturn)
                     {
                         PurchaseReturn_View.Checked = CurrentRow.ViewPermit; PurchaseReturn_Save.Checked = CurrentRow.SavePermit; PurchaseReturn_Update.Checked = CurrentRow.UpdatePermit;
                         PurchaseReturn_Delete.Checked = CurrentRow.DeletePermit; PurchaseReturn_Print.Checked = CurrentRow.PrintPermit;
                         PurchaseReturn_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturnReport)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturnList)
                     {
                         SaleReturnList_View.Checked = CurrentRow.ViewPermit; SaleReturnList_Print.Checked = CurrentRow.PrintPermit;
                         SaleReturnReport_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseReturnReport)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseReturnList)
                     {
                         PurchaseReturnList_View.Checked = CurrentRow.ViewPermit; PurchaseReturnList_Print.Checked = CurrentRow.PrintPermit;
                         PurchaseReturnReport_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturn_AddinStock_Voucher)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturnAddinStockVocher)
                     {
                         SaleReturnAddinStockVocher_View.Checked = CurrentRow.ViewPermit; SaleReturnAddinStockVocher_Save.Checked = CurrentRow.SavePermit; SaleReturnAddinStockVocher_Update.Checked = CurrentRow.UpdatePermit;
                         SaleReturnAddinStockVocher_Delete.Checked = CurrentRow.DeletePermit; SaleReturnAddinStockVocher_Print.Checked = CurrentRow.PrintPermit;
                         SaleReturnAddinStock_Voucher_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturn_AddinStock_Report)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.SaleReturnAddinStockReport)
                     {
                         SaleReturnAddinStockReport_View.Checked = CurrentRow.ViewPermit; SaleReturnAddinStockReport_Print.Checked = CurrentRow.PrintPermit;
                         SaleReturnAddinStock_Report_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseBulkItemsSplit_Voucher)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseBulkItemsSplitVoucher)
                     {
                         PurchaseBulkItemsSplitVoucher_View.Checked = CurrentRow.ViewPermit; PurchaseBulkItemsSplitVoucher_Save.Checked = CurrentRow.SavePermit; PurchaseBulkItemsSplitVoucher_Update.Checked = CurrentRow.UpdatePermit;
                         PurchaseBulkItemsSplitVoucher_Delete.Checked = CurrentRow.DeletePermit; PurchaseBulkItemsSplitVoucher_Print.Checked = CurrentRow.PrintPermit;
                         PurchaseBulkItemSplit_Voucher_IDForUpdateDelete = CurrentRow.ID;
                     }
-                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseBulkItemsSplit_Report)
+                    else if (CurrentRow.VoucherForm_ID == (int)BusinessLogic_Library.Utility.UserPermissionEnumValues.PurchaseBulkItemsSplitReport)
                     {
                         PurchaseBulkItemsSplitReport_View.Checked = CurrentRow.ViewPermit; PurchaseBulkItemsSplitReport_Print.Checked = CurrentRow.PrintPermit;
                         PurchaseBulkItemSplit_Report_IDForUpdateDelete = CurrentRow.ID;
