@@ -139,7 +139,7 @@ namespace DorreLix
                 // exceptions are not caught here.
                 ApiHelper.PostOfflineSync_Start(
       "",
-      LogginInformation.ActionCloud.START.ToString(),
+      LogginInformation.ActionCloud.SoftwareStart.ToString(),
       "");
 
 
