@@ -1,32 +1,15 @@
 using DorreLix.BasicUtility;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using DorreLix.MyFormsScreen.Billing;
-using DorreLix.MyFormsScreen.FormSearching;
-using DorreLix.MyFormsScreen.Items_Raw_Stock;
 using DorreLix.MyFormsScreen.Login;
-using DorreLix.MyFormsScreen.PartiesLedgers;
 using DorreLix.MyFormsScreen.Security;
-using DorreLix.MyFormsScreen.Security.AllUserNamesAndPasswords;
-using DorreLix.MyFormsScreen.TodoList;
 using DorreLix.MyFormsScreen.TodoList.TodoList_form_reportView;
-using DorreLix.MyFormsScreen.UtilityScreens;
-using DorreLix.MyFormsScreen.VoucherEntries;
-using DorreLix.MyFormsScreen.VoucherEntries.Basic_VoucherEntry;
-using DorreLix.MyFormsScreen.VoucherEntries.StockTransfer;
-using DorreLix.MyFormsScreen.VoucherEntries.StockVouchers;
-using DorreLix.MyFormsScreen.VoucherEntries.Transactions_SaleReturn;
-using DorreLix.MyFormsScreen.VoucherEntries.Transactions_SaleReturn.SaleReturn_AddinStock;
-using DorreLix.MyFormsScreen.VoucherEntries.Vouchers_ContraDebitVouchers;
 using DorreLix.Properties;
-using DorreLix.Software_Configration;
-using DorreLix.Software_UTILITY;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Net;
 using System.Windows.Forms;
-using System.Windows.Forms.VisualStyles;
 
 namespace DorreLix.MyFormsScreen.Dashbord
 {

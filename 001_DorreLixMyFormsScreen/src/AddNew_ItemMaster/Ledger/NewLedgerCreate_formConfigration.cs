@@ -8,8 +8,9 @@ using BusinessLogic_Library;
 using BusinessLogic_Library.Utility;
 using DorreLix.BasicUtility;
 using BusinessLogic_Library.GarleDex;
-using static BusinessLogic_Library.AllBasicsTablesData;
+using BusinessLogic_Library.AllBasicsTablesData;
 using System.Drawing;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
 {
@@ -150,9 +151,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
                     int FormNameSelect = (int)FormNameSelect_User_ConfigrationSettings_Enum.NewLedgerCreate_form;
                     List<ConfigrationsSettings_D> settingsSaves = new List<ConfigrationsSettings_D>
                 {
-                    ConfigrationSettings_Service.GetUpdateData(FormId: FormNameSelect, SN: (int)AllDataSettings_UI_NewLedger_Enum.IsAutoCapsLockOn_theName, "", Settings: AutoCapsLockOn_theName),
-                    ConfigrationSettings_Service.GetUpdateData(FormNameSelect, (int)AllDataSettings_UI_NewLedger_Enum.IsResetAcGroup, "", Settings: ResetAcGroup),
-                    ConfigrationSettings_Service.GetUpdateData(FormNameSelect, (int)AllDataSettings_UI_NewLedger_Enum.DefaultLedgerAcGroupID, Setting_ID:DefaultLedgerAcGroupID),
+                    ConfigrationSettings_Service.GetUpdateData(FormID: FormNameSelect, QuestionID: (int)UI_Settings.UI_LedgersAddNew.ConfigrationEnum.AutoCapsLockOnTheName1, "", boolAns1: AutoCapsLockOn_theName),
+                    ConfigrationSettings_Service.GetUpdateData(FormNameSelect, (int)UI_Settings.UI_LedgersAddNew.ConfigrationEnum.ResetAcGroup2, "", boolAns1: ResetAcGroup),
+                    ConfigrationSettings_Service.GetUpdateData(FormNameSelect, (int)UI_Settings.UI_LedgersAddNew.ConfigrationEnum.DefaultAcGroupIndex, integerAns2:DefaultLedgerAcGroupID),
 
                 };
                      // If this throws, Closefunction is skipped and the dialog stays open after

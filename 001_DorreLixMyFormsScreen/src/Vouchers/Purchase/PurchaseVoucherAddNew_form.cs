@@ -2,10 +2,7 @@ using BusinessLogic_Library;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.TablesLogic;
 using BusinessLogic_Library.Utility;
-using DorreLix.BasicMethods;
 using DorreLix.BasicUtility;
-using DorreLix.BasicUtility.Printing;
-using DorreLix.BasicUtility.UI_ControlsFunction;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -14,6 +11,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using static BusinessLogic_Library.Utility.UtilityMethods_BAL;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Purchase
 {
@@ -219,7 +217,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
             }
             catch (Exception ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(ex);
+                UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
         private void OpenPictureDialogBox_Selection()
@@ -370,7 +368,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
             }
             catch (Exception ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(ex);
+                UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
 
@@ -441,7 +439,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
             }
             catch (Exception ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(ex);
+                UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
         private void CalculateValues()
@@ -506,7 +504,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
             }
             catch (Exception ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(ex);
+                UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
         /// <summary>
@@ -535,7 +533,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
             }
             catch (Exception ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(ex);
+                UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
         /// <summary>
@@ -565,7 +563,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                 DateTime enddate = DtpicVoucherDate.Value;
 
                 decimal balance = TrialBalance_ReportService.GetCurrentLedgerBalance(ledger.ID, enddate);
-                _ = TrialBalance_ReportService.SetLabelBalanceAndForeColor(balance, LBLPartyLedger_CurrentBalance, this.ForeColor);
+                TrialBalance_ReportService.SetLabelBalanceAndForeColor(balance, LBLPartyLedger_CurrentBalance, this.ForeColor);
 
 
             }
@@ -582,7 +580,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                 DateTime enddate = DtpicVoucherDate.Value;
 
                 decimal balance = TrialBalance_ReportService.GetCurrentLedgerBalance(ledger.ID, enddate);
-                _ = TrialBalance_ReportService.SetLabelBalanceAndForeColor(balance, LBLPurchaseLedger_CurrentBalance, this.ForeColor);
+                TrialBalance_ReportService.SetLabelBalanceAndForeColor(balance, LBLPurchaseLedger_CurrentBalance, this.ForeColor);
 
 
             }
@@ -621,7 +619,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
             }
             catch (Exception ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(ex);
+                UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
 
@@ -682,7 +680,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
             }
             catch (Exception ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(ex);
+                UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
 
@@ -735,7 +733,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
             }
             catch (Exception ex)
             {
-                _ = UsersUISettings_BAL.ExceptionMessage(ex);
+                UsersUISettings_BAL.ExceptionMessage(ex);
             }
 
         }
