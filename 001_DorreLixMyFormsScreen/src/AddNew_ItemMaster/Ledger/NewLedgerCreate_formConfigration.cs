@@ -218,7 +218,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
                 var query = LogginInformation.AcGroupforLedgerList.Where(x => x.ID > 0).ToList();
                 CmbGroup.DataSource = query;
                 CmbGroup.ValueMember = AcGroupforLedgerEnum.ID.ToString();
-                CmbGroup.DisplayMember = AcGroupforLedgerEnum.AcGroupName.ToString();
+                CmbGroup.DisplayMember = AcGroupforLedgerEnum.AcGroupforLedgerName.ToString();
                 // Binding selects the first item by default, so the selection is cleared until
                 // SetDefaultValues decides.
                 CmbGroup.SelectedIndex = -1;

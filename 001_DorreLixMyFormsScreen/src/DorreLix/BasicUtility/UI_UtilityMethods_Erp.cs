@@ -36,7 +36,7 @@ using CrystalDecisions.CrystalReports.Engine;
 
 namespace DorreLix.BasicUtility
 {
-    public class UI_UtilityMethods_Erp
+    public static class UI_UtilityMethods_Erp
     {
         /// <summary>
         /// ///For Photos
@@ -408,7 +408,7 @@ namespace DorreLix.BasicUtility
         /// <summary>
         /// Empty or undecodable input returns null, so callers should fall back to a default image.
         /// </summary>
-        public static System.Drawing.Image GetImageForPictureBox(byte[] picturebyteArray)
+        public static System.Drawing.Image GetImageForPictureBox(this byte[] picturebyteArray)
         {
             try
             {
@@ -465,7 +465,7 @@ namespace DorreLix.BasicUtility
         /// share the same form. An unknown id returns an empty plain Form, never null, so callers
         /// can read Name without a null check.
         /// </summary>
-        public static System.Windows.Forms.Form GetForm_ByTableID(int tableid)
+        public static System.Windows.Forms.Form GetForm_ByTableID(this int tableid)
         {
             System.Windows.Forms.Form frm = new Form();
             if (tableid == AllTablesNameEnum.JournalVoucher_ID.GetHashCode() || tableid == AllTablesNameEnum.JournalOpeningEntry_ID.GetHashCode())
@@ -1092,11 +1092,11 @@ namespace DorreLix.BasicUtility
 
             if (MainData.DayLess_DrAmount == true)
             {
-                daylessDrCr = DrCrEnum.Debit;
+                daylessDrCr = DrCrEnum.Dr;
             }
             else
             {
-                daylessDrCr = DrCrEnum.Credit;
+                daylessDrCr = DrCrEnum.Cr;
             }
 
             // Starts at zero so that a record with neither the monthly nor the yearly flag set

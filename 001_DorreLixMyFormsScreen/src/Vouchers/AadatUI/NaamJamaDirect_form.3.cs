@@ -67,7 +67,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
                 int index = DtView_Naam.Rows.Count - 1;
                 DtView_Naam.Rows[index].Cells[ClmSrNo_Naam.Index].Value = i.ToString();
                 DtView_Naam.Rows[index].Cells[ClmDate_Naam.Index].Value = item.VoucherDate.ToString("d");
-                DtView_Naam.Rows[index].Cells[ClmAmount_Naam.Index].Value = SetValue_WithDecimal_2(item.DebitAmount);
+                DtView_Naam.Rows[index].Cells[ClmAmount_Naam.Index].Value = UtilityMethods_BAL.SetValue_WithDecimal_2(item.DebitAmount);
                 DtView_Naam.Rows[index].Cells[ClmPrimaryKey_NaamPayment.Index].Value = item.ID;
                 DtView_Naam.Rows[index].Cells[ClmNarration_Naam.Index].Value = item.Narration;
                 i++;
@@ -75,7 +75,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
             // The total covers all of this party's payments, not only the rows visible after
             // filtering.
             decimal totalDebitAmount = getCustomerpaymentDetailRecords.Sum(x => x.DebitAmount);
-            LblTotalDebit.Text = SetValue_WithDecimal_2(totalDebitAmount);
+            LblTotalDebit.Text = UtilityMethods_BAL.SetValue_WithDecimal_2(totalDebitAmount);
 
             // The totals for all customers and the interest balance are recalculated after the
             // grid, so they reflect the saved change.
@@ -97,7 +97,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
         {
             try
             {
-                int primarykey = Convert_ToInt32(currentrow.Cells[ClmPrimaryKey_NaamPayment.Index].Value);
+                int primarykey = UtilityMethods_BAL.Convert_ToInt32(currentrow.Cells[ClmPrimaryKey_NaamPayment.Index].Value);
                 if (primarykey <= 0)
                 {
                     return;
@@ -154,7 +154,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
                     return;
                 }
 
-                int primarykey = Convert_ToInt32(currentrow.Cells[ClmPrimaryKey_NaamPayment.Index].Value);
+                int primarykey = UtilityMethods_BAL.Convert_ToInt32(currentrow.Cells[ClmPrimaryKey_NaamPayment.Index].Value);
                 if (primarykey <= 0)
                 {
                     return;
@@ -176,17 +176,17 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
                     VoucherDate = objdetail.VoucherDate.ToString("d"),
 
                     LedgerCreditMain = CashLedgerDefault.LedgerName,
-                    CreditAmountTotal = SetValue_WithDecimal_2(objdetail.DebitAmount),
+                    CreditAmountTotal = UtilityMethods_BAL.SetValue_WithDecimal_2(objdetail.DebitAmount),
 
                     LedgersDebit = objdetail.LedgerName,
-                    DebitAmount = SetValue_WithDecimal_2(objdetail.DebitAmount),
+                    DebitAmount = UtilityMethods_BAL.SetValue_WithDecimal_2(objdetail.DebitAmount),
                     Narration = objdetail.Narration,
 
                     SrNo = 1.ToString(),
-                    TotalDebit = SetValue_WithDecimal_2(objdetail.DebitAmount),
-                    TotalCredit = SetValue_WithDecimal_2(objdetail.DebitAmount),
+                    TotalDebit = UtilityMethods_BAL.SetValue_WithDecimal_2(objdetail.DebitAmount),
+                    TotalCredit = UtilityMethods_BAL.SetValue_WithDecimal_2(objdetail.DebitAmount),
 
-                    AmountinWords = ConvertAmountToWords(objdetail.DebitAmount)
+                    AmountinWords = UtilityMethods_BAL.ConvertAmountToWords(objdetail.DebitAmount)
                 };
 
                 datalist.Add(objreport);
@@ -309,7 +309,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
 
             // On success the textbox is rewritten in two-decimal form before the data objects read
             // it.
-            SetValue_WithDecimal_2(TxtCreditAmount_Jama);
+            UtilityMethods_BAL.SetValue_WithDecimal_2(TxtCreditAmount_Jama);
 
             return true;
         }
@@ -492,7 +492,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
                     return;
                 }
 
-                int primarykey = Convert_ToInt32(currentrow.Cells[ClmPrimaryKey_JamaReceipt.Index].Value);
+                int primarykey = UtilityMethods_BAL.Convert_ToInt32(currentrow.Cells[ClmPrimaryKey_JamaReceipt.Index].Value);
                 if (primarykey <= 0)
                 {
                     return;
@@ -697,13 +697,13 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
                 int index = DtView_Jama.Rows.Count - 1;
                 DtView_Jama.Rows[index].Cells[ClmSrNo_Jama.Index].Value = i.ToString();
                 DtView_Jama.Rows[index].Cells[ClmDate_Jama.Index].Value = item.VoucherDate.ToString("d");
-                DtView_Jama.Rows[index].Cells[ClmAmount_Jama.Index].Value = SetValue_WithDecimal_2(item.CreditAmount);
+                DtView_Jama.Rows[index].Cells[ClmAmount_Jama.Index].Value = UtilityMethods_BAL.SetValue_WithDecimal_2(item.CreditAmount);
                 DtView_Jama.Rows[index].Cells[ClmPrimaryKey_JamaReceipt.Index].Value = item.ID;
                 DtView_Jama.Rows[index].Cells[ClmNarration_Jama.Index].Value = item.Narration;
                 i++;
             }
             decimal totalCreditAmount = getCustomerreceiptDetailRecords.Sum(x => x.CreditAmount);
-            LblTotalCredit.Text = SetValue_WithDecimal_2(totalCreditAmount);
+            LblTotalCredit.Text = UtilityMethods_BAL.SetValue_WithDecimal_2(totalCreditAmount);
 
             SumTotalValues_AllCustomers();
             NowCalculate_InterstBalance();
@@ -725,7 +725,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
         {
             try
             {
-                int primarykey = Convert_ToInt32(currentrow.Cells[ClmPrimaryKey_JamaReceipt.Index].Value);
+                int primarykey = UtilityMethods_BAL.Convert_ToInt32(currentrow.Cells[ClmPrimaryKey_JamaReceipt.Index].Value);
                 if (primarykey <= 0)
                 {
                     return;
@@ -779,7 +779,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
                     return;
                 }
 
-                int primarykey = Convert_ToInt32(currentrow.Cells[ClmPrimaryKey_JamaReceipt.Index].Value);
+                int primarykey = UtilityMethods_BAL.Convert_ToInt32(currentrow.Cells[ClmPrimaryKey_JamaReceipt.Index].Value);
                 if (primarykey <= 0)
                 {
                     return;
@@ -797,17 +797,17 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
                     VoucherDate = objdetail.VoucherDate.ToString("d"),
 
                     LedgerDebitMain = CashLedgerDefault.LedgerName,
-                    DebitAmountTotal = SetValue_WithDecimal_2(objdetail.CreditAmount),
+                    DebitAmountTotal = UtilityMethods_BAL.SetValue_WithDecimal_2(objdetail.CreditAmount),
 
                     LedgersCredit = objdetail.LedgerName,
-                    CreditAmount = SetValue_WithDecimal_2(objdetail.CreditAmount),
+                    CreditAmount = UtilityMethods_BAL.SetValue_WithDecimal_2(objdetail.CreditAmount),
                     Narration = objdetail.Narration,
 
                     SrNo = 1.ToString(),
-                    TotalDebit = SetValue_WithDecimal_2(objdetail.CreditAmount),
-                    TotalCredit = SetValue_WithDecimal_2(objdetail.CreditAmount),
+                    TotalDebit = UtilityMethods_BAL.SetValue_WithDecimal_2(objdetail.CreditAmount),
+                    TotalCredit = UtilityMethods_BAL.SetValue_WithDecimal_2(objdetail.CreditAmount),
 
-                    AmountinWords = ConvertAmountToWords(objdetail.CreditAmount)
+                    AmountinWords = UtilityMethods_BAL.ConvertAmountToWords(objdetail.CreditAmount)
                 };
 
                 Cursor.Current = Cursors.WaitCursor;

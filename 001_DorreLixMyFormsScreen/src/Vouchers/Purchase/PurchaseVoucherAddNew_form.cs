@@ -305,7 +305,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
             StockItem_D stockitem = GetStockItem_Selected();
             if (CmbStockUnit_Quantity.SelectedIndex != -1)
             {
-                var stockunit = LogginInformation.StockUnitList.Find(x => x.ID == Convert_ToInt32(CmbStockUnit_Quantity.SelectedValue.ToString()));
+                var stockunit = LogginInformation.StockUnitList.Find(x => x.ID == UtilityMethods_BAL.Convert_ToInt32(CmbStockUnit_Quantity.SelectedValue.ToString()));
                 // Find returns null when no unit has that ID, so the ID check only guards a found
                 // entry whose ID is not positive.
                 if (stockunit.ID > 0)
@@ -407,7 +407,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                         TxtNetAmount.Text = MinimumValueRs0;
                         return;
                     }
-                    amount = Convert_ToDecimal(TxtNetAmount.Text.Trim());
+                    amount = UtilityMethods_BAL.Convert_ToDecimal(TxtNetAmount.Text.Trim());
                     // A rate is only derived when both the amount and the converted quantity are
                     // positive, which also avoids dividing by zero. Example: net 342.00 over
                     // quantity 36 gives 9.50.
@@ -485,7 +485,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                         }
                         else
                         {
-                            saleRate = Convert_ToDecimal(TxtSaleRate);
+                            saleRate = UtilityMethods_BAL.Convert_ToDecimal(TxtSaleRate);
                             if (saleRate < actualrate)
                             {
                                 saleRate = Math.Round((((actualrate * saleincrement) / 100) + actualrate), 2);
@@ -517,8 +517,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
 
             try
             {
-                decimal qty = Convert_ToDecimal(TxtQuantity.Text.Trim());
-                decimal sale = Convert_ToDecimal(TxtSaleRate.Text.Trim());
+                decimal qty = UtilityMethods_BAL.Convert_ToDecimal(TxtQuantity.Text.Trim());
+                decimal sale = UtilityMethods_BAL.Convert_ToDecimal(TxtSaleRate.Text.Trim());
 
                 decimal saleamount = Math.Round((qty * sale), 2);
                 TxtSaleAmountValue.Text = UtilityMethods_BAL.SetValue_WithDecimal_2(saleamount);
@@ -544,7 +544,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
         private void SumTotalValues()
         {
             decimal final = Math.Round(EnteredData_ItemDetail.Sum(x => x.ItemNetAmount_Credit), 2);
-            decimal billdiscount = Convert_ToDecimal(TxtTotalBillDiscount.Text.Trim());
+            decimal billdiscount = UtilityMethods_BAL.Convert_ToDecimal(TxtTotalBillDiscount.Text.Trim());
             decimal netamount = Math.Round(final - billdiscount, 2);
             TxtTotalNetAmount.Text = UtilityMethods_BAL.SetValue_WithDecimal_2(final);
             TxtTotalFinalAmount.Text = UtilityMethods_BAL.SetValue_WithDecimal_2(netamount);
