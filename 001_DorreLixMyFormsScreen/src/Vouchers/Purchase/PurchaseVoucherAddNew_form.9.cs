@@ -29,7 +29,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
         /// <summary>
         /// Defaults to ordinary registration until a supplier ledger supplies its own type.
         /// </summary>
-        public static int SupplierRegistrationType_ID { get; set; } = (int)RegistrationTypesValues.Registered_in_Ordinary;
+        public static int SupplierRegistrationType_ID { get; set; } = (int)RegistrationTypesValues.Regular_Registered;
         public static string SupplierGSTIN { get; set; } = string.Empty;
         /// <summary>
         /// Place of supply starts as this fixed state until set from the supplier.

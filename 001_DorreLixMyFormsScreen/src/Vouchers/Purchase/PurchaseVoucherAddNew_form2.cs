@@ -653,7 +653,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
             SupplierInVoiceNumber = string.Empty;
             SupplierInVoiceDate = DateTime.Today.Date;
             SupplierCity_ID = 0;
-            SupplierRegistrationType_ID = RegistrationTypesValues.Unregistered.GetHashCode();
+            SupplierRegistrationType_ID = RegistrationTypesValues.UnRegistered.GetHashCode();
             PlaceofSupply_StateID = StateEnum_DefaultValues.Punjab.GetHashCode();
             ReceiptDocumentDetail = string.Empty;
             OtherReferences = string.Empty;

@@ -379,7 +379,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                     int SupplierLedger_ID = 0;
                     // On an enum, GetHashCode returns its underlying integer. These are the
                     // fallback IDs used when the combo is left without a selection.
-                    int Supplier_RegistType_ID = RegistrationTypesValues.Unregistered.GetHashCode();
+                    int Supplier_RegistType_ID = RegistrationTypesValues.UnRegistered.GetHashCode();
                     int PlacetoSupply_StateID = StateEnum_DefaultValues.Haryana.GetHashCode();
 
                     if (CmbCity.SelectedIndex != -1)
@@ -920,8 +920,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
             // A GSTIN can be entered only for the two registered types. For any other type, or no
             // selection, the box is disabled and cleared so no number is handed back.
             int cb = UtilityMethods_BAL.Convert_ToInt32(CmbRegistrationType.SelectedValue);
-            if (cb == RegistrationTypesValues.RegisteredRegular.GetHashCode() ||
-                cb == RegistrationTypesValues.RegisteredComposition.GetHashCode())
+            if (cb == RegistrationTypesValues.Regular_Registered.GetHashCode() ||
+                cb == RegistrationTypesValues.Composition.GetHashCode())
             {
                 TxtGSTIN.Enabled = true;
             }
