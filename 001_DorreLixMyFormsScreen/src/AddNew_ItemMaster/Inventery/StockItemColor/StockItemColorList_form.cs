@@ -376,7 +376,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockItemColor
                 var data = LogginInformation.StockItemColorsList.Find(x => x.ID.Equals(PKEY));
                 if (data == null || data.ID <= 0) { return; }
 
-                if (!data.ISUpdatePermition())
+                if (!StockItemColors_Service.ISUpdatePermition(data))
                 {
                     UsersUISettings_BAL.MessageUpdate_PermissionDeniedOLD();
                     return;
@@ -412,7 +412,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockItemColor
                 var data = LogginInformation.StockItemColorsList.Find(x => x.ID.Equals(PKEY));
                 if (data == null || data.ID <= 0) { return; }
 
-                if (!data.ISUpdatePermition())
+                if (!StockItemColors_Service.ISUpdatePermition(data))
                 {
                     UsersUISettings_BAL.MessageUpdate_PermissionDeniedOLD();
                     return;
