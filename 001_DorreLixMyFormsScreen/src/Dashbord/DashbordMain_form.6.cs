@@ -12,7 +12,6 @@ using DorreLix.MyFormsScreen.FinacialStatments;
 using DorreLix.MyFormsScreen.FinacialStatments.LedgerDetail;
 using DorreLix.MyFormsScreen.Valnevex;
 using DorreLix.MyFormsScreen.Vouchers.Contra;
-using DorreLix.MyFormsScreen.Vouchers.Discounts_Offers_Vouchers;
 using DorreLix.MyFormsScreen.Vouchers.InterstCalculater;
 using DorreLix.MyFormsScreen.Vouchers.Journal;
 using DorreLix.MyFormsScreen.Vouchers.Payment;
