@@ -5,9 +5,15 @@ cd "$(dirname "$0")/.."
 dotnet build DorreLix.slnx -nologo -v:q -clp:NoSummary || exit 1
 runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 # The program keeps its data under LocalApplicationData: give the tests a fresh home.
-export HOME="$(mktemp -d)" MONO_IOMAP=all; unset XDG_DATA_HOME
-trap 'rm -rf "$HOME"' EXIT
-out="$(mono "$runner" tests/DorreLix.Tests/bin/Debug/DorreLix.Tests.dll -noshadow 2>&1)"; rc=$?
+export HOME="$(mktemp -d)"; unset XDG_DATA_HOME
+# The cloud stand-in (API and Azurite) answers the program's cloud calls; forms need a display.
+# (One already running from the same CLOUD_RUN_DIR is used and left running.)
+run_dir="${CLOUD_RUN_DIR:-stubs/cloud/.run}"; was_up=
+[ -f "$run_dir/api.pid" ] && kill -0 "$(cat "$run_dir/api.pid")" 2>/dev/null && was_up=1
+eval "$(stubs/cloud/start.sh)" || exit 1
+trap '[ -n "$was_up" ] || stubs/cloud/stop.sh >/dev/null; rm -rf "$HOME"' EXIT
+xvfb=(); [ -n "${DISPLAY:-}" ] || xvfb=(xvfb-run -a)
+out="$("${xvfb[@]}" mono "$runner" tests/DorreLix.Tests/bin/Debug/DorreLix.Tests.dll -noshadow 2>&1)"; rc=$?
 echo "$out" | tail -40
 line="$(echo "$out" | grep -E 'Total: [0-9]+' | tail -1)"
 [ -n "$line" ] || { echo "0 passed, 0 failed (no test run)"; exit 1; }
