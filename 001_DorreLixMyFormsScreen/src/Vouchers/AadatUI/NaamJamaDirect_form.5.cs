@@ -974,7 +974,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
                     NameofCustomer = SelectedCustomer.LedgerPrintName,
                     Address = SelectedCustomer.Address,
                     ToDateforInterst = Interest_ToDate_forCalculation,
-                    InterstRate = InterestRate,
+                    // Stored as the calculator stores it: a yearly rate as the yearly figure.
+                    InterstRate = IsInterstYearly ? InterestRate * 12 : InterestRate,
                     Compaunding_Month_InterstRate = CompauondMonths_Calculated,
                     ISInterstMonthely = IsInterstMonthely,
                     ISInterstYearly = IsInterstYearly,

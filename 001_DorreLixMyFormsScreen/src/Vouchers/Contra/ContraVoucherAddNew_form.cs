@@ -202,7 +202,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Contra
 
                 CmbCreditLedger.DataSource = null;
                 CmbCreditLedger.DataSource = ListLedgers_Credit;
-                CmbCreditLedger.ValueMember = LedgerEnum.LedgerID.ToString();
+                CmbCreditLedger.ValueMember = LedgerEnum.ID.ToString();
                 CmbCreditLedger.DisplayMember = LedgerEnum.LedgerName.ToString();
                 CmbCreditLedger.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
                 CmbCreditLedger.AutoCompleteSource = AutoCompleteSource.CustomSource;
@@ -225,7 +225,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Contra
 
                 CmbDebitLedger.DataSource = null;
                 CmbDebitLedger.DataSource = ListLedgers_debit;
-                CmbDebitLedger.ValueMember = LedgerEnum.LedgerID.ToString();
+                CmbDebitLedger.ValueMember = LedgerEnum.ID.ToString();
                 CmbDebitLedger.DisplayMember = LedgerEnum.LedgerName.ToString();
                 CmbDebitLedger.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
                 CmbDebitLedger.AutoCompleteSource = AutoCompleteSource.CustomSource;

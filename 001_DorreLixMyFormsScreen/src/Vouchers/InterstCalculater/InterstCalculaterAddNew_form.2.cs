@@ -284,9 +284,9 @@ namespace DorreLix.MyFormsScreen.Vouchers.InterstCalculater
                 List<Ledger_D> list = Ledger_Service.ReadLedger_InterstCalculator();
                 this.CmbLedger.DataSource = null;
                 this.CmbLedger.DataSource = list;
-                // The combo value is LedgerCodeNo, yet LoadtheCustomerData looks the value up
-                // against Ledger_D.ID in LogginInformation.LedgerList.
-                this.CmbLedger.ValueMember = LedgerEnum.LedgerCodeNo.ToString();
+                // The combo value is the ledger's ID, which LoadtheCustomerData looks up in
+                // LogginInformation.LedgerList.
+                this.CmbLedger.ValueMember = LedgerEnum.ID.ToString();
                 this.CmbLedger.DisplayMember = LedgerEnum.LedgerName.ToString();
                 this.CmbLedger.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
                 this.CmbLedger.AutoCompleteSource = AutoCompleteSource.CustomSource;
