@@ -275,7 +275,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockCategory
         }
 
         /// <summary>
-        /// The Name column fills whatever width the fixed Sr, Edit, Print Name and Under Group
+        /// The Name column fills whatever width the fixed Sr, Edit, Print Name and Under Category
         /// widths leave. The key column is hidden but must remain in the grid for lookups.
         /// </summary>
         private void ShowAndHideDataGridViewList()
