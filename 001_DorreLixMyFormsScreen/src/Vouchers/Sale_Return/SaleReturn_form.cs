@@ -3,7 +3,6 @@ using BusinessLogic_Library.TablesLogic;
 using BusinessLogic_Library.Utility;
 using DorreLix.BasicUtility;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
-using DorreLix.MyFormsScreen.POS;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

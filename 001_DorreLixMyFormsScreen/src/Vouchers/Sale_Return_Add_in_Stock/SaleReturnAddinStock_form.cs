@@ -10,7 +10,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DorreLix.BasicUtility;
 using System.Threading.Tasks;
-using DorreLix.MyFormsScreen.Vouchers.GetVoucherData_Popupforms;
 
 namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
 {
