@@ -17,6 +17,15 @@ namespace DorreLix.MyFormsScreen.Basic_Foundation_Forms
             this.StartPosition = FormStartPosition.CenterParent;
         }
 
+        /// <summary>
+        /// Shows the preview as a dialog the way OpenForms_inTabControl.ShowDialog_Normal does;
+        /// DayBook_form calls it on the preview itself.
+        /// </summary>
+        public void ShowDialog_Normal()
+        {
+            DorreLix.BasicUtility.OpenForms_inTabControl.ShowDialog_Normal(this);
+        }
+
         private void ReportPrintPreview_form_Load(object sender, EventArgs e)
         {
             // A zero size hides the Close button while Esc still closes the form, since it is the
