@@ -6,6 +6,7 @@ using BusinessLogic_Library.GarleDex;
 using BusinessLogic_Library.Utility;
 using DorreLix.BasicUtility;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 
 namespace DorreLix.MyFormsScreen.Dashbord
 {

@@ -2,7 +2,6 @@ using DorreLix.BasicUtility;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using DorreLix.MyFormsScreen.Login;
 using DorreLix.MyFormsScreen.Security;
-using DorreLix.MyFormsScreen.TodoList.TodoList_form_reportView;
 using DorreLix.Properties;
 using System;
 using System.Collections.Generic;
