@@ -710,7 +710,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Contra
 
             // Whether the date returns to now after each save is a user setting. Otherwise the
             // last date is kept for the next voucher.
-            if (UI_Settings.UI_ContraVoucherAddNew.IsResetAutomatically_DateTime())
+            // A voucher opened for update keeps its own date.
+            if (UI_Settings.UI_ContraVoucherAddNew.IsResetAutomatically_DateTime() && !IsUpdateRecord)
             {
                 DateTime_Picker1.Value = DateTime.Now;
             }

@@ -859,7 +859,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Journal
             progressBar1.Visible = false;
             LblProgress.Visible = false;
 
-            if (UI_Settings.UI_JournalVoucherAddNew.IsResetAutomatically_DateTime())
+            // A voucher opened for update keeps its own date.
+            if (UI_Settings.UI_JournalVoucherAddNew.IsResetAutomatically_DateTime() && !IsUpdateRecord)
             {
                 DateTime_Picker1.Value = DateTime.Now;
             }

@@ -580,7 +580,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Payment
             DTView_List.Rows.Clear();
             DTView_Total.Rows.Clear();
             SumTotalValues();
-            if (UI_Settings.UI_PaymentVoucherAddNew.IsResetAutomatically_DateTime())
+            // A voucher opened for update keeps its own date.
+            if (UI_Settings.UI_PaymentVoucherAddNew.IsResetAutomatically_DateTime() && !IsUpdateRecord)
             {
                 DateTime_Picker1.Value = DateTime.Now;
             }

@@ -626,7 +626,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Reciept
 
             // The date is only moved to now when the configuration asks for it. Otherwise the last
             // date used stays for the next voucher.
-            if (UI_Settings.UI_ReceiptVoucherAddNew.IsResetAutomatically_DateTime())
+            // A voucher opened for update keeps its own date.
+            if (UI_Settings.UI_ReceiptVoucherAddNew.IsResetAutomatically_DateTime() && !IsUpdateRecord)
             {
                 DateTime_Picker1.Value = DateTime.Now;
             }
