@@ -418,13 +418,14 @@ namespace DorreLix.Tests
         [Fact]
         public void NaamJama_PaymentAndReceiptOfAParty_BalanceAndInterestFromItsLedger()
         {
-            // A new party is added from the party box, in the customer group.
+            // A new customer is added with the screen's customer button: a debtor the party box lists.
             string name = Ledger_Service.GetTheValidNameLength("Ramesh Kumar");
             Assert.False(Ledger_Service.IsExsistLedgerName(name));
-            Ledger_D newParty = Ledger_Service.GetLedgerObjectNew(name, (int)AcGroupforLedgerEnum_DefaultValues.JINSINAAVINM_aTTAPITA);
+            Ledger_D newParty = Ledger_Service.GetLedgerObjectNew(name, (int)AcGroupforLedgerEnum_DefaultValues.DALDARAN_mATAPITA);
             Assert.True(Ledger_Service.IsDataOkforInsert(newParty));
             Assert.True(Ledger_Service.Insert(newParty));
             Ledger_D party = Ledger_Service.ReadLedger_InterstCalculator().Single(x => x.LedgerName == name);
+            Assert.Equal((int)AcGroupEnumValues.Sundry_Debtors, party.AcGroupID);
             Ledger_D cash = LogginInformation.LedgerList.Find(x => x.ID == (int)LedgerDefaultValuesEnum.Cash);
 
             // Naam: 5,000 paid out of cash to the party on 1 April.
@@ -457,7 +458,7 @@ namespace DorreLix.Tests
             Assert.Equal(419.84m, Math.Round(calculated[0].InterstAmount_Total, 2));
             Assert.Equal(3419.84m, Math.Round(calculated[0].Closing_AmountTotal, 2));
 
-            // Saved as an interest voucher, it is listed with the same interest.
+            // Saved as an interest voucher (the yearly rate as typed), it is listed with the same interest.
             int interestNo = InterstCalculationMain_Service.GetVoucherNo_New();
             var interestMain = new InterstCalculationMain_D
             {

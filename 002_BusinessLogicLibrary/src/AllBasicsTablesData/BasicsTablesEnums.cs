@@ -14,8 +14,8 @@ namespace BusinessLogic_Library.AllBasicsTablesData
                                     // Other names the screens use, with the number of the group they are set to.
                                     CashA_c = Casn_in_Hand, Bank_A_c = Bank_Accounts, BankOd_A_c = Bank_OD_Account,
                                     StockA_c = StocK, Stock = StocK, StockInHand = StocK, _StockInHand = StocK, Stock_InHand = StocK,
-                                    // The two party groups of the commission screen: suppliers and customers.
-                                    DALDARAN_mATAPITA = Sundry_Creditors, JINSINAAVINM_aTTAPITA = Sundry_Debtors};
+                                    // The two party groups of the commission screen: customers and suppliers, as its add buttons use them.
+                                    DALDARAN_mATAPITA = Sundry_Debtors, JINSINAAVINM_aTTAPITA = Sundry_Creditors};
     /// <summary>
     /// Column-style enums like this number their columns from 1, with ID first.
     /// </summary>
@@ -50,8 +50,8 @@ namespace BusinessLogic_Library.AllBasicsTablesData
                                     /// the old-database import puts them.
                                     /// </summary>
                                     Miscellaneous = Current_Liabilities,
-                                    // The two party groups of the commission screen.
-                                    DALDARAN_mATAPITA = Supplier, JINSINAAVINM_aTTAPITA = Customer, SupplierParties_AcGroup = Supplier };
+                                    // The two party groups of the commission screen: customers and suppliers, as its add buttons use them.
+                                    DALDARAN_mATAPITA = Customer, JINSINAAVINM_aTTAPITA = Supplier, SupplierParties_AcGroup = Supplier };
     public enum AcNatureValuesEnum { Liabilities = 1,Assets,Expenses, Income }
     public enum BrcodeforComboBoxDisplayEnum { ID=1,CmbJointNameValues,Primary_ID}
     public enum CityEnum {ID=1,CityName,PK_CityID }
