@@ -517,11 +517,11 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
                 // The button caption and both IDs must agree before anything runs. Save requires
                 // both IDs at 0 and Update requires both above 0. Any mixed state, such as a
                 // leftover ID under a Save caption, does nothing at all.
-                if (BtnDebitSave_NaamPayment.Text == ButtonName.Save.ToString() && UpdateDelete_PaymentMain.ID == 0 && Update_PaymentDetail.ID == 0)
+                if (BtnDebitSave_NaamPayment.Text == ButtonName.insert.ToString() && UpdateDelete_PaymentMain.ID == 0 && Update_PaymentDetail.ID == 0)
                 {
                     InsertPaymentVoucherData();
                 }
-                else if (BtnDebitSave_NaamPayment.Text == ButtonName.Update.ToString() && UpdateDelete_PaymentMain.ID > 0 && Update_PaymentDetail.ID > 0)
+                else if (BtnDebitSave_NaamPayment.Text == ButtonName.update.ToString() && UpdateDelete_PaymentMain.ID > 0 && Update_PaymentDetail.ID > 0)
                 {
                     UpdatePaymentVoucherData();
                 }

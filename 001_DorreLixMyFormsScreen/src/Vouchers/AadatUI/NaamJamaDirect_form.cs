@@ -390,7 +390,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
                 CmbSelectParty.DataSource = List1;
 
 
-                CmbSelectParty.ValueMember = nameof(LedgerEnum.LedgerID);
+                CmbSelectParty.ValueMember = nameof(LedgerEnum.ID);
                 CmbSelectParty.DisplayMember = nameof(LedgerEnum.LedgerName);
 
                 // Autocomplete is switched off before the mode-specific settings are applied, so
