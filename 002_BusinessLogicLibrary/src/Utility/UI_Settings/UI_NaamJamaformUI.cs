@@ -349,7 +349,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
 
         private static readonly CultureInfo CultureInfoEnglish = new CultureInfo("en");
         private static readonly CultureInfo CultureInfoHindi = new CultureInfo("hi-IN");
-        private static readonly CultureInfo CultureInfoPunjabi = new CultureInfo("pa-IN");
+        private static readonly CultureInfo CultureInfoPunjabi = new CultureInfo("pa");
 
         /// <summary>
         /// Hindi is checked before Punjabi. SetDefaultLanguage never sets both flags, so the order

@@ -1,0 +1,30 @@
+#!/usr/bin/env bash
+# Starts DorreLix: builds it if needed, starts the cloud stand-in, places the reporting-software
+# check file and runs DorreLix.exe under Mono (on $DISPLAY when set, else on a fresh Xvfb screen).
+set -euo pipefail
+cd "$(dirname "$0")"
+out=001_DorreLixMyFormsScreen/bin/Debug
+
+# Build when the program is missing or a source is newer than it.
+if [ ! -f "$out/DorreLix.exe" ] || [ -n "$(find 00[1-5]_* stubs Directory.Build.props -newer "$out/DorreLix.exe" \
+        \( -name '*.cs' -o -name '*.csproj' -o -name '*.proj' -o -name '*.props' -o -name '*.resx' \
+           -o -name '*.config' -o -name '*.c' -o -name '*.png' -o -name '*.ico' \) \
+        -not -path '*/obj/*' -not -path '*/bin/*' -not -path '*/node_modules/*' -print -quit)" ]; then
+    dotnet build 001_DorreLixMyFormsScreen/DorreLix.csproj -nologo -v:q -clp:NoSummary
+fi
+
+# The cloud stand-in (API and Azurite) answers the program's cloud calls. One already running
+# from the same CLOUD_RUN_DIR is used and left running; one started here stops with the program.
+run_dir="${CLOUD_RUN_DIR:-stubs/cloud/.run}"; was_up=
+[ -f "$run_dir/api.pid" ] && kill -0 "$(cat "$run_dir/api.pid")" 2>/dev/null && was_up=1
+exports="$(stubs/cloud/start.sh)"; eval "$exports"
+[ -n "$was_up" ] || trap 'stubs/cloud/stop.sh >/dev/null' EXIT
+
+# The reporting-software check looks for this Windows path; under Mono it is one file name in the
+# working folder. The Crystal stand-in stands there.
+cp "$out/CrystalDecisions.CrystalReports.Engine.dll" \
+   "$out/C:\\Program Files (x86)\\SAP BusinessObjects\\Crystal Reports for .NET Framework 4.0\\Common\\SAP BusinessObjects Enterprise XI 4.0\\win64_x64\\dotnet\\CrystalDecisions.Data.AdoDotNetInterop.dll"
+
+cd "$out"
+xvfb=(); [ -n "${DISPLAY:-}" ] || xvfb=(xvfb-run -a -s "-screen 0 1366x768x24")
+"${xvfb[@]}" mono DorreLix.exe "$@"
