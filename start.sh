@@ -5,12 +5,14 @@ set -euo pipefail
 cd "$(dirname "$0")"
 out=001_DorreLixMyFormsScreen/bin/Debug
 
-# Build when the program is missing or a source is newer than it.
-if [ ! -f "$out/DorreLix.exe" ] || [ -n "$(find 00[1-5]_* stubs Directory.Build.props -newer "$out/DorreLix.exe" \
+# Build when nothing is built yet or a source is newer than the last build.
+stamp="$out/.start-built"
+if [ ! -f "$stamp" ] || [ -n "$(find 00[1-5]_* stubs Directory.Build.props -newer "$stamp" \
         \( -name '*.cs' -o -name '*.csproj' -o -name '*.proj' -o -name '*.props' -o -name '*.resx' \
-           -o -name '*.config' -o -name '*.c' -o -name '*.png' -o -name '*.ico' \) \
+           -o -name '*.config' -o -name '*.c' -o -name '*.png' -o -name '*.gif' -o -name '*.ico' \) \
         -not -path '*/obj/*' -not -path '*/bin/*' -not -path '*/node_modules/*' -print -quit)" ]; then
     dotnet build 001_DorreLixMyFormsScreen/DorreLix.csproj -nologo -v:q -clp:NoSummary
+    touch "$stamp"
 fi
 
 # The cloud stand-in (API and Azurite) answers the program's cloud calls. One already running
@@ -26,5 +28,11 @@ cp "$out/CrystalDecisions.CrystalReports.Engine.dll" \
    "$out/C:\\Program Files (x86)\\SAP BusinessObjects\\Crystal Reports for .NET Framework 4.0\\Common\\SAP BusinessObjects Enterprise XI 4.0\\win64_x64\\dotnet\\CrystalDecisions.Data.AdoDotNetInterop.dll"
 
 cd "$out"
+# Mono sounds each message box; with no sound card its player loops for ever at full CPU. There,
+# ALSA's default device is its null device (a config file beside the program, read from here).
+if [ ! -e /dev/snd ] && [ -z "${ALSA_CONFIG_PATH:-}" ] && [ -f /usr/share/alsa/alsa.conf ]; then
+    echo 'pcm.!default { type null }' > alsa-null.conf
+    export ALSA_CONFIG_PATH=/usr/share/alsa/alsa.conf:alsa-null.conf
+fi
 xvfb=(); [ -n "${DISPLAY:-}" ] || xvfb=(xvfb-run -a -s "-screen 0 1366x768x24")
 "${xvfb[@]}" mono DorreLix.exe "$@"
