@@ -148,7 +148,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
 
                 if (LogginInformation.IsUserConfigurationSettingsSave())
                 {
-                    int FormNameSelect = (int)FormNameSelect_User_ConfigrationSettings_Enum.NewLedgerCreate_form;
+                    int FormNameSelect = (int)AllTablesNameEnum.Configration_LedgersAddNew;
                     List<ConfigrationsSettings_D> settingsSaves = new List<ConfigrationsSettings_D>
                 {
                     ConfigrationSettings_Service.GetUpdateData(FormID: FormNameSelect, QuestionID: (int)UI_Settings.UI_LedgersAddNew.ConfigrationEnum.AutoCapsLockOnTheName1, "", boolAns1: AutoCapsLockOn_theName),
