@@ -1246,6 +1246,8 @@ namespace DorreLix.MyFormsScreen.Security
         {
             if (EnteryListData.Count > 0)
             {
+                // Read again, so the lines find the ledgers AddLedgersAccounts has just saved.
+                LedgerList = LogginInformation.LedgerList;
                 foreach (MyFinalValues_D item in EnteryListData)
                 {
                     // Name matching is case-insensitive. A line whose ledger is not found keeps
@@ -1597,6 +1599,8 @@ namespace DorreLix.MyFormsScreen.Security
                                 {
                                     CompanyInfo_Service.Update(new CompanyInfo_D()
                                     {
+                                        ID = CompanyData.ID,
+                                        TableID = CompanyData.TableID,
                                         CompanayName = CompanyData.CompanayName,
                                         CompanayPrintName = CompanyData.CompanayPrintName,
                                         PhoneNo = CompanyData.PhoneNo,
@@ -1613,6 +1617,7 @@ namespace DorreLix.MyFormsScreen.Security
                                         BankDetail_Line4 = CompanyData.BankDetail_Line4,
                                         BooksStartingDate = OrderSortedData.Date,
                                         Logo= CompanyData.Logo,
+                                        TermsAndConditions = CompanyData.TermsAndConditions,
                                     });
                                     Isok = true;
                                 }
