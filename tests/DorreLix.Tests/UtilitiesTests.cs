@@ -233,5 +233,293 @@ namespace DorreLix.Tests
                 Assert.Equal(0, Field<DataGridView>(form, "DtView_FilterData").RowCount);
             }
         }
+        [Fact]
+        public void CompanyUpdate_KeepsTheNewDetails_AndRefusesAnUnchangedRecord()
+        {
+            // CompanyUpdate_form: the shown record with the fields the user changed, IDs kept.
+            CompanyInfo_D shown = LogginInformation.CompanayInfo;
+            var changed = new CompanyInfo_D
+            {
+                ID = shown.ID,
+                TableID = shown.TableID,
+                CompanayName = shown.CompanayName,
+                CompanayPrintName = "Verma Stationers & Printers",
+                PhoneNo = "98140-22334",
+                Email = "accounts@verma.example",
+                GstNo = "03AAKPV4321Q1Z2",
+                Address_Line1 = "12 Mall Road",
+                BankDetail_Line1 = "Punjab Bank A/c 0042",
+                BooksStartingDate = shown.BooksStartingDate,
+                Logo = shown.Logo,
+                TermsAndConditions = shown.TermsAndConditions,
+            };
+            Assert.True(CompanyInfo_Service.IsAnyChangefromThePrevios(changed));
+            Assert.True(CompanyInfo_Service.Update(changed));
+
+            CompanyInfo_D kept = LogginInformation.CompanayInfo;
+            Assert.Equal("Verma Stationers & Printers", kept.CompanayPrintName);
+            Assert.Equal("98140-22334", kept.PhoneNo);
+            Assert.Equal("03AAKPV4321Q1Z2", kept.GstNo);
+            Assert.Equal(UtilitiesCompanyFixture.CompanyName, kept.CompanayName);
+
+            // Saving the same details again is "Nothing has been changed", and the service refuses it.
+            Assert.False(CompanyInfo_Service.IsAnyChangefromThePrevios(changed));
+            Assert.False(CompanyInfo_Service.Update(changed));
+        }
+
+        [Fact]
+        public void ChosenTheme_IsKeptInSettings_AndAppliedOnTheNextStart()
+        {
+            // The dashboard's theme list saves its pick in the program's settings.
+            Type settingsType = typeof(ThemeManager).Assembly.GetType("DorreLix.Properties.Settings");
+            var settings = (System.Configuration.ApplicationSettingsBase)settingsType.GetProperty("Default").GetValue(null);
+            settings["ThemeIndex"] = 7;
+            settings["ThemeColorIndex"] = 7;
+            settings.Save();
+
+            // Next start: fresh settings read what was saved, and the dashboard applies it.
+            var nextStart = (System.Configuration.ApplicationSettingsBase)Activator.CreateInstance(settingsType);
+            using (var dashboard = new Form())
+            {
+                var themePanel = new Panel { Name = "PanelThemeTop" };
+                var label = new Label();
+                dashboard.Controls.Add(themePanel);
+                dashboard.Controls.Add(label);
+
+                ThemeManager.ApplyTheme(dashboard, (int)nextStart["ThemeIndex"], (int)nextStart["ThemeColorIndex"], new List<string> { themePanel.Name });
+
+                Assert.Equal(System.Drawing.Color.Linen, dashboard.BackColor);
+                Assert.Equal(System.Drawing.Color.Linen, label.BackColor);
+                Assert.Equal(System.Drawing.Color.MidnightBlue, themePanel.BackColor);
+            }
+            settings["ThemeIndex"] = 0;
+            settings["ThemeColorIndex"] = 0;
+            settings.Save();
+        }
+
+        [Fact]
+        public void Favourites_AreAddedRenamedAndRemoved_AndKeptInTheirFile()
+        {
+            FavoriteMenuManager.ClearAllFavorites();
+            try
+            {
+                // The dashboard's right-click menu: add (once per menu item), rename, remove.
+                FavoriteMenuManager.AddFavorite(new FavoriteMenuItem { ButtonName = "Reports_DayBook", DisplayName = "Day Book", Category = "TopMenu" });
+                FavoriteMenuManager.AddFavorite(new FavoriteMenuItem { ButtonName = "Reports_DayBook", DisplayName = "Day Book", Category = "TopMenu" });
+                FavoriteMenuManager.AddFavorite(new FavoriteMenuItem { ButtonName = "Voucher_Payment", DisplayName = "Payment", Category = "TopMenu" });
+                FavoriteMenuManager.UpdateFavoriteDisplayName("Reports_DayBook", "Daily Book");
+                FavoriteMenuManager.RemoveFavorite("Voucher_Payment");
+
+                Assert.True(FavoriteMenuManager.IsFavorite("Reports_DayBook"));
+                Assert.False(FavoriteMenuManager.IsFavorite("Voucher_Payment"));
+
+                // Kept for the next start in the list file beside the program.
+                string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UserData", "UserFavoriteMenus.json");
+                List<FavoriteMenuItem> kept = Newtonsoft.Json.JsonConvert.DeserializeObject<List<FavoriteMenuItem>>(File.ReadAllText(file));
+                FavoriteMenuItem favourite = Assert.Single(kept);
+                Assert.Equal("Reports_DayBook", favourite.ButtonName);
+                Assert.Equal("Daily Book", favourite.DisplayName);
+            }
+            finally
+            {
+                FavoriteMenuManager.ClearAllFavorites();
+            }
+        }
+
+        /// <summary>
+        /// The texts of the blobs in the stand-in's sync container (the one its meta settings name)
+        /// whose names hold the part. Read without awaiting: a thread that has shown a form has no
+        /// message loop to go back to.
+        /// </summary>
+        private static List<string> BlobTexts(string namePart)
+        {
+            var container = new BlobContainerClient("UseDevelopmentStorage=true", "dorrelix-sync");
+            return container.GetBlobs()
+                .Where(blob => blob.Name.Contains(namePart))
+                .Select(blob => container.GetBlobClient(blob.Name).DownloadContent().Value.Content.ToString())
+                .ToList();
+        }
+
+        [Fact]
+        public async Task Review_IsSavedAndEdited_AndThePendingOnesGoToBlobStorage()
+        {
+            // Reviews are kept in the system database, which the first start makes in the
+            // program's folder.
+            string workingFolder = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = workFolder;
+            try
+            {
+                HardwareInformation_Info_Service.CreateSoftwareDatabase();
+                await SaveEditAndUploadAReview();
+            }
+            finally
+            {
+                Environment.CurrentDirectory = workingFolder;
+            }
+        }
+
+        private static async Task SaveEditAndUploadAReview()
+        {
+            // At start the splash fetches the licence and the meta settings (blob storage).
+            await ApiHelper.InitializeAsync();
+            int pending = CustomerReviewManagerCloud.GetTotalReviewsPanding();
+            string review = "Day book export saves me an hour " + Guid.NewGuid().ToString("N");
+
+            // CustomerReview_form, Save: the pending copy first, then the company's own list.
+            CustomerReviewManagerCloud.SaveReviewLocal(review, "Anil Verma");
+            CustomerReview_Serivce.InsertCustomerReview(review);
+            CustReview_D saved = Assert.Single(CustomerReview_Serivce.CustomerReviews_ReadData(), x => x.Review == review);
+            Assert.Equal(pending + 1, CustomerReviewManagerCloud.GetTotalReviewsPanding());
+
+            // A listed review opened for editing is saved under its key.
+            CustomerReview_Serivce.UpdateCustomerReview(saved.PrimaryKey, review + " (edited)");
+            Assert.Equal(review + " (edited)", CustomerReview_Serivce.CustomerReviews_ReadData().Single(x => x.PrimaryKey == saved.PrimaryKey).Review);
+
+            // Upload to cloud: the pending reviews go to blob storage and leave nothing pending.
+            await CustomerReviewManagerCloud.TryUploadReviewsAsync();
+            Assert.Equal(0, CustomerReviewManagerCloud.GetTotalReviewsPanding());
+            string uploaded = Assert.Single(BlobTexts("/CustomerReviews/"), x => x.Contains(review));
+            Assert.Contains("Anil Verma", uploaded);
+            Assert.Contains(UtilitiesCompanyFixture.CompanyName, uploaded);
+        }
+
+        [Fact]
+        public async Task VersionCheck_FollowsTheLatestVersionOfTheMetaSettings_AndThePackageDownloads()
+        {
+            string cloudData = Environment.GetEnvironmentVariable("CLOUD_DATA");
+            Assert.False(string.IsNullOrEmpty(cloudData), "CLOUD_DATA (tests/run.sh sets it) names the stand-in's data folder");
+
+            // The stand-in's latest version is the one this program reported: up to date.
+            await ApiHelper.InitializeAsync();
+            string current = ApiHelper.GetErpCurrentVersion();
+            Assert.Equal(current, ApiHelper.GetCheckforUpdates_SoftwareNewVersion_forInternalCheck());
+            VersionCheckResult upToDate = await ApiHelper.CheckVersionEnforcementAsync();
+            Assert.False(upToDate.IsOutdated);
+            Assert.False(upToDate.IsBlocked);
+
+            // Its settings.json names a later version: Help > Check for updates finds it newer,
+            // and the start check counts the grace days.
+            string settingsFile = Path.Combine(cloudData, "settings.json");
+            string earlier = File.Exists(settingsFile) ? File.ReadAllText(settingsFile) : null;
+            try
+            {
+                File.WriteAllText(settingsFile, "{\"SoftwareNewVersion_InternalCheck\": \"99.0.0.0\", \"SoftwareNewVersion_StartingCheck\": \"99.0.0.0\"}");
+                await ApiHelper.InitializeAsync();
+            }
+            finally
+            {
+                if (earlier == null) { File.Delete(settingsFile); } else { File.WriteAllText(settingsFile, earlier); }
+            }
+            Assert.True(Version.Parse(ApiHelper.GetCheckforUpdates_SoftwareNewVersion_forInternalCheck()) > Version.Parse(current));
+            VersionCheckResult outdated = await ApiHelper.CheckVersionEnforcementAsync();
+            Assert.True(outdated.IsOutdated);
+            Assert.False(outdated.IsBlocked);
+            Assert.Equal(30, outdated.GraceDaysLeft);
+
+            // FileDownloaderForm fetches the package from the store.
+            byte[] package = new System.Net.WebClient().DownloadData(UtilityMethods_BAL.DorreLixEndPoint);
+            using (var zip = new System.IO.Compression.ZipArchive(new MemoryStream(package)))
+            {
+                Assert.NotEmpty(zip.Entries);
+            }
+        }
+
+        [Fact]
+        public void Backup_ThenRestore_BringsTheCompanyFolderBack()
+        {
+            string workingFolder = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = workFolder;
+            try
+            {
+                string companyFolder = Path.Combine("Data", UtilitiesCompanyFixture.CompanyName);
+                Directory.CreateDirectory(Path.Combine(companyFolder, "Bills"));
+                File.WriteAllText(Path.Combine(companyFolder, "Bills", "April.txt"), "bill 1: 1,200.00");
+
+                string zip = BackupService.CreateBackupZip(UtilitiesCompanyFixture.CompanyName);
+                Assert.True(File.Exists(zip));
+
+                File.WriteAllText(Path.Combine(companyFolder, "Bills", "April.txt"), "spoilt");
+                File.WriteAllText(Path.Combine(companyFolder, "stray.txt"), "not in the backup");
+                RestoreService.RestoreBackupZip(zip, UtilitiesCompanyFixture.CompanyName);
+
+                Assert.Equal("bill 1: 1,200.00", File.ReadAllText(Path.Combine(companyFolder, "Bills", "April.txt")));
+                Assert.False(File.Exists(Path.Combine(companyFolder, "stray.txt")));
+
+                BackupService.DeleteTempBackup(zip);
+                Assert.False(File.Exists(zip));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = workingFolder;
+            }
+        }
+
+        [Fact]
+        public void ExportToExcel_WritesWorkbooksThatReadBack()
+        {
+            var assets = new List<ReportBalance_this_D>
+            {
+                new ReportBalance_this_D { Name = "Current Assets", Balance = 15000, IsGroup = true },
+                new ReportBalance_this_D { Name = "Cash", ChildBalance = 15000 },
+            };
+            var liabilities = new List<ReportBalance_this_D>
+            {
+                new ReportBalance_this_D { Name = "Capital Account", Balance = -15000, IsGroup = true },
+            };
+            string listFile = Path.Combine(workFolder, "list.xlsx");
+            string sidesFile = Path.Combine(workFolder, "sides.xlsx");
+
+            using (var answers = new DialogAnswerer { FilePath = listFile })
+            {
+                UtilityMethods_BAL.ExportAnyListToExcel(assets, UtilitiesCompanyFixture.CompanyName, "Assets");
+                Assert.Equal("Excel file exported successfully.", answers.Messages.Single());
+                answers.FilePath = sidesFile;
+                UtilityMethods_BAL.ExportToExcelUsingModel(assets, liabilities, UtilitiesCompanyFixture.CompanyName, "Balance Sheet", "sides");
+            }
+
+            using (var workbook = new XLWorkbook(listFile))
+            {
+                IXLWorksheet sheet = workbook.Worksheets.Single();
+                Assert.Equal(UtilitiesCompanyFixture.CompanyName, sheet.Cell(3, 1).GetString());
+                Assert.Equal("Assets", sheet.Cell(4, 1).GetString());
+                Assert.Equal(new[] { "Name", "ID", "Debit", "Credit", "Balance", "ChildBalance", "Depth", "IsGroup", "IsLedger" },
+                    Enumerable.Range(1, 9).Select(c => sheet.Cell(5, c).GetString()));
+                Assert.Equal("Cash", sheet.Cell(7, 1).GetString());
+                Assert.Equal("True", sheet.Cell(6, 8).GetString());
+                // The amount columns end in a total.
+                Assert.Equal(15000, sheet.Cell(8, 5).GetValue<decimal>());
+                Assert.Equal(15000, sheet.Cell(8, 6).GetValue<decimal>());
+            }
+            using (var workbook = new XLWorkbook(sidesFile))
+            {
+                IXLWorksheet sheet = workbook.Worksheet("Report");
+                Assert.Equal("Balance Sheet", sheet.Cell(5, 2).GetString());
+                Assert.Equal("Current Assets", sheet.Cell(8, 2).GetString());
+                Assert.Equal(15000, sheet.Cell(8, 4).GetValue<decimal>());
+                Assert.Equal("Capital Account", sheet.Cell(8, 5).GetString());
+                Assert.Equal(15000, sheet.Cell(8, 7).GetValue<decimal>());
+                Assert.Equal("Total", sheet.Cell(11, 2).GetString());
+                Assert.Equal(15000, sheet.Cell(11, 4).GetValue<decimal>());
+            }
+        }
+
+        [Fact]
+        public async Task Logs_GoToBlobStorage_WhenTheDashboardCloses()
+        {
+            await ApiHelper.InitializeAsync();
+            string companyLine = "Ledger list opened " + Guid.NewGuid().ToString("N");
+            string errorLine = "Printer not found " + Guid.NewGuid().ToString("N");
+            LogService.Log(companyLine, UtilitiesCompanyFixture.CompanyName);
+            LogService.LogError(errorLine);
+
+            // The dashboard's close shows ClosingForm, whose first showing ends the session with
+            // the cloud before it closes itself.
+            var closing = new ClosingForm(UtilitiesCompanyFixture.CompanyName, LogginInformation.ActionCloud.DashboardForm_Closing.ToString(), "admin");
+            closing.Show();
+
+            Assert.Single(BlobTexts("/" + UtilitiesCompanyFixture.CompanyName + "/logs/"), x => x.Contains(companyLine));
+            Assert.Single(BlobTexts("/errorlogs/logs/"), x => x.Contains(errorLine));
+            closing.Close();
+        }
     }
 }

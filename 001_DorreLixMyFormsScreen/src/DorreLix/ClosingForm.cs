@@ -108,6 +108,9 @@ namespace DorreLix
                         _action,
                         _username
                     );
+                    // The company's and the program's logs go to blob storage with the close.
+                    await ApiHelper.UploadAllLocalLogsAsync(_companyDbPath);
+                    await ApiHelper.UploadAllExceptionLogsAsync();
                 }).GetAwaiter().GetResult();
             }
             catch (Exception ex)
