@@ -168,11 +168,11 @@ namespace DorreLix.Tests
             Assert.Equal(54000, assets.Single(x => x.ID == (int)AcGroupHeadValuesEnum.Current_Assets).Balance);
             Assert.Equal(-50000, liabilities.Single(x => x.ID == (int)AcGroupHeadValuesEnum.Capital_Account).Balance);
 
-            // The sheet carries no profit row of its own: the assets exceed capital and
-            // liabilities by the net profit of the profit and loss account.
+            // The net profit of the profit and loss account is carried with capital and liabilities.
             decimal netProfit = ProfitLoss_ReportService.GetProfitLoss_Expenses(ProfitLoss_ReportService.GetAllVoucher_Enteries(), CompanyBooksFixture.BooksStart, CompanyBooksFixture.MonthEnd)
                 .Single(x => x.ID == ProfitLoss_ReportService.NetProfitID).Balance;
-            Assert.Equal(assets.Sum(x => Math.Abs(x.Balance)), liabilities.Sum(x => Math.Abs(x.Balance)) + netProfit);
+            Assert.Equal(netProfit, liabilities.Single(x => x.ID == ProfitLoss_ReportService.ProfitLossID).Balance);
+            Assert.Equal(assets.Sum(x => Math.Abs(x.Balance)), liabilities.Sum(x => Math.Abs(x.Balance)));
         }
 
         [Fact]

@@ -143,8 +143,8 @@ namespace BusinessLogic_Library.TablesLogic
         }
 
         /// <summary>
-        /// Rows for the liabilities side: heads with a credit balance, plus a balancing row when
-        /// opening balances leave debits ahead of credits.
+        /// Rows for the liabilities side: heads with a credit balance, the net profit, plus a
+        /// balancing row when opening balances leave debits ahead of credits.
         /// </summary>
         private static List<ReportBalance_this_D> GetLiabilitiesCrAmountsBase(List<AVT_DataModel> DataList, DateTime _ToDate)
         {
@@ -181,6 +181,11 @@ namespace BusinessLogic_Library.TablesLogic
                 }
                 listOfCreditonly_PlBalance.Add(objPl_Balance);
             }
+            // The net of the profit and loss account, worked out as that account works it out: a
+            // profit is carried to this side as the "Profit and Loss A/c" row.
+            decimal netProfitLoss = Math.Abs(listOfCreditonly_PlBalance.Sum(x => x.Credit - x.Debit)) - Math.Abs(listOfDebitsonly_PlBalance.Sum(x => x.Debit - x.Credit));
+            if (netProfitLoss > 0)
+                reportBalances.Add(new ReportBalance_this_D { ID = ProfitLoss_ReportService.ProfitLossID, Name = ProfitLoss_ReportService.ProfitLossName, Credit = Math.Round(netProfitLoss, 2), Balance = Math.Round(netProfitLoss, 2) });
 
             // Calculate the difference in Opening Balances
             var sumOfOpeningBalance_Debit = LogginInformation.LedgerList.Sum(x => x.DebitAmount);
@@ -208,8 +213,8 @@ namespace BusinessLogic_Library.TablesLogic
         }
 
         /// <summary>
-        /// Rows for the assets side: heads with a debit balance, plus a balancing row when opening
-        /// balance credits exceed debits.
+        /// Rows for the assets side: heads with a debit balance, the net loss, plus a balancing row
+        /// when opening balance credits exceed debits.
         /// </summary>
         private static List<ReportBalance_this_D> GetAssetsDrAmountsBase(List<AVT_DataModel> DataList, DateTime _ToDate)
         {
@@ -246,6 +251,10 @@ namespace BusinessLogic_Library.TablesLogic
                 }
                 listOfCreditonly_PlBalance.Add(objPl_Balance);
             }
+            // A loss of the profit and loss account is carried to this side.
+            decimal netProfitLoss = Math.Abs(listOfCreditonly_PlBalance.Sum(x => x.Credit - x.Debit)) - Math.Abs(listOfDebitsonly_PlBalance.Sum(x => x.Debit - x.Credit));
+            if (netProfitLoss < 0)
+                reportBalances.Add(new ReportBalance_this_D { ID = ProfitLoss_ReportService.ProfitLossID, Name = ProfitLoss_ReportService.ProfitLossName, Debit = Math.Round(-netProfitLoss, 2), Balance = Math.Round(-netProfitLoss, 2) });
 
             // Calculate the difference in Opening Balances
             var sumOfOpeningBalance_Debit = LogginInformation.LedgerList.Sum(x => x.DebitAmount);
