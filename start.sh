@@ -28,6 +28,9 @@ cp "$out/CrystalDecisions.CrystalReports.Engine.dll" \
    "$out/C:\\Program Files (x86)\\SAP BusinessObjects\\Crystal Reports for .NET Framework 4.0\\Common\\SAP BusinessObjects Enterprise XI 4.0\\win64_x64\\dotnet\\CrystalDecisions.Data.AdoDotNetInterop.dll"
 
 cd "$out"
+# The program writes and reads dates as day-month-year (the Indian short date, dd-MM-yyyy) through
+# the machine's culture; under the C locale Mono's culture is month-first and those dates fail.
+case "${LANG:-C}" in C|C.*|POSIX) export LANG=en_IN.UTF-8 ;; esac
 # Mono sounds each message box; with no sound card its player loops for ever at full CPU. There,
 # ALSA's default device is its null device (a config file beside the program, read from here).
 if [ ! -e /dev/snd ] && [ -z "${ALSA_CONFIG_PATH:-}" ] && [ -f /usr/share/alsa/alsa.conf ]; then

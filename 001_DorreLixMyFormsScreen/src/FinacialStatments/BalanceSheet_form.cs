@@ -28,6 +28,13 @@ namespace DorreLix.MyFormsScreen.FinacialStatments
         private List<ReportBalance_this_D> RightList { get; set; } = new List<ReportBalance_this_D>();
 
         /// <summary>
+        /// The sides' totals as last shown, printed below the rows.
+        /// </summary>
+        private decimal TotalLeft { get; set; }
+
+        private decimal TotalRight { get; set; }
+
+        /// <summary>
         /// False until the first load, so the check boxes set on load do not refill the grids.
         /// </summary>
         private bool IsLoaded { get; set; }
@@ -117,11 +124,11 @@ namespace DorreLix.MyFormsScreen.FinacialStatments
                 LeftList = BalanceSheet_ReportService.Get_Liabilities_CrAmounts(AllEntries, DateTimePicker_ToDate.Value.Date, ChkShowGroups.Checked, ChkShowLedgers.Checked);
                 RightList = BalanceSheet_ReportService.Get_Assets_DrAmounts(AllEntries, DateTimePicker_ToDate.Value.Date, ChkShowGroups.Checked, ChkShowLedgers.Checked);
 
-                decimal totalLeft = AssignDatatoGrid(DTView_Left, LeftList);
-                decimal totalRight = AssignDatatoGrid(DTView_Right, RightList);
+                TotalLeft = AssignDatatoGrid(DTView_Left, LeftList);
+                TotalRight = AssignDatatoGrid(DTView_Right, RightList);
 
-                LblTotalLeft.Text = "Total :  " + totalLeft.SetValue_WithDecimal_2();
-                LblTotalRight.Text = "Total :  " + totalRight.SetValue_WithDecimal_2();
+                LblTotalLeft.Text = "Total :  " + TotalLeft.SetValue_WithDecimal_2();
+                LblTotalRight.Text = "Total :  " + TotalRight.SetValue_WithDecimal_2();
                 LblBalanceAsOn.Text = "Balance Sheet as on :     " + DateTimePicker_ToDate.Value.ToString("d");
                 Cursor.Current = Cursors.Default;
             }
@@ -188,7 +195,8 @@ namespace DorreLix.MyFormsScreen.FinacialStatments
         }
 
         /// <summary>
-        /// The two sides are printed next to each other, row by row, as they are shown.
+        /// The two sides are printed next to each other, row by row, as they are shown, under the
+        /// company name and the period, with each side's total.
         /// </summary>
         private void LoadCrystalReport1()
         {
@@ -221,6 +229,9 @@ namespace DorreLix.MyFormsScreen.FinacialStatments
                 BalanceSheet_CrystalReport1 report = new BalanceSheet_CrystalReport1();
                 ((TextObject)report.ReportDefinition.Sections["Section1"].ReportObjects["TxtCompanayName_Crystel"]).Text = LogginInformation.CompanayInfo.CompanayPrintName;
                 ((TextObject)report.ReportDefinition.Sections["Section5"].ReportObjects["TxtValnevexDeveloperName_Crystel"]).Text = LogginInformation.Valnevex_Name_forReporting;
+                ((TextObject)report.ReportDefinition.Sections["Section2"].ReportObjects["TxtBalanceAsonDate_Crystal"]).Text = LblBalanceAsOn.Text;
+                ((TextObject)report.ReportDefinition.Sections["Section4"].ReportObjects["TxtTotalLiabilities_Crystal"]).Text = TotalLeft.SetValue_WithDecimal_2();
+                ((TextObject)report.ReportDefinition.Sections["Section4"].ReportObjects["TxtTotalAssets_Crystal"]).Text = TotalRight.SetValue_WithDecimal_2();
                 report.SetDataSource(datatable);
 
                 Cursor.Current = Cursors.Default;

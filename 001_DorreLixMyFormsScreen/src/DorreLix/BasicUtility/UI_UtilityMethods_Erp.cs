@@ -1034,7 +1034,7 @@ namespace DorreLix.BasicUtility
                     BalanceWithInterst = UtilityMethods_BAL.SetValue_WithDecimal_2(Math.Abs(item.Balance_WithInterst)),
                     DrCrValue = item.DrCrValue.ToString(),
                     DebitAmt_Total = UtilityMethods_BAL.SetValue_WithDecimal_2(item.DebitAmt_Total),
-                    CreditAmt_Total = UtilityMethods_BAL.SetValue_WithDecimal_2(item.CreditAmt_Total * -1),
+                    CreditAmt_Total = UtilityMethods_BAL.SetValue_WithDecimal_2(item.CreditAmt_Total),
                     InterstAmount_Total = UtilityMethods_BAL.SetValue_WithDecimal_2((item.InterstAmount_Total)),
                     BalanceAmt_Total = UtilityMethods_BAL.SetValue_WithDecimal_2((item.BalanceAmt_Total)),
 

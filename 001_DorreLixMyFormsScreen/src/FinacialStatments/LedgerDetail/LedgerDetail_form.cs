@@ -449,8 +449,7 @@ namespace DorreLix.MyFormsScreen.FinacialStatments.LedgerDetail
                     vlaues = false;
                     DTView_Total.Rows[0].Cells[ClmLedgerName.Index].Value = "Total :  " + list.Count;
                     DTView_Total.Rows[0].Cells[ClmDebitAmount.Index].Value = item.DebitAmt_Total.SetValue_WithDecimal_2();
-                    // Credit totals are stored negative; multiplying by -1 shows them as positive.
-                    DTView_Total.Rows[0].Cells[ClmCreditAmount.Index].Value = (item.CreditAmt_Total * -1).SetValue_WithDecimal_2();
+                    DTView_Total.Rows[0].Cells[ClmCreditAmount.Index].Value = item.CreditAmt_Total.SetValue_WithDecimal_2();
                     DTView_Total.Rows[0].Cells[ClmBalanceAmount.Index].Value = item.BalanceAmt_Total.SetValue_WithDecimal_2();
                     DTView_Total.Rows[0].Cells[ClmInterstPerDay.Index].Value = item.InterstAmount_Total.SetValue_WithDecimal_2();
                     // Sign is shown through the Dr/Cr column and colour, so the amount is shown as
