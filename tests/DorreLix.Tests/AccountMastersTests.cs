@@ -226,24 +226,30 @@ namespace DorreLix.Tests
             Assert.Equal(differenceBefore, Ledger_Service.GetBalanceDifference());
         }
 
+        /// <summary>
+        /// The opening amounts list saves a row's new amounts on the stored ledger; a ledger the
+        /// company starts with (Cash) takes them too, though its name stays fixed.
+        /// </summary>
         [Fact]
         public void LedgerOpeningAmount_UpdatedFromTheOpeningAmountsList()
         {
-            Ledger_D ledger = SaveLedger("sharma cement", Group(AcGroupforLedgerEnum_DefaultValues.Sundry_Creditors), 0, DrCrEnum.Dr);
-            Assert.Contains(Ledger_Service.ReadData_forEditOpeningAmount_FormUI(), x => x.ID == ledger.ID);
+            Ledger_D cash = Ledger_Service.ReadData_forEditOpeningAmount_FormUI().Single(x => x.LedgerName == "Cash");
+            Assert.True(cash.ID <= TabelsDefaultValues.Ledger_EndValue);
+            decimal differenceBefore = Ledger_Service.GetBalanceDifference() - cash.DebitAmount + cash.CreditAmount;
 
-            // The row's new amounts are put on the stored ledger and saved.
-            Ledger_D data = Ledger_Service.GetLedgerFullDetail(ledger.ID);
+            Ledger_D data = Ledger_Service.GetLedgerFullDetail(cash.ID);
             Assert.True(Ledger_Service.ISUpdatePermition(data));
-            data.DebitAmount = 0;
-            data.CreditAmount = 4200.50m;
+            data.DebitAmount = 15000.50m;
+            data.CreditAmount = 0;
             Assert.True(Ledger_Service.IsDataOkforUpdate(data.ID, data));
             Assert.True(Ledger_Service.Update(data.ID, data));
 
-            Ledger_D stored = Ledger_Service.GetLedgerFullDetail(ledger.ID);
-            Assert.Equal(4200.50m, stored.CreditAmount);
-            Assert.Equal("Sharma Cement", stored.LedgerName);
-            Assert.Equal((int)AcGroupforLedgerEnum_DefaultValues.Sundry_Creditors, stored.AcGroupforLedgerID);
+            Ledger_D stored = Ledger_Service.GetLedgerFullDetail(cash.ID);
+            Assert.Equal(15000.50m, stored.DebitAmount);
+            Assert.Equal(0, stored.CreditAmount);
+            Assert.Equal("Cash", stored.LedgerName);
+            Assert.Equal((int)AcGroupforLedgerEnum_DefaultValues.Casn_in_Hand, stored.AcGroupforLedgerID);
+            Assert.Equal(differenceBefore + 15000.50m, Ledger_Service.GetBalanceDifference());
         }
 
         [Fact]
