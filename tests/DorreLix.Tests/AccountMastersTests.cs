@@ -8,6 +8,9 @@ using BusinessLogic_Library.GarleDex;
 using BusinessLogic_Library.TablesLogic;
 using BusinessLogic_Library.Utility;
 using BusinessLogic_Library.Utility.UI_Settings;
+using System.Diagnostics;
+using System.Windows.Forms;
+using DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using Xunit;
 
@@ -250,6 +253,62 @@ namespace DorreLix.Tests
             Assert.Equal("Cash", stored.LedgerName);
             Assert.Equal((int)AcGroupforLedgerEnum_DefaultValues.Casn_in_Hand, stored.AcGroupforLedgerID);
             Assert.Equal(differenceBefore + 15000.50m, Ledger_Service.GetBalanceDifference());
+        }
+
+        /// <summary>
+        /// On the opening amounts list the user types the new amount in a ledger's row and clicks
+        /// that row's Update button, then answers Yes to the confirmation.
+        /// </summary>
+        [Fact]
+        public void OpeningAmountsList_UpdateButtonSavesTheEditedRow()
+        {
+            foreach (UserPermissions_D permission in UserPermissions_Service.GetUserPermitionsData(LogginInformation.UserID))
+            {
+                LogginInformation.SetPermission(permission);
+            }
+            Ledger_D bank = Ledger_Service.GetLedgerFullDetail("Bank Ac");
+
+            using (var form = new LedgersOpeningAmountsUpdate_form())
+            {
+                form.Show();
+                Application.DoEvents();
+                var grid = (DataGridView)typeof(LedgersOpeningAmountsUpdate_form).GetField("DTView_List", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(x => (string)x.Cells["ClmLedgerName"].Value == "Bank Ac");
+                row.Cells["ClmDebitAmount"].Value = "7500.00";
+                grid.CurrentCell = row.Cells["ClmBtnEdit"];
+
+                using (Timer answer = AnswerMessageBox("Yes"))
+                {
+                    typeof(LedgersOpeningAmountsUpdate_form).GetMethod("DTView_List_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { grid, EventArgs.Empty });
+                    Stopwatch waited = Stopwatch.StartNew();
+                    while (Ledger_Service.GetLedgerFullDetail(bank.ID).DebitAmount != 7500 && waited.ElapsedMilliseconds < 5000)
+                    {
+                        Application.DoEvents();
+                    }
+                }
+            }
+            Assert.Equal(7500, Ledger_Service.GetLedgerFullDetail(bank.ID).DebitAmount);
+        }
+
+        /// <summary>
+        /// Clicks the named button of the next message box the screen shows (under Mono a message
+        /// box is a form of the program's own thread).
+        /// </summary>
+        private static Timer AnswerMessageBox(string button)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.GetType().Name.Contains("MessageBox"));
+                Button answer = box?.Controls.OfType<Button>().FirstOrDefault(x => x.Text.Replace("&", "") == button);
+                if (answer != null)
+                {
+                    timer.Stop();
+                    answer.PerformClick();
+                }
+            };
+            timer.Start();
+            return timer;
         }
 
         [Fact]

@@ -271,8 +271,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
                 if (DTView_List.RowCount == 0) return;
                 if (currentCell.ColumnIndex != ClmBtnEdit.Index) return;
                 string clicked = UtilityMethods_BAL.Convert_ToString(currentCell.Value);
-                // Returns unless the cell holds the edit button text.
-                if (clicked != ButtonName.Edit.ToString()) return;
+                // Returns unless the cell holds the Update button text.
+                if (clicked != ButtonName.Update.ToString()) return;
 
                 //*** UserType Permission==============================
                 if (LogginInformation.Ledger_Permit.UpdatePermit == false)
