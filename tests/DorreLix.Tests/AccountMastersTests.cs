@@ -1,15 +1,15 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.GarleDex;
 using BusinessLogic_Library.TablesLogic;
 using BusinessLogic_Library.Utility;
 using BusinessLogic_Library.Utility.UI_Settings;
-using System.Diagnostics;
-using System.Windows.Forms;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using Xunit;
@@ -18,7 +18,8 @@ namespace DorreLix.Tests
 {
     /// <summary>
     /// A company made as the new-company screen makes it, with its dashboard opened: the
-    /// administrator signed in and the tables loaded into memory as the dashboard loads them. The
+    /// administrator signed in, the tables loaded into memory and the user's permissions set as
+    /// the dashboard loads them. The
     /// data layer keeps each table in a process-wide cache for the one company a program run
     /// opens; other test classes open other companies in this process, so the fixture starts that
     /// cache afresh, as a new run of the program would, and leaves it empty for the next class.
@@ -44,7 +45,7 @@ namespace DorreLix.Tests
             BooksStartingDate = new DateTime(2024, 4, 1),
         };
 
-        public static void OpenDashboard()
+        private static void OpenDashboard()
         {
             UtilityMethods_BAL.SetDatabseName(CompanyName, false);
             ClearDataLayerCache();
@@ -55,6 +56,10 @@ namespace DorreLix.Tests
             LogginInformation.UserPassword = admin.UserPassword;
             LogginInformation.User_ThatOpenDashboard = admin;
             LogginInformation.Load_Basic_Tabels_info_in_Memory().GetAwaiter().GetResult();
+            foreach (UserPermissions_D permission in UserPermissions_Service.GetUserPermitionsData(LogginInformation.UserID))
+            {
+                LogginInformation.SetPermission(permission);
+            }
         }
 
         public void Dispose() => ClearDataLayerCache();
@@ -262,10 +267,6 @@ namespace DorreLix.Tests
         [Fact]
         public void OpeningAmountsList_UpdateButtonSavesTheEditedRow()
         {
-            foreach (UserPermissions_D permission in UserPermissions_Service.GetUserPermitionsData(LogginInformation.UserID))
-            {
-                LogginInformation.SetPermission(permission);
-            }
             Ledger_D bank = Ledger_Service.GetLedgerFullDetail("Bank Ac");
 
             using (var form = new LedgersOpeningAmountsUpdate_form())
