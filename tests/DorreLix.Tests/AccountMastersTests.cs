@@ -11,7 +11,6 @@ using BusinessLogic_Library.TablesLogic;
 using BusinessLogic_Library.Utility;
 using BusinessLogic_Library.Utility.UI_Settings;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger;
-using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using Xunit;
 
 namespace DorreLix.Tests
@@ -464,7 +463,7 @@ namespace DorreLix.Tests
                 UI_LedgersAddNew.Set_AutoCapsLockOn_theName(false);
                 UI_LedgersAddNew.Set_ResetAcGroup(true);
                 UI_LedgersAddNew.Set_DefaultLedgerAcGroupID(debtors);
-                int formID = (int)FormNameSelect_User_ConfigrationSettings_Enum.NewLedgerCreate_form;
+                int formID = (int)AllTablesNameEnum.Configration_LedgersAddNew;
                 Assert.True(ConfigrationSettings_Service.InsertAsync(formID, new List<ConfigrationsSettings_D>
                 {
                     ConfigrationSettings_Service.GetUpdateData(FormID: formID, QuestionID: (int)UI_LedgersAddNew.ConfigrationEnum.AutoCapsLockOnTheName1, "", boolAns1: false),
