@@ -12,6 +12,12 @@ run_dir="${CLOUD_RUN_DIR:-stubs/cloud/.run}"; was_up=
 [ -f "$run_dir/api.pid" ] && kill -0 "$(cat "$run_dir/api.pid")" 2>/dev/null && was_up=1
 eval "$(stubs/cloud/start.sh)" || exit 1
 trap '[ -n "$was_up" ] || stubs/cloud/stop.sh >/dev/null; rm -rf "$HOME"' EXIT
+# Mono sounds each message box a screen shows; with no sound card its player loops for ever at
+# full CPU. There, ALSA's default device is its null device (as start.sh sets it).
+if [ ! -e /dev/snd ] && [ -z "${ALSA_CONFIG_PATH:-}" ] && [ -f /usr/share/alsa/alsa.conf ]; then
+    echo 'pcm.!default { type null }' > "$HOME/alsa-null.conf"
+    export ALSA_CONFIG_PATH="/usr/share/alsa/alsa.conf:$HOME/alsa-null.conf"
+fi
 xvfb=(); [ -n "${DISPLAY:-}" ] || xvfb=(xvfb-run -a)
 out="$("${xvfb[@]}" mono "$runner" tests/DorreLix.Tests/bin/Debug/DorreLix.Tests.dll -noshadow 2>&1)"; rc=$?
 echo "$out" | tail -40
