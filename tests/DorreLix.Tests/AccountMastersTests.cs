@@ -234,39 +234,16 @@ namespace DorreLix.Tests
         }
 
         /// <summary>
-        /// The opening amounts list saves a row's new amounts on the stored ledger; a ledger the
-        /// company starts with (Cash) takes them too, though its name stays fixed.
-        /// </summary>
-        [Fact]
-        public void LedgerOpeningAmount_UpdatedFromTheOpeningAmountsList()
-        {
-            Ledger_D cash = Ledger_Service.ReadData_forEditOpeningAmount_FormUI().Single(x => x.LedgerName == "Cash");
-            Assert.True(cash.ID <= TabelsDefaultValues.Ledger_EndValue);
-            decimal differenceBefore = Ledger_Service.GetBalanceDifference() - cash.DebitAmount + cash.CreditAmount;
-
-            Ledger_D data = Ledger_Service.GetLedgerFullDetail(cash.ID);
-            Assert.True(Ledger_Service.ISUpdatePermition(data));
-            data.DebitAmount = 15000.50m;
-            data.CreditAmount = 0;
-            Assert.True(Ledger_Service.IsDataOkforUpdate(data.ID, data));
-            Assert.True(Ledger_Service.Update(data.ID, data));
-
-            Ledger_D stored = Ledger_Service.GetLedgerFullDetail(cash.ID);
-            Assert.Equal(15000.50m, stored.DebitAmount);
-            Assert.Equal(0, stored.CreditAmount);
-            Assert.Equal("Cash", stored.LedgerName);
-            Assert.Equal((int)AcGroupforLedgerEnum_DefaultValues.Casn_in_Hand, stored.AcGroupforLedgerID);
-            Assert.Equal(differenceBefore + 15000.50m, Ledger_Service.GetBalanceDifference());
-        }
-
-        /// <summary>
         /// On the opening amounts list the user types the new amount in a ledger's row and clicks
-        /// that row's Update button, then answers Yes to the confirmation.
+        /// that row's Update button, then answers Yes to the confirmation. A ledger the company
+        /// starts with takes the amount too, though its name stays fixed.
         /// </summary>
         [Fact]
         public void OpeningAmountsList_UpdateButtonSavesTheEditedRow()
         {
-            Ledger_D bank = Ledger_Service.GetLedgerFullDetail("Bank Ac");
+            Ledger_D bank = Ledger_Service.ReadData_forEditOpeningAmount_FormUI().Single(x => x.LedgerName == "Bank Ac");
+            Assert.True(bank.ID <= TabelsDefaultValues.Ledger_EndValue);
+            decimal differenceBefore = Ledger_Service.GetBalanceDifference() - bank.DebitAmount + bank.CreditAmount;
 
             using (var form = new LedgersOpeningAmountsUpdate_form())
             {
@@ -280,14 +257,22 @@ namespace DorreLix.Tests
                 using (Timer answer = AnswerMessageBox("Yes"))
                 {
                     typeof(LedgersOpeningAmountsUpdate_form).GetMethod("DTView_List_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { grid, EventArgs.Empty });
+                    // The screen saves off its own thread; the row is awaited in the database itself,
+                    // as the screen puts the new amount on the in-memory ledger before saving it.
                     Stopwatch waited = Stopwatch.StartNew();
-                    while (Ledger_Service.GetLedgerFullDetail(bank.ID).DebitAmount != 7500 && waited.ElapsedMilliseconds < 5000)
+                    while (DataCreation_Library.GetSet_DataBaseValues.Ledgers().Single(x => x.ID == bank.ID).Debit != 7500 && waited.ElapsedMilliseconds < 5000)
                     {
                         Application.DoEvents();
                     }
+                    Application.DoEvents();
                 }
             }
-            Assert.Equal(7500, Ledger_Service.GetLedgerFullDetail(bank.ID).DebitAmount);
+            Ledger_D stored = Ledger_Service.GetLedgerFullDetail(bank.ID);
+            Assert.Equal(7500, stored.DebitAmount);
+            Assert.Equal(0, stored.CreditAmount);
+            Assert.Equal("Bank Ac", stored.LedgerName);
+            Assert.Equal((int)AcGroupforLedgerEnum_DefaultValues.Bank_Accounts, stored.AcGroupforLedgerID);
+            Assert.Equal(differenceBefore + 7500, Ledger_Service.GetBalanceDifference());
         }
 
         /// <summary>
