@@ -566,7 +566,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
         CmbGodown.DataSource = null;
         CmbGodown.DataSource = List;
         CmbGodown.ValueMember = StockGodownEnum.ID.ToString();
-        CmbGodown.DisplayMember = StockGodownEnum.GodownName.ToString();
+        CmbGodown.DisplayMember = StockGodownEnum.StockGodownName.ToString();
         CmbGodown.AutoCompleteSource = AutoCompleteSource.ListItems;
         CmbGodown.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
         CmbGodown.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -600,7 +600,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
         CmbGodownRack.DataSource = null;
         CmbGodownRack.DataSource = list;
         CmbGodownRack.ValueMember = StockGodownRackEnum.ID.ToString();
-        CmbGodownRack.DisplayMember = StockGodownRackEnum.GodownRackName.ToString();
+        CmbGodownRack.DisplayMember = StockGodownRackEnum.RackName.ToString();
         CmbGodownRack.AutoCompleteSource = AutoCompleteSource.ListItems;
         CmbGodownRack.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
         CmbGodownRack.DropDownStyle = ComboBoxStyle.DropDownList;

@@ -150,7 +150,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockUnit
             CmbStockUnit.DataSource = null;
             CmbStockUnit.DataSource = Datas;
             CmbStockUnit.ValueMember = StockUnitEnum.ID.ToString();
-            CmbStockUnit.DisplayMember = StockUnitEnum.ShortName.ToString();
+            CmbStockUnit.DisplayMember = StockUnitEnum.UnitName.ToString();
 
             CmbStockUnit.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             CmbStockUnit.AutoCompleteSource = AutoCompleteSource.CustomSource;
@@ -163,8 +163,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockUnit
             AutoCompleteStringCollection acsc = new AutoCompleteStringCollection();
             foreach (StockUnit_D item in Datas)
             {
-                // Autocomplete suggests UnitName, while the list displays ShortName. Typed
-                // suggestions therefore come from a different property than the one displayed.
+                // Autocomplete suggests UnitName, the same short name the list displays.
                 acsc.Add(item.UnitName);
             }
             CmbStockUnit.AutoCompleteCustomSource = acsc;
