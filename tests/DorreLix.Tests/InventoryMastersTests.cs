@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.AllInventoryTablesBAL;
 using BusinessLogic_Library.TablesLogic;
 using BusinessLogic_Library.Utility;
+using DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock;
+using DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockUnit;
 using Xunit;
 
 namespace DorreLix.Tests
@@ -381,6 +384,36 @@ namespace DorreLix.Tests
             Assert.Equal(2, BarcodeService.SearchData("sports", shown).Count);
             Assert.Single(BarcodeService.SearchData(opening.UserBarcodeNumber.ToString(), shown));
         }
+        [Fact]
+        public void EntryForms_ListTheUnitsGodownsAndRacksByTheirNames()
+        {
+            // Dozen opened for update from the unit list: its base-unit choices are shown by name.
+            using (var unitForm = new NewStockUnit_Inventery_form { IsUpdateRecord = true, UpdateMainRecord = shop.Unit })
+            {
+                unitForm.Show();
+                Assert.Contains("Pc", ItemTexts(unitForm, "CmbStockUnit"));
+                unitForm.Close();
+            }
+
+            // A new opening stock entry: the godowns, and the racks of the chosen godown, by name.
+            using (var openingForm = new Add_OpeningStock_form { IsNewRecord = true })
+            {
+                openingForm.Show();
+                Assert.Contains("Back Store", ItemTexts(openingForm, "CmbGodown"));
+                ((ComboBox)Control(openingForm, "CmbGodown")).SelectedValue = shop.Godown.ID;
+                Assert.Equal(new[] { "Shelf A" }, ItemTexts(openingForm, "CmbGodownRack"));
+                openingForm.Close();
+            }
+        }
+
+        private static Control Control(Form form, string name) => form.Controls.Find(name, true).Single();
+
+        private static List<string> ItemTexts(Form form, string comboName)
+        {
+            var combo = (ComboBox)Control(form, comboName);
+            return combo.Items.Cast<object>().Select(combo.GetItemText).ToList();
+        }
+
         [Theory]
         [InlineData(AllTablesNameEnum.StockGroup)]
         [InlineData(AllTablesNameEnum.StockUnit)]
