@@ -406,6 +406,25 @@ namespace DorreLix.Tests
             }
         }
 
+        [Theory]
+        [InlineData("12", "30", "35", "360.00", "420.00")]
+        [InlineData("2.5", "41.25", "55", "103.12", "137.50")]
+        public void OpeningStockEntry_AmountIsQuantityTimesRate_RoundedAsTheFormRoundsIt(string quantity, string rate, string saleRate, string amount, string saleAmount)
+        {
+            using (var openingForm = new Add_OpeningStock_form { IsNewRecord = true })
+            {
+                openingForm.Show();
+                ((ComboBox)Control(openingForm, "CmbStockItem")).SelectedValue = shop.Item.ID;
+                Control(openingForm, "TxtQuantity").Text = quantity;
+                Control(openingForm, "TxtRate").Text = rate;
+                Control(openingForm, "TxtSaleRate").Text = saleRate;
+
+                Assert.Equal(amount, Control(openingForm, "TxtAmount").Text);
+                Assert.Equal(saleAmount, Control(openingForm, "TxtSaleAmountValue").Text);
+                openingForm.Close();
+            }
+        }
+
         private static Control Control(Form form, string name) => form.Controls.Find(name, true).Single();
 
         private static List<string> ItemTexts(Form form, string comboName)
