@@ -14,8 +14,9 @@ using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 namespace DorreLix.Tests
 {
     /// <summary>
-    /// A shop's books entered as the screens enter them: opening capital 60,000 Cr, the bank
-    /// 40,000 Dr and the shop's stock 20,000 Dr; in April goods bought for 15,000 and electricity
+    /// A shop's books entered as the screens enter them: opening capital 60,000 Cr, the bank (the
+    /// "Bank Ac" every new company has) 40,000 Dr and the shop's stock 20,000 Dr; in April goods
+    /// bought for 15,000 and electricity
     /// (in the user's group "Shop Expenses" under Indirect Expenses) 3,000 paid from the bank, and
     /// 25,000 of sales banked; closing stock of 18,000 counted on 30 April; in May 7,000 more sales
     /// banked.
@@ -46,7 +47,10 @@ namespace DorreLix.Tests
             SignIn();
 
             Capital = AddLedger("Verma Capital", (int)AcGroupforLedgerEnum_DefaultValues.Capital_Account, 0, 60000);
-            Bank = AddLedger("State Bank", (int)AcGroupforLedgerEnum_DefaultValues.Bank_Accounts, 40000, 0);
+            // LedgersOpeningAmountsUpdate_form: the stored ledger with its new opening amount.
+            Bank = Ledger_Service.GetLedgerFullDetail("Bank Ac");
+            Bank.DebitAmount = 40000;
+            Assert.True(Ledger_Service.Update(Bank.ID, Bank));
             Stock = AddLedger("Shop Stock", (int)AcGroupforLedgerEnum_DefaultValues.StocK, 20000, 0);
             Purchases = AddLedger("Grocery Purchases", (int)AcGroupforLedgerEnum_DefaultValues.Purchase_Account, 0, 0);
             Sales = AddLedger("Grocery Sales", (int)AcGroupforLedgerEnum_DefaultValues.Sales_Account, 0, 0);
@@ -204,7 +208,7 @@ namespace DorreLix.Tests
             // LedgerDetail_form for May: April's sales come in as the opening row, on the credit side.
             List<AVT_DataModel> rows = Ledger_AllEnteriesData_Service.SearchAllEntery_A_LedgerGivenDates(sales, StatementBooksFixture.MayFirst, StatementBooksFixture.MayEnd);
             Assert.Equal(new decimal[] { -25000, -32000 }, rows.Select(x => x.BalanceAmount));
-            Assert.Equal("State Bank", rows[1].LedgerName);
+            Assert.Equal("Bank Ac", rows[1].LedgerName);
 
             List<LedgerDetail_D> detail = Ledger_AllEnteriesData_Service.GetfilterDataInterstCalculation(rows, 0, StatementBooksFixture.MayEnd, 0, 0, DrCrEnum.Cr);
             Assert.Equal(25000, detail[0].Opening_CreditAmount);
@@ -260,6 +264,12 @@ namespace DorreLix.Tests
             Assert.Equal(new[] { (int)AcGroupHeadValuesEnum.Sales_Account, ProfitLoss_ReportService.ClosingStockID }, income.Select(x => x.ID));
             Assert.Equal(new decimal[] { 25000, 18000 }, income.Select(x => x.Balance));
 
+            // With ledgers shown, each head is followed by its ledgers, at the depth of their groups.
+            List<ReportBalance_this_D> ledgers = ProfitLoss_ReportService.GetProfitLoss_Hierarchy(entries, StatementBooksFixture.BooksStart, StatementBooksFixture.AprilEnd, true, false, true);
+            Assert.Equal(6, ledgers.Count);
+            Assert.Equal(new[] { books.Purchases.ID, books.Electricity.ID }, ledgers.Where(x => x.IsLedger).Select(x => x.ID));
+            Assert.Equal(new[] { 1, 2 }, ledgers.Where(x => x.IsLedger).Select(x => x.Depth));
+
             // With groups shown, the user's group follows Indirect Expenses, one level deeper.
             List<ReportBalance_this_D> grouped = ProfitLoss_ReportService.GetProfitLoss_Hierarchy(entries, StatementBooksFixture.BooksStart, StatementBooksFixture.AprilEnd, true, true, false);
             int head = grouped.FindIndex(x => x.ID == (int)AcGroupHeadValuesEnum.Indirect_Expenses && x.Depth == 0);
@@ -282,9 +292,9 @@ namespace DorreLix.Tests
         }
 
         [Theory]
-        [InlineData("2024-04-10", 60000)]
-        [InlineData("2024-04-30", 65000)]
-        public void BalanceSheet_CarriesTheProfitOrLoss_SoBothSidesAgree(string asOn, decimal total)
+        [InlineData("2024-04-10", 60000, 25000)]
+        [InlineData("2024-04-30", 65000, 47000)]
+        public void BalanceSheet_CarriesTheProfitOrLoss_SoBothSidesAgree(string asOn, decimal total, decimal bankBalance)
         {
             // BalanceSheet_form: heads only; each side's total is the sum of its head rows.
             DateTime date = DateTime.Parse(asOn);
@@ -302,6 +312,10 @@ namespace DorreLix.Tests
                 .Sum(x => x.ID == ProfitLoss_ReportService.NetProfitID ? x.Balance : -x.Balance);
             List<ReportBalance_this_D> side = net > 0 ? liabilities : assets;
             Assert.Equal(Math.Abs(net), Math.Abs(side.Single(x => x.ID == ProfitLoss_ReportService.ProfitLossID).Balance));
+
+            // With ledgers shown, the bank is listed under Current Assets with its balance.
+            ReportBalance_this_D bank = BalanceSheet_ReportService.Get_Assets_DrAmounts(entries, date, false, true).Single(x => x.IsLedger && x.ID == books.Bank.ID);
+            Assert.Equal(bankBalance, bank.ChildBalance);
         }
     }
 }

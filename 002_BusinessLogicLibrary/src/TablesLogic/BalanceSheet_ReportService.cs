@@ -633,10 +633,10 @@ int level)
                 // 19) is never expanded.
                 if (head.ID <= 11)
                 {
-                    // Nested rows that repeat the head's ID or name are dropped, so the head is
-                    // not listed twice.
+                    // A nested group that repeats the head's ID, or a row with its name, is
+                    // dropped, so the head is not listed twice. A ledger's ID is no group's ID.
                     var children = GetGroupChildrenRecursive(head.ID, DataList, toDate, AcNatureValuesEnum.Assets, Isledger)
-                        .Where(x => x.ID != head.ID && x.Name != head.Name);
+                        .Where(x => (x.IsLedger || x.ID != head.ID) && x.Name != head.Name);
 
                     if (children.Any())
                         result.AddRange(children); // Add children only if found
@@ -680,7 +680,7 @@ int level)
                 if (head.ID <= 11)
                 {
                     var children = GetGroupChildrenRecursive(head.ID, DataList, toDate, AcNatureValuesEnum.Liabilities, Isledger)
-                        .Where(x => x.ID != head.ID && x.Name != head.Name);
+                        .Where(x => (x.IsLedger || x.ID != head.ID) && x.Name != head.Name);
 
                     if (children.Any())
                         result.AddRange(children); // Add children only if found

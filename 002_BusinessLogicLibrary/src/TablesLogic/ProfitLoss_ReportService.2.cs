@@ -65,10 +65,10 @@ namespace BusinessLogic_Library.TablesLogic
                 // above that are listed without children.
                 if (head.ID <= 11)
                 {
-                    // Drops any child that repeats the head's ID or name, so the head is not
-                    // listed twice. Children start at depth 1 and share the end date only, not the
-                    // start date.
-                    var children = GetGroupChildrenRecursive(head.ID, dataList, toDate, n,showLedgers,1).Where(x => x.ID != head.ID && x.Name != head.Name);
+                    // Drops a child group that repeats the head's ID, or a child with its name, so
+                    // the head is not listed twice; a ledger's ID is no group's ID. Children start
+                    // at depth 1 and share the end date only, not the start date.
+                    var children = GetGroupChildrenRecursive(head.ID, dataList, toDate, n,showLedgers,1).Where(x => (x.IsLedger || x.ID != head.ID) && x.Name != head.Name);
 
                     if (children.Any())
                     {
