@@ -313,6 +313,11 @@ namespace DorreLix.Tests
             List<ReportBalance_this_D> side = net > 0 ? liabilities : assets;
             Assert.Equal(Math.Abs(net), Math.Abs(side.Single(x => x.ID == ProfitLoss_ReportService.ProfitLossID).Balance));
 
+            // With groups shown, the groups under Current Assets (the bank's, the stock's at its
+            // counted value) add up to the head.
+            List<ReportBalance_this_D> grouped = BalanceSheet_ReportService.Get_Assets_DrAmounts(entries, date, true, false);
+            Assert.Equal(assets.Single(x => x.ID == (int)AcGroupHeadValuesEnum.Current_Assets).Balance, grouped.Where(x => x.IsGroup && x.Depth == 1).Sum(x => x.ChildBalance));
+
             // With ledgers shown, the bank is listed under Current Assets with its balance.
             ReportBalance_this_D bank = BalanceSheet_ReportService.Get_Assets_DrAmounts(entries, date, false, true).Single(x => x.IsLedger && x.ID == books.Bank.ID);
             Assert.Equal(bankBalance, bank.ChildBalance);

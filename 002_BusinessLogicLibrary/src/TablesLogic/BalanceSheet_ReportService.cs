@@ -399,8 +399,9 @@ namespace BusinessLogic_Library.TablesLogic
             foreach (var ledger in ledgers)
             {
                 // Vouchers are filtered by date here for each ledger, so dataList may contain
-                // entries after toDate.
-                var ledgerData = dataList.Where(x => x.LedgerID == ledger.ID && x.VoucherDate <= toDate).ToList();
+                // entries after toDate. A stock ledger stands at its closing stock, as the
+                // Current_Assets head takes it, not at its own entries.
+                var ledgerData = (ledger.AcGroupID == AcGroupEnumValues.StocK.GetHashCode() ? AvtDataModel_Service.ClosingStockValues(toDate) : dataList).Where(x => x.LedgerID == ledger.ID && x.VoucherDate <= toDate).ToList();
 
                 decimal debitTotal = ledgerData.Sum(x => x.DebitAmount);
                 decimal creditTotal = ledgerData.Sum(x => x.CreditAmount);
