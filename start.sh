@@ -27,6 +27,10 @@ exports="$(stubs/cloud/start.sh)"; eval "$exports"
 cp "$out/CrystalDecisions.CrystalReports.Engine.dll" \
    "$out/C:\\Program Files (x86)\\SAP BusinessObjects\\Crystal Reports for .NET Framework 4.0\\Common\\SAP BusinessObjects Enterprise XI 4.0\\win64_x64\\dotnet\\CrystalDecisions.Data.AdoDotNetInterop.dll"
 
+# The programs the Help menu and the download screens start (notepad, explorer.exe, ...) are the
+# launcher stand-in, which records what it was asked to open.
+export PATH="$PWD/stubs/launchers:$PATH"
+
 cd "$out"
 # The program writes and reads dates as day-month-year (the Indian short date, dd-MM-yyyy) through
 # the machine's culture; under the C locale Mono's culture is month-first and those dates fail.
