@@ -15,6 +15,7 @@ using BusinessLogic_Library.OnlineGet.APISolution;
 using BusinessLogic_Library.TablesLogic;
 using BusinessLogic_Library.Utility;
 using BusinessLogic_Library.Utility.BackupandRestore;
+using BusinessLogic_Library.Utility.UI_Settings;
 using ClosedXML.Excel;
 using DorreLix.MyFormsScreen.Security;
 using Xunit;
@@ -295,6 +296,37 @@ namespace DorreLix.Tests
             settings["ThemeIndex"] = 0;
             settings["ThemeColorIndex"] = 0;
             settings.Save();
+        }
+
+        [Fact]
+        public async Task DashboardSettings_AreKeptForTheNextStart_WhenTheAdministratorHasSavingOn()
+        {
+            AdminSettings_Service.Update_SaveConfiurationSettingsEverytime(true);
+            try
+            {
+                // DashbordConfigration_form, Save: the answers in memory, then stored under form 107.
+                UI_DashbordMainForm.Set_ShowRunningDateTimeOnMainScreen(false);
+                UI_DashbordMainForm.Set_ColorChangeRunningDateTimeOnMainScreen(true);
+                Assert.True(LogginInformation.IsUserConfigurationSettingsSave());
+                await ConfigrationSettings_Service.InsertAsync(107, new List<ConfigrationsSettings_D>
+                {
+                    ConfigrationSettings_Service.GetUpdateData(107, (int)UI_DashbordMainForm.ConfigrationEnum.IsShow_MainScreenDateTime23, "", false, 0, 0, "", 0),
+                    ConfigrationSettings_Service.GetUpdateData(107, (int)UI_DashbordMainForm.ConfigrationEnum.IsColorChange_MainScreenDateTime24, "", true, 0, 0, "", 0),
+                });
+
+                // Next start: memory holds the defaults until the dashboard's load reads the rows.
+                UI_DashbordMainForm.Set_ShowRunningDateTimeOnMainScreen(true);
+                UI_DashbordMainForm.Set_ColorChangeRunningDateTimeOnMainScreen(false);
+                await ConfigrationSettings_Service.ReloadDataAsync();
+                Assert.False(UI_DashbordMainForm.IsShow_MainScreenDateTime());
+                Assert.True(UI_DashbordMainForm.IsColorChange_MainScreenDateTime());
+            }
+            finally
+            {
+                AdminSettings_Service.Update_SaveConfiurationSettingsEverytime(false);
+                UI_DashbordMainForm.Set_ShowRunningDateTimeOnMainScreen(true);
+                UI_DashbordMainForm.Set_ColorChangeRunningDateTimeOnMainScreen(false);
+            }
         }
 
         [Fact]
