@@ -384,5 +384,361 @@ namespace DorreLix.Tests
             Assert.Equal(0, Posted(shop.Customer, table, sale.VoucherNo));
             Assert.False(PurchaseVocMain_Service.IsThisPurchaseitemSold(PurchaseVocDetail_Service.GetaDataWithVocherNo(bill.VoucherNo).Single()));
         }
+    
+        /// <summary>
+        /// The sale return screen: the sale is taken by its number, each returned line is priced at
+        /// the sale's rate brought to the item's unit and its discount percent, and the sale's bill
+        /// discount comes off the total once.
+        /// </summary>
+        private (SaleReturnMain_D main, List<SaleReturnDetail_D> lines) EnterSaleReturn(DateTime date, int saleNo, params (long userBarcode, decimal quantity)[] returns)
+        {
+            SaleVocMain_D sale = LogginInformation.SaleVoucher_MainList.Find(x => x.VoucherNo == saleNo);
+            List<SaleVocDetail_D> sold = SaleVocDetail_Service.GetaDataWithVocherNo(saleNo);
+            int voucherNo = SaleReturnMain_Service.GetVoucherNo_New();
+            var rows = returns.Select(r =>
+            {
+                SaleVocDetail_D line = sold.Single(x => x.UserBarcode == r.userBarcode);
+                var (amount, discount, net) = Amounts(line.ItemID, r.quantity, line.SaleRate, line.RatePerUnitID, line.DiscountPercent);
+                return new SaleReturnDetail_D
+                {
+                    VoucherNo = voucherNo,
+                    VoucherDate = date,
+                    Quantity = r.quantity,
+                    ItemAmount = amount,
+                    DiscountAmount = discount,
+                    NetAmount_Return = net,
+                    BarcodeMainID = line.BarcodeMainID,
+                    UserBarcode = line.UserBarcode,
+                    SaleVoucher_VoucherNo = line.VoucherNo,
+                };
+            }).ToList();
+            List<SaleReturnDetail_D> details = SaleReturnDetail_Service.GetUpdateUIValuesAll(rows);
+            var main = new SaleReturnMain_D
+            {
+                VoucherNo = voucherNo,
+                VoucherDate = date,
+                SaleVocMain_PKeyID = sale.ID,
+                ReturnAmountFinal = Math.Round(details.Sum(x => x.NetAmount_Return) - sale.BillDiscountAmount, 2),
+                SalesLedgerID = sale.SalesLedgerID,
+                PartyLedgerID = sale.PartyLedgerID,
+                PartyLedgerName = sale.PartyLedgerName,
+                SalesLedgerName = sale.SalesLedgerName,
+            };
+            return (main, details);
+        }
+
+        private SaleReturnMain_D SaveSaleReturn(DateTime date, int saleNo, params (long userBarcode, decimal quantity)[] returns)
+        {
+            var (main, details) = EnterSaleReturn(date, saleNo, returns);
+            Assert.True(SaleReturnMain_Service.IsDataOkforAdd(main, details));
+            Assert.True(SaleReturnMain_Service.Insert(main, details));
+            return SaleReturnMain_Service.GetaDataWithVocherNo(main.VoucherNo);
+        }
+
+        /// <summary>
+        /// Soap bought at 30 and sold at 45 less 10 %, with 5 off the sale bill.
+        /// </summary>
+        private (SaleVocMain_D sale, Barcode_D soap) SoapSold(decimal bought, decimal sold)
+        {
+            PurchaseVocMain_D bill = SavePurchase(PurchaseDay, 0, SoapLine(bought, 30));
+            Barcode_D soap = Stocked(PurchaseVocDetail_Service.GetaDataWithVocherNo(bill.VoucherNo).Single().UserBarcodeNumber);
+            return (SaveSale(SaleDay, 5, (soap, sold, 45, StockVouchersFixture.Pc, 10)), soap);
+        }
+
+        [Fact]
+        public void SaleReturn_TakesTheSale_SavedWithTheNextNumber_PostsTheReturn_UpdatesAndDeletes()
+        {
+            var (sale, soap) = SoapSold(24, 10);
+            Assert.Equal(400, sale.DrAmountParty);
+            Assert.DoesNotContain(LogginInformation.SaleReturn_MainList, x => x.SaleBillVoucherNo == sale.VoucherNo);
+
+            int expectedNo = SaleReturnMain_Service.GetVoucherNo_New();
+            // 4 pieces back at 45 less 10 %: 180 - 18, less the sale's 5 bill discount.
+            SaleReturnMain_D saleReturn = SaveSaleReturn(ReturnDay, sale.VoucherNo, (soap.UserBarcodeNumber, 4));
+
+            Assert.Equal(expectedNo, saleReturn.VoucherNo);
+            Assert.Equal(expectedNo + 1, SaleReturnMain_Service.GetVoucherNo_New());
+            Assert.Equal(157, saleReturn.ReturnAmountFinal);
+            // The list shows the sale it returns, which the screen then refuses to take again.
+            Assert.Equal(sale.VoucherNo, saleReturn.SaleBillVoucherNo);
+            Assert.Equal(400, saleReturn.SaleBillAmount);
+            Assert.Equal("Ram Traders", saleReturn.PartyLedgerName);
+            Assert.Contains(LogginInformation.SaleReturn_MainList, x => x.SaleBillVoucherNo == sale.VoucherNo);
+            SaleReturnDetail_D line = SaleReturnDetail_Service.GetaDataWithVocherNo(saleReturn.VoucherNo).Single();
+            Assert.Equal("Bath Soap", line.ItemName);
+            Assert.Equal(162, line.NetAmount_Return);
+
+            // The sales ledger is debited and the customer credited.
+            int table = SaleReturnMain_Service.GetTableID();
+            Assert.Equal(157, Posted(shop.SalesLedger, table, saleReturn.VoucherNo));
+            Assert.Equal(-157, Posted(shop.Customer, table, saleReturn.VoucherNo));
+
+            // The returned sale can no longer be deleted.
+            Assert.True(CheckRowisUsed_Service.UsedRowCounts(sale.TableID, sale.ID) > 0);
+
+            // Opened again and changed to 5 pieces: 225 - 22.50 - 5.
+            var (changed, changedLines) = EnterSaleReturn(ReturnDay, sale.VoucherNo, (soap.UserBarcodeNumber, 5));
+            changed.ID = saleReturn.ID;
+            changed.TableID = saleReturn.TableID;
+            changed.VoucherNo = saleReturn.VoucherNo;
+            changedLines.ForEach(x => x.VoucherNo = saleReturn.VoucherNo);
+            Assert.True(SaleReturnMain_Service.Update(saleReturn.ID, changed, changedLines));
+            Assert.Equal(-197.5m, Posted(shop.Customer, table, saleReturn.VoucherNo));
+
+            SaleReturnMain_D saved = SaleReturnMain_Service.GetaDataWithVocherNo(saleReturn.VoucherNo);
+            Assert.Equal(0, CheckRowisUsed_Service.UsedRowCounts(saved.TableID, saved.ID));
+            Assert.True(SaleReturnMain_Service.Delete(saved));
+            Assert.Equal(0, Posted(shop.Customer, table, saleReturn.VoucherNo));
+            Assert.Equal(0, CheckRowisUsed_Service.UsedRowCounts(sale.TableID, sale.ID));
+        }
+
+        [Fact]
+        public void SaleReturnAddedInStock_GivesTheReturnedPiecesANewBarcode_ThatCanBeSoldAgain()
+        {
+            var (sale, soap) = SoapSold(24, 10);
+            SaleReturnMain_D saleReturn = SaveSaleReturn(ReturnDay, sale.VoucherNo, (soap.UserBarcodeNumber, 4));
+            SaleReturnDetail_D returned = SaleReturnDetail_Service.GetaDataWithVocherNo(saleReturn.VoucherNo).Single();
+
+            // The screen takes the return, a new barcode row with its default number, the returned
+            // quantity at the purchase rate, and stores the barcode once the voucher is saved.
+            int expectedNo = SaleReturnAddinStockMain_Service.GetVoucherNo_New();
+            int barcodeID = BarcodeService.GetNewBarCode();
+            var main = new SaleReturnAddinStockMain_D { VoucherNo = expectedNo, VoucherDate = ReturnDay, SaleReturnMain_PKey_ID = saleReturn.ID };
+            var lines = new List<SaleReturnAddinStockDetail_D>
+            {
+                SaleReturnAddinStockDetail_Service.GetUpdateUIValuesAll(new SaleReturnAddinStockDetail_D
+                {
+                    VoucherNo = expectedNo,
+                    ItemID = returned.ItemID,
+                    GodownID = returned.GodownID,
+                    GodownRackID = returned.GodownRackID,
+                    Quantity = returned.Quantity,
+                    Rate = returned.PurchaseRate,
+                    ItemAmount = Math.Round(returned.Quantity * returned.PurchaseRate, 2),
+                    SaleRate = 45,
+                    BarcodeMainID = barcodeID,
+                    UserBarcode = BarcodeService.GetUserBarcode(barcodeID),
+                    Old_SaleRetrun_BarcodeMainID = returned.BarcodeMainID,
+                    Old_SaleRetrun_UserBarcode = returned.UserBarcode,
+                }),
+            };
+            Assert.Equal(120, lines[0].ItemAmount);
+            Assert.True(SaleReturnAddinStockMain_Service.IsDataOkforAdd(main, lines, true));
+            Assert.True(SaleReturnAddinStockMain_Service.Insert(main, lines));
+            BarcodeService.Insert(BarcodeComeFrom.SaleReturn_StockItems, lines[0].UserBarcode);
+
+            Assert.Equal(expectedNo + 1, SaleReturnAddinStockMain_Service.GetVoucherNo_New());
+            SaleReturnAddinStockMain_D saved = SaleReturnAddinStockMain_Service.GetaDataWithVocherNo(expectedNo);
+            Assert.Equal(saleReturn.VoucherNo, saved.SaleReturnVoucherNo);
+            Assert.Equal(sale.VoucherNo, saved.SaleBillVoucherNo);
+            Assert.Equal("Bath Soap", SaleReturnAddinStockDetail_Service.GetaDataWithVocherNo(expectedNo).Single().ItemName);
+
+            // The four pieces are in stock again under the new barcode, and sell.
+            Barcode_D back = Stocked(lines[0].UserBarcode);
+            Assert.Equal("Bath Soap", back.ItemName);
+            Assert.Equal(4, back.Qunatity);
+            Assert.Equal((int)BarcodeComeFrom.SaleReturnItems_Add_In_theStock, back.BarcodeGenrateFormsID);
+            var (resale, resaleLines) = EnterSale(ReturnDay, 0, (back, 4, 45, StockVouchersFixture.Pc, 0));
+            Assert.True(SaleVocMain_Service.IsDataOkforAdd(resale, resaleLines));
+
+            // The return is in use now, so it cannot be deleted; the voucher itself deletes and
+            // its barcode leaves the stock.
+            Assert.True(CheckRowisUsed_Service.UsedRowCounts(saleReturn.TableID, saleReturn.ID) > 0);
+            Assert.Equal(0, CheckRowisUsed_Service.UsedRowCounts(saved.TableID, saved.ID));
+            Assert.True(SaleReturnAddinStockMain_Service.Delete(saved));
+            BarcodeService.Delete(barcodeID);
+            Assert.DoesNotContain(BarcodeService.ReadData(), x => x.UserBarcodeNumber == lines[0].UserBarcode);
+            Assert.Equal(0, CheckRowisUsed_Service.UsedRowCounts(saleReturn.TableID, saleReturn.ID));
+        }
+
+        /// <summary>
+        /// The purchase return screen: the bill is taken from the pick list, its lines come as the
+        /// return sees them, and each returned line is priced at the purchase rate brought to the
+        /// item's unit less its discount percent; the bill discount comes off the total once.
+        /// </summary>
+        private (PurchaseReturnMain_D main, List<PurchaseReturnDetail_D> lines) EnterPurchaseReturn(DateTime date, PurchaseVocMain_D bill, params (long userBarcode, decimal quantity)[] returns)
+        {
+            List<PurchaseVocDetail_D> bought = PurchaseVocDetail_Service.GetUpdate_DetailValues_forRetrunVoucher(PurchaseVocDetail_Service.GetaDataWithVocherNo(bill.VoucherNo));
+            int voucherNo = PurchaseReturnMain_Service.GetVoucherNo_New();
+            var rows = returns.Select(r =>
+            {
+                PurchaseVocDetail_D line = bought.Single(x => x.UserBarcodeNumber == r.userBarcode);
+                var (amount, discount, net) = Amounts(line.ItemID, r.quantity, line.Rate, line.RatePerUnitID, line.DiscountPercent);
+                return new PurchaseReturnDetail_D
+                {
+                    VoucherNo = voucherNo,
+                    VoucherDate = date,
+                    Quantity = r.quantity,
+                    ItemAmount = amount,
+                    DiscountAmount = discount,
+                    NetAmount_Return = net,
+                    BarcodeMainID = line.BarcodeMainNumber_ID,
+                    UserBarcode = line.UserBarcodeNumber,
+                    Purchase_VoucherNo = line.VoucherNo,
+                };
+            }).ToList();
+            List<PurchaseReturnDetail_D> details = PurchaseReturnDetail_Service.GetUpdateUIValuesAll(rows);
+            var main = new PurchaseReturnMain_D
+            {
+                VoucherNo = voucherNo,
+                VoucherDate = date,
+                PurchaseVocMain_PKeyID = bill.ID,
+                ReturnAmountFinal = Math.Round(details.Sum(x => x.NetAmount_Return) - bill.BillDiscountAmount, 2),
+                PurchaseLedgerID = bill.PurchaseLedgerID,
+                PartyLedgerID = bill.PartyLedgerID,
+                PartyLedgerName = bill.PartyLedgerName,
+                PurchaseLedgerName = bill.PurchaseLedgerName,
+            };
+            return (main, details);
+        }
+
+        [Fact]
+        public void PurchaseReturn_TakesTheBillFromThePickList_SavedWithTheNextNumber_PostsTheSupplier_UpdatesAndDeletes()
+        {
+            PurchaseVocMain_D bill = SavePurchase(PurchaseDay, 10, SoapLine(20, 30), RiceLine(10, 6000));
+            PurchaseVocMain_D picked = PurchaseVocMain_Service.SearchData(bill.SupplierInvoiceNumber, LogginInformation.PurchaseVoucher_MainList).Single();
+            PurchaseVocDetail_D soap = PurchaseVocDetail_Service.GetaDataWithVocherNo(picked.VoucherNo).Single(x => x.ItemID == shop.Soap.ID);
+            Assert.False(PurchaseVocMain_Service.IsThisPurchaseitemSold(soap));
+            Assert.False(PurchaseReturnMain_Service.IsThisPurchaseitem_ReturnOrNot(soap));
+
+            int expectedNo = PurchaseReturnMain_Service.GetVoucherNo_New();
+            // 5 soaps back at 30, less the bill's 10 discount.
+            var (main, details) = EnterPurchaseReturn(ReturnDay, picked, (soap.UserBarcodeNumber, 5));
+            Assert.True(PurchaseReturnMain_Service.IsDataOkforAdd(main, details));
+            Assert.True(PurchaseReturnMain_Service.Insert(main, details));
+            PurchaseReturnMain_D saved = PurchaseReturnMain_Service.GetaDataWithVocherNo(main.VoucherNo);
+
+            Assert.Equal(expectedNo, saved.VoucherNo);
+            Assert.Equal(expectedNo + 1, PurchaseReturnMain_Service.GetVoucherNo_New());
+            Assert.Equal(140, saved.ReturnAmountFinal);
+            Assert.Equal(bill.VoucherNo, saved.PurchaseVoucherNo);
+            Assert.Equal("Mehta Wholesale", saved.PartyLedgerName);
+            Assert.Equal("Bath Soap", PurchaseReturnDetail_Service.GetaDataWithVocherNo(saved.VoucherNo).Single().ItemName);
+            Assert.True(PurchaseReturnMain_Service.IsThisPurchaseitem_ReturnOrNot(soap));
+
+            // The supplier is debited and the purchase ledger credited.
+            int table = PurchaseReturnMain_Service.GetTableID();
+            Assert.Equal(140, Posted(shop.Supplier, table, saved.VoucherNo));
+            Assert.Equal(-140, Posted(shop.PurchaseLedger, table, saved.VoucherNo));
+            // The bill it returns is in use.
+            Assert.True(CheckRowisUsed_Service.UsedRowCounts(bill.TableID, bill.ID) > 0);
+
+            // Opened again: the rice comes back too, 6 kg at 60 a kg.
+            var (changed, changedLines) = EnterPurchaseReturn(ReturnDay, picked, (soap.UserBarcodeNumber, 5), (PurchaseVocDetail_Service.GetaDataWithVocherNo(picked.VoucherNo).Single(x => x.ItemID == shop.Rice.ID).UserBarcodeNumber, 6));
+            changed.ID = saved.ID;
+            changed.TableID = saved.TableID;
+            changed.VoucherNo = saved.VoucherNo;
+            changedLines.ForEach(x => x.VoucherNo = saved.VoucherNo);
+            Assert.True(PurchaseReturnMain_Service.IsDataOkforUpdate(saved.ID, changed, changedLines));
+            Assert.True(PurchaseReturnMain_Service.Update(saved.ID, changed, changedLines));
+            Assert.Equal(500, Posted(shop.Supplier, table, saved.VoucherNo));
+
+            saved = PurchaseReturnMain_Service.GetaDataWithVocherNo(saved.VoucherNo);
+            Assert.True(PurchaseReturnMain_Service.Delete(saved));
+            Assert.Equal(0, Posted(shop.Supplier, table, saved.VoucherNo));
+            Assert.False(PurchaseReturnMain_Service.IsThisPurchaseitem_ReturnOrNot(soap));
+            Assert.Equal(0, CheckRowisUsed_Service.UsedRowCounts(bill.TableID, bill.ID));
+        }
+
+        [Fact]
+        public void PurchaseBulkSplit_PutsPartOfABillLineUnderNewBarcodes_AndTheBillLineKeepsTheRest()
+        {
+            // 50 kg of rice at 60 a kg less 5 %.
+            PurchaseVocMain_D bill = SavePurchase(PurchaseDay, 0, RiceLine(50, 6000, 5));
+
+            // The pick list hands the bill and its lines to the split screen, which prices each
+            // part at the bill's rate brought to the kilogram, less the bill line's discount.
+            PurchaseVocMain_D picked = PurchaseVocMain_Service.SearchData(bill.SupplierInvoiceNumber, LogginInformation.PurchaseVoucher_MainList).Single();
+            PurchaseVocDetail_D bulk = PurchaseVocDetail_Service.GetaDataWithVocherNo(picked.VoucherNo).Single();
+            int expectedNo = PurchaseBulkItemsSplitMain_Service.GetVoucherNo_New();
+            int newBarcodeID = BarcodeService.GetNewBarCode();
+            decimal kgRate = Math.Round(bulk.Rate / UtilityMethods_BAL.GetUnitConversionValue(bulk.ItemID, bulk.RatePerUnitID), 2);
+            var parts = new[] { 20m, 10m }.Select((kg, i) => new PurchaseBulkItemsSplitDetail_D
+            {
+                VoucherNo = expectedNo,
+                VoucherDate = ReturnDay,
+                ItemID = bulk.ItemID,
+                GodownID = 1,
+                GodownRackID = 1,
+                Quantity = kg,
+                Rate = kgRate,
+                ItemAmount = Math.Round(kg * kgRate, 2),
+                BarcodeMainID = newBarcodeID + i,
+                UserBarcode = BarcodeService.GetUserBarcode(newBarcodeID + i),
+                Old_Purchase_BarcodeMainID = bulk.BarcodeMainNumber_ID,
+                Old_Purchase_UserBarcode = bulk.UserBarcodeNumber,
+            }).ToList();
+            var main = new PurchaseBulkItemsSplitMain_D
+            {
+                VoucherNo = expectedNo,
+                VoucherDate = ReturnDay,
+                PurchaseVocMain_PKey_ID = picked.ID,
+                TotalAmount_Splitted = parts.Sum(x => x.ItemAmount),
+            };
+            Assert.Equal(1800, main.TotalAmount_Splitted);
+            Assert.True(PurchaseBulkItemsSplitMain_Service.IsDataOkforAdd(main, parts, true));
+            Assert.True(PurchaseBulkItemsSplitMain_Service.Insert(main, parts));
+            parts.ForEach(x => BarcodeService.Insert(BarcodeComeFrom.PurchaseBulkItemsSplitVoucher, x.UserBarcode));
+
+            Assert.Equal(expectedNo + 1, PurchaseBulkItemsSplitMain_Service.GetVoucherNo_New());
+            PurchaseBulkItemsSplitMain_D saved = PurchaseBulkItemsSplitMain_Service.GetaDataWithVocherNo(expectedNo);
+            Assert.Equal(bill.VoucherNo, saved.PurchaseBill_VoucherNo);
+            Assert.Equal(2, PurchaseBulkItemsSplitDetail_Service.GetaDataWithVocherNo(expectedNo).Count);
+
+            // The parts are stocked under their own barcodes.
+            Assert.Equal(new[] { 20m, 10m }, parts.Select(x => Stocked(x.UserBarcode).Qunatity));
+            Assert.All(parts, x => Assert.Equal("Basmati Rice", Stocked(x.UserBarcode).ItemName));
+
+            // The purchase return sees the bill line with the 20 kg left and the two parts, each
+            // priced at 60 a kg less 5 %; as often as the bill is taken.
+            for (int take = 0; take < 2; take++)
+            {
+                List<PurchaseVocDetail_D> forReturn = PurchaseVocDetail_Service.GetUpdate_DetailValues_forRetrunVoucher(PurchaseVocDetail_Service.GetaDataWithVocherNo(bill.VoucherNo));
+                Assert.Equal(new[] { 20m, 20m, 10m }, forReturn.Select(x => x.Quantity));
+                Assert.Equal(new[] { 1140m, 1140m, 570m }, forReturn.Select(x => x.ItemNetAmount_Credit));
+            }
+            // The bill itself still holds the 50 kg bought.
+            Assert.Equal(50, PurchaseVocDetail_Service.GetaDataWithVocherNo(bill.VoucherNo).Single().Quantity);
+            Assert.Equal(50, Stocked(bulk.UserBarcodeNumber).Qunatity);
+
+            // The split bill is in use; the split deletes and its barcodes leave the stock.
+            Assert.True(CheckRowisUsed_Service.UsedRowCounts(bill.TableID, bill.ID) > 0);
+            Assert.Equal(0, CheckRowisUsed_Service.UsedRowCounts(saved.TableID, saved.ID));
+            Assert.True(PurchaseBulkItemsSplitMain_Service.Delete(saved));
+            parts.ForEach(x => BarcodeService.Delete(x.BarcodeMainID));
+            Assert.DoesNotContain(BarcodeService.ReadData(), x => x.UserBarcodeNumber == parts[0].UserBarcode);
+            Assert.Equal(0, CheckRowisUsed_Service.UsedRowCounts(bill.TableID, bill.ID));
+        }
+
+        [Fact]
+        public void ClosingStock_LatestValueIsTheStockLedgersClosingValue_UpdatedAndDeleted()
+        {
+            // As the closing stock screen opened from the stock ledger saves them.
+            var april = new ClosingStock_D { VoucherDate = new DateTime(2024, 4, 30), LedgerID = shop.StockLedger.ID, Debit = 12000 };
+            var may = new ClosingStock_D { VoucherDate = new DateTime(2024, 5, 31), LedgerID = shop.StockLedger.ID, Debit = 15000 };
+            Assert.True(ClosingStock_Service.IsDataOkforInsert(april));
+            Assert.True(ClosingStock_Service.Insert(april));
+            Assert.True(ClosingStock_Service.Insert(may));
+
+            List<ClosingStock_D> values = ClosingStock_Service.ReadDataSingleLedger(shop.StockLedger.ID);
+            Assert.Equal(new decimal[] { 12000, 15000 }, values.Select(x => x.Debit));
+            Assert.Equal(15000, ClosingValue(new DateTime(2024, 6, 30)));
+
+            // A row edited from the list.
+            ClosingStock_D edit = values.Single(x => x.Debit == 15000);
+            var changed = new ClosingStock_D { ID = edit.ID, TableID = edit.TableID, VoucherDate = edit.VoucherDate, LedgerID = shop.StockLedger.ID, Debit = 16500 };
+            Assert.True(ClosingStock_Service.IsDataOkforUpdate(edit.ID, changed));
+            Assert.True(ClosingStock_Service.Update(edit.ID, changed));
+            Assert.Equal(16500, ClosingValue(new DateTime(2024, 6, 30)));
+
+            Assert.True(ClosingStock_Service.Delete(ClosingStock_Service.ReadDataSingleLedger(shop.StockLedger.ID).Single(x => x.Debit == 16500)));
+            Assert.Equal(12000, ClosingValue(new DateTime(2024, 6, 30)));
+            Assert.True(ClosingStock_Service.Delete(ClosingStock_Service.ReadDataSingleLedger(shop.StockLedger.ID).Single()));
+            Assert.Empty(ClosingStock_Service.ReadDataSingleLedger(shop.StockLedger.ID));
+        }
+
+        private decimal ClosingValue(DateTime date) =>
+            BalanceSheet_ReportService.GetAllClosingStockLedgersValues((int)AcGroupforLedgerEnum_DefaultValues.StocK, date)
+                .Where(x => x.ID == shop.StockLedger.ID).Sum(x => x.Balance);
     }
 }

@@ -222,9 +222,7 @@ namespace BusinessLogic_Library.AllBasicsTablesData
 
         }
         /// <summary>
-        /// Does the same as the method above, but only for the lines passed in. The passed objects
-        /// can themselves be changed, because split quantities and amounts are written back into
-        /// them.
+        /// Does the same as the method above, but only for the lines passed in.
         /// </summary>
         public static List<PurchaseVocDetail_D> GetUpdate_DetailValues_forRetrunVoucher(List<PurchaseVocDetail_D> list)
         {
@@ -266,6 +264,9 @@ namespace BusinessLogic_Library.AllBasicsTablesData
 
                     if (BulkItemList.Count > 0)
                     {
+                        // The remainder goes on a copy, so the cached purchase line keeps its
+                        // quantity and amounts however often this view is built.
+                        maindata = maindata.Copy();
                         decimal TotalSplittedQuantity = BulkItemList.Sum(x => x.Quantity);
                         //update data to Main Detail list
                         maindata.Quantity = maindata.Quantity - TotalSplittedQuantity;
