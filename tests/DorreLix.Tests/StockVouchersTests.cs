@@ -4,7 +4,9 @@ using System.Linq;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.AllInventoryTablesBAL;
 using BusinessLogic_Library.TablesLogic;
+using BusinessLogic_Library.GarleDex;
 using BusinessLogic_Library.Utility;
+using UI_Settings = BusinessLogic_Library.Utility.UI_Settings;
 using Xunit;
 
 namespace DorreLix.Tests
@@ -740,5 +742,78 @@ namespace DorreLix.Tests
         private decimal ClosingValue(DateTime date) =>
             BalanceSheet_ReportService.GetAllClosingStockLedgersValues((int)AcGroupforLedgerEnum_DefaultValues.StocK, date)
                 .Where(x => x.ID == shop.StockLedger.ID).Sum(x => x.Balance);
+    
+        [Fact]
+        public async System.Threading.Tasks.Task Configuration_SavedByTheSaleAndPurchaseSettingsScreens_IsReadBackWhenTheCompanyOpens()
+        {
+            // Settings are kept only once the administrator has them saved every time.
+            Assert.False(LogginInformation.IsUserConfigurationSettingsSave());
+            AdminSettings_Service.Update_SaveConfiurationSettingsEverytime(true);
+            Assert.True(LogginInformation.IsUserConfigurationSettingsSave());
+
+            // The sale settings screen (form 120): warn on the MRP, a default discount of 7.5 %
+            // and the customer as the default party; every other answer No.
+            var sale = Enum.GetValues(typeof(UI_Settings.UI_SaleVoc_AddNew.ConfigrationEnum)).Cast<UI_Settings.UI_SaleVoc_AddNew.ConfigrationEnum>().Select(q =>
+                q == UI_Settings.UI_SaleVoc_AddNew.ConfigrationEnum.DefaultDiscountValue23 ? ConfigrationSettings_Service.GetUpdateData(120, (int)q, "", false, 0, 7.5m, "", 0)
+                : q == UI_Settings.UI_SaleVoc_AddNew.ConfigrationEnum.PartyLedgerID25 ? ConfigrationSettings_Service.GetUpdateData(120, (int)q, "", false, shop.Customer.ID, 0, "", 0)
+                : ConfigrationSettings_Service.GetUpdateData(120, (int)q, "", q == UI_Settings.UI_SaleVoc_AddNew.ConfigrationEnum.Warn_On_MRPAmount10, 0, 0, "", 0)).ToList();
+            Assert.True(await ConfigrationSettings_Service.InsertAsync(120, sale));
+            // The purchase settings screen (form 121): supplier details asked, the purchase ledger
+            // as the default.
+            var purchase = Enum.GetValues(typeof(UI_Settings.UI_PurchaseVoc_AddNew.ConfigrationEnum)).Cast<UI_Settings.UI_PurchaseVoc_AddNew.ConfigrationEnum>().Select(q =>
+                q == UI_Settings.UI_PurchaseVoc_AddNew.ConfigrationEnum.PurchaseLedgerID26 ? ConfigrationSettings_Service.GetUpdateData(121, (int)q, "", false, shop.PurchaseLedger.ID, 0, "", 0)
+                : ConfigrationSettings_Service.GetUpdateData(121, (int)q, "", q == UI_Settings.UI_PurchaseVoc_AddNew.ConfigrationEnum.Provide_SupplierDetail2, 0, 0, "", 0)).ToList();
+            Assert.True(await ConfigrationSettings_Service.InsertAsync(121, purchase));
+
+            // Another session starts with other values in memory; opening the company reads the
+            // stored ones back.
+            UI_Settings.UI_SaleVoc_AddNew.Set_Warn_ON_MRPAmount(false);
+            UI_Settings.UI_SaleVoc_AddNew.Set_DefaultDiscountValueSale(0);
+            UI_Settings.UI_SaleVoc_AddNew.SetDefault_PartyLedgerID(0);
+            UI_Settings.UI_PurchaseVoc_AddNew.Set_SupplierDetail(false);
+            UI_Settings.UI_PurchaseVoc_AddNew.SetDefault_PurchaseLedgerID(0);
+            await ConfigrationSettings_Service.ReloadDataAsync();
+
+            Assert.True(UI_Settings.UI_SaleVoc_AddNew.IsWarn_ON_MRPAmount());
+            Assert.Equal(7.5m, UI_Settings.UI_SaleVoc_AddNew.Get_DefaultDiscountValueSale());
+            Assert.Equal(shop.Customer.ID, UI_Settings.UI_SaleVoc_AddNew.GetDefault_PartyLedgerID());
+            Assert.True(UI_Settings.UI_PurchaseVoc_AddNew.IsProvide_SupplierDetail());
+            Assert.Equal(shop.PurchaseLedger.ID, UI_Settings.UI_PurchaseVoc_AddNew.GetDefault_PurchaseLedgerID());
+        }
+
+        [Fact]
+        public void Vouchers_WithAMissingOrReusedValue_AreRefused()
+        {
+            PurchaseVocMain_D bill = SavePurchase(PurchaseDay, 0, SoapLine(6, 30));
+            PurchaseVocDetail_D bought = PurchaseVocDetail_Service.GetaDataWithVocherNo(bill.VoucherNo).Single();
+            int purchases = LogginInformation.PurchaseVoucher_MainList.Count;
+
+            // A purchase line whose barcode is already in stock, and one with no godown.
+            var (again, againLines) = EnterPurchase(PurchaseDay, 0, SoapLine(6, 30));
+            againLines[0].UserBarcodeNumber = bought.UserBarcodeNumber;
+            Assert.False(PurchaseVocMain_Service.Insert(again, againLines));
+            var (noGodown, noGodownLines) = EnterPurchase(PurchaseDay, 0, SoapLine(6, 30));
+            noGodownLines[0].GodownID = 0;
+            Assert.False(PurchaseVocMain_Service.Insert(noGodown, noGodownLines));
+            Assert.Equal(purchases, LogginInformation.PurchaseVoucher_MainList.Count);
+
+            // A sale with no party ledger, and one whose line lost its barcode.
+            Barcode_D soap = Stocked(bought.UserBarcodeNumber);
+            int sales = LogginInformation.SaleVoucher_MainList.Count;
+            var (noParty, noPartyLines) = EnterSale(SaleDay, 0, (soap, 2, 45, StockVouchersFixture.Pc, 0));
+            noParty.PartyLedgerID = 0;
+            Assert.False(SaleVocMain_Service.Insert(noParty, noPartyLines));
+            var (noBarcode, noBarcodeLines) = EnterSale(SaleDay, 0, (soap, 2, 45, StockVouchersFixture.Pc, 0));
+            noBarcodeLines[0].BarcodeMainID = 0;
+            Assert.False(SaleVocMain_Service.Insert(noBarcode, noBarcodeLines));
+            Assert.Equal(sales, LogginInformation.SaleVoucher_MainList.Count);
+
+            // A sale return and a purchase return for nothing.
+            SaleVocMain_D sale = SaveSale(SaleDay, 0, (soap, 2, 45, StockVouchersFixture.Pc, 0));
+            var (nothingBack, nothingBackLines) = EnterSaleReturn(ReturnDay, sale.VoucherNo, (soap.UserBarcodeNumber, 0));
+            Assert.False(SaleReturnMain_Service.Insert(nothingBack, nothingBackLines));
+            var (nothingOut, nothingOutLines) = EnterPurchaseReturn(ReturnDay, bill, (bought.UserBarcodeNumber, 0));
+            Assert.False(PurchaseReturnMain_Service.Insert(nothingOut, nothingOutLines));
+        }
     }
 }

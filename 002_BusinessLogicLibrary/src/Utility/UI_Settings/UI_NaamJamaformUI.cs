@@ -349,7 +349,9 @@ namespace BusinessLogic_Library.Utility.UI_Settings
 
         private static readonly CultureInfo CultureInfoEnglish = new CultureInfo("en");
         private static readonly CultureInfo CultureInfoHindi = new CultureInfo("hi-IN");
-        private static readonly CultureInfo CultureInfoPunjabi = new CultureInfo("pa-IN");
+        // The neutral Punjabi culture: Mono knows no "pa-IN", and this type's initializer failing
+        // stops every screen's settings from loading after it.
+        private static readonly CultureInfo CultureInfoPunjabi = new CultureInfo("pa");
 
         /// <summary>
         /// Hindi is checked before Punjabi. SetDefaultLanguage never sets both flags, so the order
