@@ -58,7 +58,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.ClosingStock
             {
                 CmbAcGroup.DataSource = null;
                 CmbAcGroup.DataSource = BusinessLogic_Library.Utility.LogginInformation.AcGroupforLedgerList;
-                CmbAcGroup.ValueMember = AcGroupforLedgerEnum.AcGroupforLedgerID.ToString();
+                CmbAcGroup.ValueMember = AcGroupforLedgerEnum.ID.ToString();
                 CmbAcGroup.DisplayMember = AcGroupforLedgerEnum.AcGroupforLedgerName.ToString();
 
                 // No group is preselected here; Default_OpeningValues later selects the ledger's

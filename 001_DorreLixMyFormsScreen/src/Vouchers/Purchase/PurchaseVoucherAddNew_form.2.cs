@@ -234,7 +234,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                 CmbGodown.DataSource = null;
                 CmbGodown.DataSource = ListStockGodownItems;
                 CmbGodown.ValueMember = StockGodownEnum.ID.ToString();
-                CmbGodown.DisplayMember = StockGodownEnum.GodownName.ToString();
+                CmbGodown.DisplayMember = StockGodownEnum.StockGodownName.ToString();
                 CmbGodown.AutoCompleteSource = AutoCompleteSource.ListItems;
                 CmbGodown.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
                 CmbGodown.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -396,7 +396,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                 CmbGodownRack.DataSource = null;
                 CmbGodownRack.DataSource = ListStockGodownItems;
                 CmbGodownRack.ValueMember = StockGodownRackEnum.ID.ToString();
-                CmbGodownRack.DisplayMember = StockGodownRackEnum.GodownRackName.ToString();
+                CmbGodownRack.DisplayMember = StockGodownRackEnum.RackName.ToString();
                 CmbGodownRack.AutoCompleteSource = AutoCompleteSource.ListItems;
                 CmbGodownRack.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
                 CmbGodownRack.DropDownStyle = ComboBoxStyle.DropDownList;

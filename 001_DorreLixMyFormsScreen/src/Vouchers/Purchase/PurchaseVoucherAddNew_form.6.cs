@@ -58,7 +58,9 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                     // printing and reset further down depend on the result.
                     Isinsert = PurchaseVocMain_Service.Insert(_Getdata, _Getdatalist);
                     //------Barcode Insert  if neeed------------
-                    foreach (PurchaseVocDetail_D data in _Getdatalist)
+                    // In barcode ID order, so each new barcode row takes the ID its line carries
+                    // (the grid lists the lines newest first).
+                    foreach (PurchaseVocDetail_D data in _Getdatalist.OrderBy(x => x.BarcodeMainNumber_ID))
                     {
                         // Zero or a negative number means the line has no user barcode.
                         if (data.UserBarcodeNumber > 0)
@@ -192,7 +194,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                     //----------Update or Insert Barcode------
                     foreach (PurchaseVocDetail_D data in update_list)
                         BarcodeService.Update(data.BarcodeMainNumber_ID, data.UserBarcodeNumber);
-                    foreach (PurchaseVocDetail_D data in insert_list)
+                    foreach (PurchaseVocDetail_D data in insert_list.OrderBy(x => x.BarcodeMainNumber_ID))
                         BarcodeService.Insert(BarcodeComeFrom.PurchaseVoucher, data.UserBarcodeNumber);
                     //-----------------
                     Isupdate = PurchaseVocMain_Service.Update(this.UpdateMainRecord.ID, _Getdata, _Getdatalist);

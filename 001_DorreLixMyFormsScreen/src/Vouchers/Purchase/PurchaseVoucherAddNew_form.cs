@@ -643,7 +643,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                 // found in the list.
                 CmbPartyLedger.DataSource = null;
                 CmbPartyLedger.DataSource = party;
-                CmbPartyLedger.ValueMember = LedgerEnum.LedgerID.ToString();
+                CmbPartyLedger.ValueMember = LedgerEnum.ID.ToString();
                 CmbPartyLedger.DisplayMember = LedgerEnum.LedgerName.ToString();
                 CmbPartyLedger.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
                 CmbPartyLedger.AutoCompleteSource = AutoCompleteSource.CustomSource;
@@ -697,7 +697,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
 
                 CmbPurchaseLedger.DataSource = null;
                 CmbPurchaseLedger.DataSource = purch;
-                CmbPurchaseLedger.ValueMember = LedgerEnum.LedgerID.ToString();
+                CmbPurchaseLedger.ValueMember = LedgerEnum.ID.ToString();
                 CmbPurchaseLedger.DisplayMember = LedgerEnum.LedgerName.ToString();
                 CmbPurchaseLedger.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
                 CmbPurchaseLedger.AutoCompleteSource = AutoCompleteSource.CustomSource;

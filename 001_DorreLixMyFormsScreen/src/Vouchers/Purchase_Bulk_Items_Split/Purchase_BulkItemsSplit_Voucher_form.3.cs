@@ -107,7 +107,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
                 this.CmbGodown.DataSource = (object)null;
                 this.CmbGodown.DataSource = (object)stockGodownList;
                 this.CmbGodown.ValueMember = AllBasicsTablesData.StockGodownEnum.ID.ToString();
-                this.CmbGodown.DisplayMember = AllBasicsTablesData.StockGodownEnum.GodownName.ToString();
+                this.CmbGodown.DisplayMember = AllBasicsTablesData.StockGodownEnum.StockGodownName.ToString();
                 this.CmbGodown.AutoCompleteSource = AutoCompleteSource.ListItems;
                 this.CmbGodown.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
                 this.CmbGodown.DropDownStyle = ComboBoxStyle.DropDownList;

@@ -298,8 +298,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
                 parentList.Add(item_uniti_item);
                 parentList = UtilityMethods_BAL.GetSortedList_ByStringValue(parentList, BusinessLogic_Library.Utility.SortOrder.Ascending);
                 CmbStockUnit_Rate.DataSource = null; CmbStockUnit_Rate.DataSource = parentList;
-                CmbStockUnit_Rate.ValueMember = StockUnitEnum.Primary_ID.ToString();
-                CmbStockUnit_Rate.DisplayMember = StockUnitEnum.StockUnitName_English.ToString();
+                CmbStockUnit_Rate.ValueMember = StockUnitEnum.ID.ToString();
+                CmbStockUnit_Rate.DisplayMember = StockUnitEnum.UnitName.ToString();
                 CmbStockUnit_Rate.AutoCompleteSource = AutoCompleteSource.ListItems;
                 CmbStockUnit_Rate.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
                 CmbStockUnit_Rate.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -329,8 +329,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
                 List<StockGroup_D> all_stock_groups = LogginInformation.StockGroupList;
                 CmbStockGroup.DataSource = null;
                 CmbStockGroup.DataSource = all_stock_groups;
-                CmbStockGroup.ValueMember = StockGroupEnum.Primary_ID.ToString();
-                CmbStockGroup.DisplayMember = StockGroupEnum.StockGroupName_English.ToString();
+                CmbStockGroup.ValueMember = StockGroupEnum.ID.ToString();
+                CmbStockGroup.DisplayMember = StockGroupEnum.StockGroupName.ToString();
                 CmbStockGroup.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
                 CmbStockGroup.AutoCompleteSource = AutoCompleteSource.CustomSource;
                 CmbStockGroup.MaxDropDownItems = 15;
@@ -411,7 +411,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
             after_removed_Items = UtilityMethods_BAL.GetSortedList_ByStringValue(after_removed_Items, BusinessLogic_Library.Utility.SortOrder.Ascending);
             CmbBarcodeStockItems_forSale.DataSource = null;
             CmbBarcodeStockItems_forSale.DataSource = after_removed_Items;
-            CmbBarcodeStockItems_forSale.ValueMember = BrcodeforComboBoxDisplayEnum.Primary_ID.ToString();
+            CmbBarcodeStockItems_forSale.ValueMember = BrcodeforComboBoxDisplayEnum.ID.ToString();
             CmbBarcodeStockItems_forSale.DisplayMember = BrcodeforComboBoxDisplayEnum.CmbJointNameValues.ToString();
             CmbBarcodeStockItems_forSale.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             CmbBarcodeStockItems_forSale.AutoCompleteSource = AutoCompleteSource.CustomSource;

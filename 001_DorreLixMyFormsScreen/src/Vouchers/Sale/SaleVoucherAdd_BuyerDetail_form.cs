@@ -116,7 +116,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
             // matches and leaves the combo empty.
             List<City_D> cty = LogginInformation.CityList.Where(x => x.ID > 0).ToList();
             CmbCity.DataSource = cty;
-            CmbCity.ValueMember = CityEnum.PK_CityID.ToString();
+            CmbCity.ValueMember = CityEnum.ID.ToString();
             CmbCity.DisplayMember = CityEnum.CityName.ToString();
             CmbCity.DropDownStyle = ComboBoxStyle.DropDown;
             CmbCity.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
@@ -148,7 +148,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
 
             CmbRegistrationType.DataSource = rtype;
             CmbRegistrationType.ValueMember = RegistrationEnum.ID.ToString();
-            CmbRegistrationType.DisplayMember = RegistrationEnum.Description.ToString();
+            CmbRegistrationType.DisplayMember = RegistrationEnum.Name.ToString();
             CmbRegistrationType.AutoCompleteSource = AutoCompleteSource.ListItems;
             CmbRegistrationType.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             CmbRegistrationType.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -164,7 +164,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
             // As with cities, only states with an ID above zero are offered.
             List<State_D> ste = LogginInformation.StateList.Where(x => x.ID > 0).ToList();
             CmbStatePlaceOfSupply.DataSource = ste;
-            CmbStatePlaceOfSupply.ValueMember = StateEnum.PK_StateID.ToString();
+            CmbStatePlaceOfSupply.ValueMember = StateEnum.ID.ToString();
             CmbStatePlaceOfSupply.DisplayMember = StateEnum.StateName.ToString();
             CmbStatePlaceOfSupply.AutoCompleteSource = AutoCompleteSource.ListItems;
             CmbStatePlaceOfSupply.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
@@ -190,7 +190,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
             List<Ledger_D> Ldg = Ledger_Service.ReadPartyLedgerforSalePurchase();
             CmbLedger.DataSource = null;
             CmbLedger.DataSource = Ldg;
-            CmbLedger.ValueMember = LedgerEnum.PK_LedgerID.ToString();
+            CmbLedger.ValueMember = LedgerEnum.ID.ToString();
             CmbLedger.DisplayMember = LedgerEnum.LedgerName.ToString();
             CmbLedger.DropDownStyle = ComboBoxStyle.DropDown;
             CmbLedger.AutoCompleteMode = AutoCompleteMode.SuggestAppend;

@@ -438,7 +438,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
                 CmbGodown.DataSource = null;
                 CmbGodown.DataSource = stockGodownList;
                 CmbGodown.ValueMember = StockGodownEnum.ID.ToString();
-                CmbGodown.DisplayMember = StockGodownEnum.GodownName.ToString();
+                CmbGodown.DisplayMember = StockGodownEnum.StockGodownName.ToString();
                 CmbGodown.AutoCompleteSource = AutoCompleteSource.ListItems;
                 CmbGodown.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
                 CmbGodown.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -474,7 +474,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
                 CmbGodownRack.DataSource = null;
                 CmbGodownRack.DataSource = dataBYGodownID;
                 CmbGodownRack.ValueMember = StockGodownRackEnum.ID.ToString();
-                CmbGodownRack.DisplayMember = StockGodownRackEnum.GodownRackName.ToString();
+                CmbGodownRack.DisplayMember = StockGodownRackEnum.RackName.ToString();
                 CmbGodownRack.AutoCompleteSource = AutoCompleteSource.ListItems;
                 CmbGodownRack.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
                 CmbGodownRack.DropDownStyle = ComboBoxStyle.DropDownList;
