@@ -193,9 +193,9 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
                 if (ValueinCell != null)
                 {
                     if (string.IsNullOrEmpty(ValueinCell)) { return; }
-                    // Only the Add button column starts a split.
+                    // Only the button column, whose buttons read Split, starts a split.
                     if (currentCell.ColumnIndex != ClmBtnAdd.Index) { return; }
-                    if (ValueinCell == BusinessLogic_Library.Utility.ButtonName.Add.ToString())
+                    if (ValueinCell == BusinessLogic_Library.Utility.ButtonName.Split.ToString())
                     {
                         int ID = BusinessLogic_Library.Utility.UtilityMethods_BAL.Convert_ToInt32(row.Cells[ClmPrimaryKey.Index].Value);
                         if (ID <= 0) { return; }

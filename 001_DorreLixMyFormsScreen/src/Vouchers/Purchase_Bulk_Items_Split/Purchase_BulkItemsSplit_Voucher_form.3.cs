@@ -199,8 +199,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
             try
                 {
                 AllBasicsTablesData.PurchaseVocDetail_D data = this.EditData_forSplit;
-                Decimal d1 = UtilityMethods_BAL.Convert_ToDecimal((Control)this.TxtQuantity);
-                Decimal d2 = UtilityMethods_BAL.Convert_ToDecimal((Control)this.TxtRate);
+                Decimal d1 = UtilityMethods_BAL.Convert_ToDecimal(this.TxtQuantity);
+                Decimal d2 = UtilityMethods_BAL.Convert_ToDecimal(this.TxtRate);
                 // Amount is quantity × rate, then the discount percent from the source purchase
                 // line is applied, each step rounded to 2 places. Example: 10 × 8.25 = 82.50; at
                 // 10% the discount is 8.25 and the net is 74.25.
@@ -508,13 +508,13 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
                     GodownRackID = num2,
                     ItemSizeID = num3,
                     ItemColorID = num4,
-                    Quantity = UtilityMethods_BAL.Convert_ToDecimal((Control)this.TxtQuantity),
-                    Rate = UtilityMethods_BAL.Convert_ToDecimal((Control)this.TxtRate),
-                    ItemAmount = UtilityMethods_BAL.Convert_ToDecimal((Control)this.TxtItemAmount),
-                    SaleRate = UtilityMethods_BAL.Convert_ToDecimal((Control)this.TxtSaleRate),
-                    MRPAmount = UtilityMethods_BAL.Convert_ToDecimal((Control)this.TxtMRP),
+                    Quantity = UtilityMethods_BAL.Convert_ToDecimal(this.TxtQuantity),
+                    Rate = UtilityMethods_BAL.Convert_ToDecimal(this.TxtRate),
+                    ItemAmount = UtilityMethods_BAL.Convert_ToDecimal(this.TxtItemAmount),
+                    SaleRate = UtilityMethods_BAL.Convert_ToDecimal(this.TxtSaleRate),
+                    MRPAmount = UtilityMethods_BAL.Convert_ToDecimal(this.TxtMRP),
                     BarcodeMainID = this.GetCurrentBarcodeMainID(),
-                    UserBarcode = UtilityMethods_BAL.Convert_ToInt64((Control)this.TxtBarcode),
+                    UserBarcode = UtilityMethods_BAL.Convert_ToInt64(this.TxtBarcode),
                     Old_Purchase_BarcodeMainID = editDataForSplit.BarcodeMainNumber_ID,
                     Old_Purchase_UserBarcode = editDataForSplit.UserBarcodeNumber,
                     BatchNo = this.TxtBatchNo.Text.Trim(),
@@ -528,7 +528,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
                     GodownRackName = this.CmbGodownRack.Text,
                     ItemSizeName = this.CmbSizeStockItems.Text,
                     ItemColorName = this.CmbColorStockItems.Text,
-                    SaleAmount = UtilityMethods_BAL.Convert_ToDecimal((Control)this.TxtSaleAmountValue),
+                    SaleAmount = UtilityMethods_BAL.Convert_ToDecimal(this.TxtSaleAmountValue),
                     IsBarcodeUserGenrated = this.IsBarcode_UserCreated,
                     VoucherDate = this.DtPicVoucherDate.Value.Date,
                     PurchaseVocVoucherNo = editDataForSplit.VoucherNo,

@@ -540,7 +540,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Return
             {
                 if (DTViewPurchaseReturn.RowCount > 0)
                 {
-                    // Only a click on the return-button column whose text is Delete removes a row;
+                    // Only a click on the return-button column whose text is Remove removes a row;
                     // other cells are ignored.
                     string val = currentCell.Value as string;
 
@@ -554,7 +554,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Return
                         return;
                     }
 
-                    if (val != ButtonName.Delete.ToString())
+                    if (val != ButtonName.Remove.ToString())
                     {
                         return;
                     }

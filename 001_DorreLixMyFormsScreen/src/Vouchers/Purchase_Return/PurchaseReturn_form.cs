@@ -541,9 +541,9 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Return
                     if (currentCell.ColumnIndex != ClmBtnReturn.Index)
                         return;
 
-                    // Only the Select caption triggers loading; any other button text in the
-                    // column does nothing here.
-                    if (str == ButtonName.Select.ToString())
+                    // Only the Return caption the bill grid's buttons carry triggers loading;
+                    // any other button text in the column does nothing here.
+                    if (str == ButtonName.Return.ToString())
                     {
                         int barcodeid = row.Cells[ClmBarcodeMainID.Index].Value.Convert_ToInt32();
                         if (barcodeid <= 0)

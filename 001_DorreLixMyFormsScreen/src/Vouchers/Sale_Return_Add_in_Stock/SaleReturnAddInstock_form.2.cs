@@ -149,8 +149,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
         }
 
         /// <summary>
-        /// Runs only when the clicked cell is in the add/edit button column and its text is the
-        /// Edit button name. Any other cell, or a null or empty value, is ignored.
+        /// Runs only when the clicked cell is in the add button column and its text is the Add
+        /// button name the column shows. Any other cell, or a null or empty value, is ignored.
         /// </summary>
         private void EditDataGridView_SaleReturnValues(DataGridViewRow row, DataGridViewCell currentCell)
         {
@@ -166,7 +166,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
                     {
                         return;
                     }
-                    if (text == ButtonName.Edit.ToString())
+                    if (text == ButtonName.Add.ToString())
                     {
                         int num = UtilityMethods_BAL.Convert_ToInt32(row.Cells[ClmPrimaryKey.Index].Value);
                         if (num <= 0)
