@@ -1094,7 +1094,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.ClosingStock
                     // ReadOnly is lifted around the assignment because the grid and its columns
                     // are read-only, and restored straight after.
                     Cancelcell.ReadOnly = false;
-                    Cancelcell.Value = ButtonName.ButtonName_Edit.ToString();
+                    Cancelcell.Value = ButtonName.Edit.ToString();
                     Cancelcell.ReadOnly = true;
                     // Going back to the column text makes the button show the column's "Edit" text
                     // again instead of the stored value.
@@ -1106,7 +1106,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.ClosingStock
                 // EditDataGridViewList reads that value to decide between edit and cancel.
                 cell.UseColumnTextForButtonValue = false;
                 cell.ReadOnly = false;
-                cell.Value = ButtonName.ButtonName_Cancel.ToString();
+                cell.Value = ButtonName.Cancel.ToString();
                 cell.ReadOnly = true;
 
                 RowIndex_dataGridViewList = row.Index;
@@ -1150,7 +1150,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.ClosingStock
                 // LoadClosingStock_EditValues.
                 if (cell.ColumnIndex == ClmBtnEdit.Index && string.IsNullOrEmpty(cellvalue) == false)
                 {
-                    if (cellvalue == ButtonName.ButtonName_Edit.ToString())
+                    if (cellvalue == ButtonName.Edit.ToString())
                     {
                         // Rows are looked up by the hidden primary key column rather than by grid
                         // index, so the row still matches the list regardless of its position.
@@ -1165,7 +1165,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.ClosingStock
                         }
                         LoadClosingStock_EditValues(row, data);
                     }
-                    else if (cellvalue == ButtonName.ButtonName_Cancel.ToString())
+                    else if (cellvalue == ButtonName.Cancel.ToString())
                     {
                         ResetFormValues();
                     }
