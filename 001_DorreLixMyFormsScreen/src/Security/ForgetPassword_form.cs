@@ -36,7 +36,7 @@ namespace DorreLix.MyFormsScreen.Security
                 var UserPostList = UserPost_Service.ReadData();
                 CmbUserPost.DataSource = UserPostList;
                 CmbUserPost.ValueMember = UserPostEnum.ID.ToString();
-                CmbUserPost.DisplayMember = UserPostEnum.Name.ToString();
+                CmbUserPost.DisplayMember = UserPostEnum.UserPostName.ToString();
                 CmbUserPost.SelectedIndex = -1;
                 CmbUserPost.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
                 CmbUserPost.AutoCompleteSource = AutoCompleteSource.ListItems;

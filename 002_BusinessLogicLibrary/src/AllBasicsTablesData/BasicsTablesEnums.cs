@@ -125,7 +125,7 @@ namespace BusinessLogic_Library.AllBasicsTablesData
     public enum UserEnums_DefaultValues {ZenraVia=1,AdminDuplicate, Admin, User,
         // Other names the screens use for the default users.
         UserId = Admin, AdminDuplicateID = AdminDuplicate, VaultUserForGenreal = Admin }
-    public enum UserPostEnum {ID=1,UserPostName,Name }
+    public enum UserPostEnum {ID=1,UserPostName }
     public enum UserPostEnum_DefaultValues { Admin = 1, User, General = User }
     /// <summary>
     /// These start at 0, not 1, unlike most enums in this file.

@@ -273,9 +273,10 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
         //==============================================================================
 
         /// <summary>
-        /// A new post starts with the rights of an ordinary post: view, save and update on every
-        /// screen, never delete or print; report screens are viewed only. No row is stored yet,
-        /// so every ID is 0 and the save inserts all rows.
+        /// A new post starts with the rights of the default User post: view, save and update on
+        /// every screen, never delete or print; opening stock, purchase return and sale return
+        /// stock are viewed only, as are the report screens. No row is stored yet, so every ID is
+        /// 0 and the save inserts all rows.
         /// </summary>
         private void SetDefaultPermissions_forNewUserPost()
         {
@@ -405,7 +406,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
                 StockLocation_Delete.Checked = false; StockLocation_Print.Checked = false;
                 StockLocation_IDForUpdateDelete = 0;
 
-                OpeningStock_View.Checked = true; OpeningStock_Save.Checked = true; OpeningStock_Update.Checked = true;
+                OpeningStock_View.Checked = true; OpeningStock_Save.Checked = false; OpeningStock_Update.Checked = false;
                 OpeningStock_Delete.Checked = false; OpeningStock_Print.Checked = false;
                 OpeningStock_IDForUpdateDelete = 0;
 
@@ -413,7 +414,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
                 SaleReturn_Delete.Checked = false; SaleReturn_Print.Checked = false;
                 SaleReturn_IDForUpdateDelete = 0;
 
-                PurchaseReturn_View.Checked = true; PurchaseReturn_Save.Checked = true; PurchaseReturn_Update.Checked = true;
+                PurchaseReturn_View.Checked = true; PurchaseReturn_Save.Checked = false; PurchaseReturn_Update.Checked = false;
                 PurchaseReturn_Delete.Checked = false; PurchaseReturn_Print.Checked = false;
                 PurchaseReturn_IDForUpdateDelete = 0;
 
@@ -423,7 +424,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
                 PurchaseReturnList_View.Checked = true; PurchaseReturnList_Print.Checked = false;
                 PurchaseReturnReport_IDForUpdateDelete = 0;
 
-                SaleReturnAddinStockVocher_View.Checked = true; SaleReturnAddinStockVocher_Save.Checked = true; SaleReturnAddinStockVocher_Update.Checked = true;
+                SaleReturnAddinStockVocher_View.Checked = true; SaleReturnAddinStockVocher_Save.Checked = false; SaleReturnAddinStockVocher_Update.Checked = false;
                 SaleReturnAddinStockVocher_Delete.Checked = false; SaleReturnAddinStockVocher_Print.Checked = false;
                 SaleReturnAddinStock_Voucher_IDForUpdateDelete = 0;
 
