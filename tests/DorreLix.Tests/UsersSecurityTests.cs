@@ -355,20 +355,32 @@ namespace DorreLix.Tests
         }
 
         /// <summary>
-        /// Closes the message box the recovery screen shows when the last attempt fails.
+        /// Runs a step that opens dialogs, answering each message box with Yes (or closing it when
+        /// it has no Yes) and closing each other dialog, whose type names are returned in order.
         /// </summary>
-        private static System.Windows.Forms.Timer CloseMessageBoxes()
+        private static List<string> AnswerDialogs(Action step)
         {
+            var opened = new List<string>();
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    box.Close();
+                    if (open.GetType().Name.Contains("MessageBox"))
+                    {
+                        Button yes = open.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+                        if (yes != null) yes.PerformClick(); else open.Close();
+                    }
+                    else if (open.Modal && !open.IsDisposed)
+                    {
+                        opened.Add(open.GetType().Name);
+                        open.Close();
+                    }
                 }
             };
             timer.Start();
-            return timer;
+            try { step(); } finally { timer.Dispose(); }
+            return opened;
         }
 
         private static ForgetPassword_form OpenRecovery()
@@ -425,21 +437,49 @@ namespace DorreLix.Tests
         [Fact]
         public void ForgetPassword_ClosesAfterThreeFailedVerificationsOrFiveWrongAnswerSets()
         {
-            System.Windows.Forms.Timer timer = CloseMessageBoxes();
             ForgetPassword_form form = OpenRecovery();
             Verify(form, "kavita", (int)UserPostEnum_DefaultValues.User);
             Verify(form, "nobody", company.Accountant.ID);
             Assert.False(form.IsDisposed);
-            Verify(form, "Kavita", company.Accountant.ID);
+            AnswerDialogs(() => Verify(form, "Kavita", company.Accountant.ID));
             Assert.True(form.IsDisposed);
 
             form = OpenRecovery();
             Verify(form, "kavita", company.Accountant.ID);
             for (int i = 0; i < 4; i++) Answer(form, "a", "b", "c", "d");
             Assert.False(form.IsDisposed);
-            Answer(form, "a", "b", "c", "d");
+            AnswerDialogs(() => Answer(form, "a", "b", "c", "d"));
             Assert.True(form.IsDisposed);
-            timer.Dispose();
+        }
+
+        [Fact]
+        public void UsersList_PermissionsButtonOpensTheUsersRightsScreen()
+        {
+            using (var list = new DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UsersAllList_form())
+            {
+                list.Show();
+                DataGridView grid = Field<DataGridView>(list, "DTView_List");
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["ClmPrimaryKey"].Value == company.Kavita.ID);
+                MethodInfo click = list.GetType().GetMethod("EditDataGridViewList", BindingFlags.Instance | BindingFlags.NonPublic);
+
+                List<string> opened = AnswerDialogs(() => click.Invoke(list, new object[] { row, row.Cells["ClmBtnPermissions"] }));
+                Assert.Equal(new[] { "NewUserGivrPermissions_User" }, opened);
+                list.Hide();
+            }
+        }
+
+        [Fact]
+        public void NewUser_ClearLeavesNoPostChosen()
+        {
+            using (var form = new DorreLix.MyFormsScreen.AddNew_ItemMaster.User.NewUserCreate_form { IsNewRecord = true })
+            {
+                form.Show();
+                ComboBox posts = Field<ComboBox>(form, "CmbUserPost");
+                posts.SelectedValue = company.Accountant.ID;
+                Call(form, "ResetForm");
+                Assert.Equal(-1, posts.SelectedIndex);
+                form.Hide();
+            }
         }
 
         [Theory]

@@ -198,7 +198,7 @@ namespace BusinessLogic_Library.Utility
 	/// Starts at 0. Members are numbered by position.
 	/// </summary>
 	public enum ButtonName { Edit = 0, Clear, Cancel, Add, Update, Save, Delete, Reset, Refresh, Close, View, Calculate, SaveEdit, Return, Split, Permissions,
-		Remove, Discard, Delete2, Modify, Update_, ADD, AddEntery, ButtonName_Cancel, ButtonName_Edit, insert, update, Editing, Re_Split, Select, UsedPermissions, _Update, btnAdd_Copy }
+		Remove, Discard, Delete2, Modify, Update_, ADD, AddEntery, ButtonName_Cancel, ButtonName_Edit, insert, update, Editing, Re_Split, Select, _Update, btnAdd_Copy }
 	public enum DrCrEnum{Dr=1,Cr}
 	public enum Forecolors { White = 1, Black }
 	public enum MyCommonFonts

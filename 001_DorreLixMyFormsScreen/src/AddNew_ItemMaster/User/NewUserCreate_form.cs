@@ -260,6 +260,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User
                         txt.Clear();
                     }
                 }
+                // Set twice: on a bound list that has a choice, -1 set once falls back to the first
+                // post, which would then be saved for the next user unnoticed.
+                CmbUserPost.SelectedIndex = -1;
                 CmbUserPost.SelectedIndex = -1;
                 ChkIsActive.Checked = true;
                 LblTotalRows.Text = "Total :  " + User_Service.ReadData().Count.ToString();

@@ -251,7 +251,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User
 
                 if (columnIndex == ClmBtnPermissions.Index)
                 {
-                    if (Check_Text == ButtonName.UsedPermissions.ToString())
+                    if (Check_Text == ButtonName.Permissions.ToString())
                     {
                         if (data.ID <= (int)UserEnums_DefaultValues.AdminDuplicateID)
                         {
