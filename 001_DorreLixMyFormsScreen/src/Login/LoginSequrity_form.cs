@@ -59,6 +59,8 @@ namespace DorreLix.MyFormsScreen.Login
                 TxtUserName.AutoCompleteCustomSource = autoComplete;
 
                 AcceptButton = BtnLogin;
+                // Enter in the name box goes to its KeyDown (next box), not to the Login button.
+                TxtUserName.PreviewKeyDown += (s, e) => e.IsInputKey |= e.KeyCode == Keys.Return;
                 TxtUserName.Select();
                 TxtUserName.Focus();
             }
