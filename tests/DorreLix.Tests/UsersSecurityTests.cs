@@ -264,11 +264,11 @@ namespace DorreLix.Tests
         }
 
         [Fact]
-        public void OldEntries_UpdatedAndDeletedByAUserOnlyWhenTheAdminAllowsIt()
+        public async System.Threading.Tasks.Task OldEntries_UpdatedAndDeletedByAUserOnlyWhenTheAdminAllowsIt()
         {
             // An entry from an earlier session (created before this dashboard opened).
             Assert.True(StateService_Dal.Insert(new StateDal { StateName = "Old Pradesh", CreatedBy = "admin", CreatedDate = DateTime.Now.AddDays(-2), CreatedByUserID = 3 }));
-            State_Service.ReloadDataAsync().Wait();
+            await State_Service.ReloadDataAsync();
             State_D old = State_Service.ReadData().Single(x => x.StateName == "Old Pradesh");
             User_D user = company.Kavita;
 
