@@ -349,8 +349,6 @@ namespace BusinessLogic_Library.Utility.UI_Settings
 
         private static readonly CultureInfo CultureInfoEnglish = new CultureInfo("en");
         private static readonly CultureInfo CultureInfoHindi = new CultureInfo("hi-IN");
-        // The neutral Punjabi culture: Mono knows no "pa-IN", and this type's initializer failing
-        // stops every screen's settings from loading after it.
         private static readonly CultureInfo CultureInfoPunjabi = new CultureInfo("pa");
 
         /// <summary>
