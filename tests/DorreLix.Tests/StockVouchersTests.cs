@@ -774,11 +774,23 @@ namespace DorreLix.Tests
             UI_Settings.UI_PurchaseVoc_AddNew.SetDefault_PurchaseLedgerID(0);
             await ConfigrationSettings_Service.ReloadDataAsync();
 
-            Assert.True(UI_Settings.UI_SaleVoc_AddNew.IsWarn_ON_MRPAmount());
-            Assert.Equal(7.5m, UI_Settings.UI_SaleVoc_AddNew.Get_DefaultDiscountValueSale());
-            Assert.Equal(shop.Customer.ID, UI_Settings.UI_SaleVoc_AddNew.GetDefault_PartyLedgerID());
-            Assert.True(UI_Settings.UI_PurchaseVoc_AddNew.IsProvide_SupplierDetail());
-            Assert.Equal(shop.PurchaseLedger.ID, UI_Settings.UI_PurchaseVoc_AddNew.GetDefault_PurchaseLedgerID());
+            try
+            {
+                Assert.True(UI_Settings.UI_SaleVoc_AddNew.IsWarn_ON_MRPAmount());
+                Assert.Equal(7.5m, UI_Settings.UI_SaleVoc_AddNew.Get_DefaultDiscountValueSale());
+                Assert.Equal(shop.Customer.ID, UI_Settings.UI_SaleVoc_AddNew.GetDefault_PartyLedgerID());
+                Assert.True(UI_Settings.UI_PurchaseVoc_AddNew.IsProvide_SupplierDetail());
+                Assert.Equal(shop.PurchaseLedger.ID, UI_Settings.UI_PurchaseVoc_AddNew.GetDefault_PurchaseLedgerID());
+            }
+            finally
+            {
+                // The settings live in statics: the other companies' tests start from the defaults.
+                UI_Settings.UI_SaleVoc_AddNew.Set_Warn_ON_MRPAmount(false);
+                UI_Settings.UI_SaleVoc_AddNew.Set_DefaultDiscountValueSale(0);
+                UI_Settings.UI_SaleVoc_AddNew.SetDefault_PartyLedgerID(0);
+                UI_Settings.UI_PurchaseVoc_AddNew.Set_SupplierDetail(false);
+                UI_Settings.UI_PurchaseVoc_AddNew.SetDefault_PurchaseLedgerID(0);
+            }
         }
 
         [Fact]
