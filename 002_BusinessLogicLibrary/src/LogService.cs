@@ -72,13 +72,23 @@ namespace BusinessLogic_Library
             }
         }
 
+        /// <summary>
+        /// The month's log path with the upload time added to the file name: each upload holds only
+        /// what was logged since the one before, so it must not replace it.
+        /// </summary>
+        private static string WithTimestamp(string blobPath)
+        {
+            if (string.IsNullOrEmpty(blobPath)) { return blobPath; }
+            return Path.ChangeExtension(blobPath, null) + $"_{DateTime.UtcNow:dd-MM-yyyy_HH-mm-ss}" + Path.GetExtension(blobPath);
+        }
+
         public static async Task UploadAndDeleteLogWithTimestampAsync(string companyName, string deviceId)
         {
             try
             {
                 if (string.IsNullOrWhiteSpace(companyName)) { companyName = AppConfig.OurSoftwareName; }
                 await UploadAndDeleteAsync(CompanyLogFilePath(companyName),
-                    BlobPathBuilder.GetCompanyLogFilePath(deviceId, companyName, DateTime.UtcNow));
+                    WithTimestamp(BlobPathBuilder.GetCompanyLogFilePath(deviceId, companyName, DateTime.UtcNow)));
             }
             catch (Exception ex) { LogError(ex); }
         }
@@ -88,7 +98,7 @@ namespace BusinessLogic_Library
             try
             {
                 await UploadAndDeleteAsync(AppConfig.ExceptionFilePath_ErrorLog,
-                    BlobPathBuilder.GetCompanyLogFilePath(deviceId, Path.GetFileNameWithoutExtension(AppConfig.ExceptionFilePath_ErrorLog), DateTime.UtcNow));
+                    WithTimestamp(BlobPathBuilder.GetCompanyLogFilePath(deviceId, Path.GetFileNameWithoutExtension(AppConfig.ExceptionFilePath_ErrorLog), DateTime.UtcNow)));
             }
             catch (Exception ex) { LogError(ex); }
         }
@@ -98,7 +108,7 @@ namespace BusinessLogic_Library
             try
             {
                 await UploadAndDeleteAsync(AppConfig.ExceptionFilePath_Logs,
-                    BlobPathBuilder.GetCompanyLogFilePath(deviceId, Path.GetFileNameWithoutExtension(AppConfig.ExceptionFilePath_Logs), DateTime.UtcNow));
+                    WithTimestamp(BlobPathBuilder.GetCompanyLogFilePath(deviceId, Path.GetFileNameWithoutExtension(AppConfig.ExceptionFilePath_Logs), DateTime.UtcNow)));
             }
             catch (Exception ex) { LogError(ex); }
         }

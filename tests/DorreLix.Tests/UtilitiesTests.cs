@@ -536,22 +536,33 @@ namespace DorreLix.Tests
         }
 
         [Fact]
-        public async Task Logs_GoToBlobStorage_WhenTheDashboardCloses()
+        public async Task Logs_GoToBlobStorage_EachTimeTheDashboardCloses()
         {
             await ApiHelper.InitializeAsync();
-            string companyLine = "Ledger list opened " + Guid.NewGuid().ToString("N");
+            var companyLines = new List<string>();
             string errorLine = "Printer not found " + Guid.NewGuid().ToString("N");
-            LogService.Log(companyLine, UtilitiesCompanyFixture.CompanyName);
             LogService.LogError(errorLine);
 
-            // The dashboard's close shows ClosingForm, whose first showing ends the session with
-            // the cloud before it closes itself.
-            var closing = new ClosingForm(UtilitiesCompanyFixture.CompanyName, LogginInformation.ActionCloud.DashboardForm_Closing.ToString(), "admin");
-            closing.Show();
+            // Two sessions: each close shows ClosingForm, whose first showing ends the session with
+            // the cloud (the day's logs included) before it closes itself.
+            for (int session = 0; session < 2; session++)
+            {
+                if (session > 0)
+                {
+                    System.Threading.Thread.Sleep(1100);
+                }
+                string companyLine = "Ledger list opened " + Guid.NewGuid().ToString("N");
+                companyLines.Add(companyLine);
+                LogService.Log(companyLine, UtilitiesCompanyFixture.CompanyName);
+                var closing = new ClosingForm(UtilitiesCompanyFixture.CompanyName, LogginInformation.ActionCloud.DashboardForm_Closing.ToString(), "admin");
+                closing.Show();
+                closing.Close();
+            }
 
-            Assert.Single(BlobTexts("/" + UtilitiesCompanyFixture.CompanyName + "/logs/"), x => x.Contains(companyLine));
+            // Each upload is kept beside the ones before it.
+            List<string> companyLogs = BlobTexts("/" + UtilitiesCompanyFixture.CompanyName + "/logs/");
+            Assert.All(companyLines, line => Assert.Single(companyLogs, x => x.Contains(line)));
             Assert.Single(BlobTexts("/errorlogs/logs/"), x => x.Contains(errorLine));
-            closing.Close();
         }
     }
 }
