@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -11,6 +12,8 @@ using BusinessLogic_Library.TablesLogic;
 using BusinessLogic_Library.Utility;
 using BusinessLogic_Library.Utility.UI_Settings;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger;
+using DorreLix.MyFormsScreen.AddNew_ItemMaster.State;
+using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using Xunit;
 
 namespace DorreLix.Tests
@@ -333,6 +336,49 @@ namespace DorreLix.Tests
             Assert.True(State_Service.IsDataOkforDelete(updated));
             Assert.True(State_Service.Delete(updated));
             Assert.DoesNotContain(LogginInformation.StateList, x => x.ID == saved.ID);
+        }
+
+        [Fact]
+        public void StateList_PrintsItsRowsThroughTheReportPreview()
+        {
+            // The reporting-software check looks for this Windows path: under Mono one file name in
+            // the working folder, where start.sh puts the Crystal stand-in.
+            string workingFolder = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "dorrelix-print-" + Guid.NewGuid().ToString("N"))).FullName;
+            File.WriteAllText(@"C:\Program Files (x86)\SAP BusinessObjects\Crystal Reports for .NET Framework 4.0\Common\SAP BusinessObjects Enterprise XI 4.0\win64_x64\dotnet\CrystalDecisions.Data.AdoDotNetInterop.dll", "");
+            List<string> shown = null;
+            try
+            {
+                using (var list = new StateList_form())
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    list.Show();
+                    Application.DoEvents();
+                    // The preview is modal: read what it shows, then close it.
+                    timer.Tick += (sender, e) =>
+                    {
+                        ReportPrintPreview_form preview = Application.OpenForms.OfType<ReportPrintPreview_form>().FirstOrDefault();
+                        if (preview == null)
+                        {
+                            return;
+                        }
+                        timer.Stop();
+                        var rows = preview.crystalReportViewer1.Controls.OfType<DataGridView>().Single();
+                        shown = rows.Rows.Cast<DataGridViewRow>().Select(x => Convert.ToString(x.Cells[1].Value)).ToList();
+                        shown.AddRange(preview.crystalReportViewer1.Controls.OfType<TextBox>().SelectMany(x => x.Lines));
+                        preview.Close();
+                    };
+                    timer.Start();
+                    typeof(StateList_form).GetMethod("BtnPrint_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { null, EventArgs.Empty });
+                }
+            }
+            finally
+            {
+                Environment.CurrentDirectory = workingFolder;
+            }
+            Assert.Contains("Uttar Pradesh", shown);
+            Assert.Equal(LogginInformation.StateList.Count + 2, shown.Count);
+            Assert.Contains("TxtCompanayName_Crystel: " + AccountMastersFixture.CompanyName, shown);
         }
 
         [Fact]

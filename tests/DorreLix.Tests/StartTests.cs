@@ -59,5 +59,17 @@ namespace DorreLix.Tests
                 Environment.CurrentDirectory = workingFolder;
             }
         }
+
+        [Fact]
+        public void Splash_HasRoundedCorners()
+        {
+            // LoadingForm cuts its corners with Gdi32's CreateRoundRectRgn (stubs/native under Mono).
+            using (var splash = new LoadingForm())
+            {
+                Assert.False(splash.Region.IsVisible(1, 1));
+                Assert.True(splash.Region.IsVisible(30, 1));
+                Assert.True(splash.Region.IsVisible(splash.Width / 2, splash.Height / 2));
+            }
+        }
     }
 }
