@@ -149,8 +149,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
         }
 
         /// <summary>
-        /// Runs only when the clicked cell is in the add/edit button column and its text is the
-        /// Edit button name. Any other cell, or a null or empty value, is ignored.
+        /// Runs only when the clicked cell is in the add button column and its text is the Add
+        /// button name the column shows. Any other cell, or a null or empty value, is ignored.
         /// </summary>
         private void EditDataGridView_SaleReturnValues(DataGridViewRow row, DataGridViewCell currentCell)
         {
@@ -166,7 +166,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
                     {
                         return;
                     }
-                    if (text == ButtonName.Edit.ToString())
+                    if (text == ButtonName.Add.ToString())
                     {
                         int num = UtilityMethods_BAL.Convert_ToInt32(row.Cells[ClmPrimaryKey.Index].Value);
                         if (num <= 0)
@@ -438,7 +438,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
                 CmbGodown.DataSource = null;
                 CmbGodown.DataSource = stockGodownList;
                 CmbGodown.ValueMember = StockGodownEnum.ID.ToString();
-                CmbGodown.DisplayMember = StockGodownEnum.GodownName.ToString();
+                CmbGodown.DisplayMember = StockGodownEnum.StockGodownName.ToString();
                 CmbGodown.AutoCompleteSource = AutoCompleteSource.ListItems;
                 CmbGodown.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
                 CmbGodown.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -474,7 +474,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
                 CmbGodownRack.DataSource = null;
                 CmbGodownRack.DataSource = dataBYGodownID;
                 CmbGodownRack.ValueMember = StockGodownRackEnum.ID.ToString();
-                CmbGodownRack.DisplayMember = StockGodownRackEnum.GodownRackName.ToString();
+                CmbGodownRack.DisplayMember = StockGodownRackEnum.RackName.ToString();
                 CmbGodownRack.AutoCompleteSource = AutoCompleteSource.ListItems;
                 CmbGodownRack.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
                 CmbGodownRack.DropDownStyle = ComboBoxStyle.DropDownList;

@@ -349,7 +349,6 @@ namespace BusinessLogic_Library.Utility.UI_Settings
 
         private static readonly CultureInfo CultureInfoEnglish = new CultureInfo("en");
         private static readonly CultureInfo CultureInfoHindi = new CultureInfo("hi-IN");
-        // The neutral Punjabi culture: Mono's culture tables have no "pa-IN".
         private static readonly CultureInfo CultureInfoPunjabi = new CultureInfo("pa");
 
         /// <summary>
