@@ -81,7 +81,7 @@ namespace DorreLix.MyFormsScreen.Security
             // in this list, or the cell cannot display them.
             ClmGroup_DtViewLedgersCheck.DataSource = AcGroupforLedgerList;
             ClmGroup_DtViewLedgersCheck.ValueMember = AcGroupforLedgerEnum.ID.ToString();
-            ClmGroup_DtViewLedgersCheck.DisplayMember = AcGroupforLedgerEnum.GroupName.ToString();
+            ClmGroup_DtViewLedgersCheck.DisplayMember = AcGroupforLedgerEnum.AcGroupforLedgerName.ToString();
             ClmGroup_DtViewLedgersCheck.MaxDropDownItems = 15;
 
             LblSpace2.Text = "  ";

@@ -27,7 +27,7 @@ namespace BusinessLogic_Library.AllBasicsTablesData
                                     Loans_Liabilities,Fixed_Assets,          Sales_Account,
                                     Purchase_Account, Direct_Income,         Direct_Expenses,  
                                     Indirect_Income,  Indirect_Expenses};
-    public enum AcGroupforLedgerEnum { ID = 1, AcGroupforLedgerName, AcGroupforLedgerID, GroupName }
+    public enum AcGroupforLedgerEnum { ID = 1, AcGroupforLedgerName }
     /// <summary>
     /// Same numbers as AcGroupEnumValues for the shared members, with Customer and Supplier added
     /// at 22 and 23.
@@ -53,15 +53,15 @@ namespace BusinessLogic_Library.AllBasicsTablesData
                                     // The two party groups of the commission screen: customers and suppliers, as its add buttons use them.
                                     DALDARAN_mATAPITA = Customer, JINSINAAVINM_aTTAPITA = Supplier, SupplierParties_AcGroup = Supplier };
     public enum AcNatureValuesEnum { Liabilities = 1,Assets,Expenses, Income }
-    public enum BrcodeforComboBoxDisplayEnum { ID=1,CmbJointNameValues,Primary_ID}
-    public enum CityEnum {ID=1,CityName,PK_CityID }
+    public enum BrcodeforComboBoxDisplayEnum { ID=1,CmbJointNameValues}
+    public enum CityEnum {ID=1,CityName }
     public enum DistrictEnum {ID=1,DistrictName }
     public enum LedgerDefaultValuesEnum {Cash=1,Bank,Sale,Purchase,
         // Other names the screens use for the cash ledger.
         CashInHand_catchID = Cash, Cash_in_hand = Cash, CashinHand = Cash, SelectFromAllLedgers_DefaultValues = Cash };
-    public enum LedgerEnum { ID=1,LedgerName,LedgerID,LedgerCodeNo,PK_LedgerID}
+    public enum LedgerEnum { ID=1,LedgerName}
     public enum OpeningStockEnum { ID = 1,ItemName }
-    public enum StateEnum {ID=1,StateName,PK_StateID }
+    public enum StateEnum {ID=1,StateName }
     /// <summary>
     /// Numbered from 1 in declaration order. Any stored numbers depend on this order.
     /// </summary>
@@ -108,17 +108,17 @@ namespace BusinessLogic_Library.AllBasicsTablesData
     
     public enum StockCategoryDefaultValuesEnum {Primary=1}
     public enum StockCategoryEnum {ID=1,StockCategoryName}
-    public enum StockGodownEnum {ID=1,StockGodownName,GodownName}
-    public enum StockGodownRackEnum {ID=1,RackName,GodownRackName }
+    public enum StockGodownEnum {ID=1,StockGodownName}
+    public enum StockGodownRackEnum {ID=1,RackName }
     public enum StockGodownRack_DefaultValuesEnum {Primary=1}
     public enum StockGodown_DefaultValuesEnum {Primary=1,
         // Other names the screens use for the main godown.
         ID = Primary, ID_Main = Primary, MainGodown = Primary, Main_Godown = Primary, GodownMain = Primary, Godown = Primary, DefaultMaindGodown = Primary, BranchGodown = Primary}
-    public enum StockGroupEnum {ID=1,StockGroupName,Primary_ID,StockGroupName_English}
+    public enum StockGroupEnum {ID=1,StockGroupName}
     public enum StockItemColorsEnum { ID=1,ColorName }
     public enum StockItemEnum { ID=1,ItemName}
     public enum StockItemSizesEnum { ID=1,SizeName }
-    public enum StockUnitEnum { ID = 1, UnitName, Primary_ID, ShortName, StockUnitName_English }
+    public enum StockUnitEnum { ID = 1, UnitName }
     /// <summary>
     /// Positions 1 to 4. Numbered code may rely on these positions.
     /// </summary>

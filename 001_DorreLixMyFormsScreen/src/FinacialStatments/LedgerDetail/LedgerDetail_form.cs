@@ -94,7 +94,8 @@ namespace DorreLix.MyFormsScreen.FinacialStatments.LedgerDetail
                     NameofCustomer = UpdateMain_Data.LedgerPrintName,
                     Address = UpdateMain_Data.Address,
                     ToDateforInterst = Interest_ToDate_forCalculation,
-                    InterstRate = InterestRate,
+                    // Stored as the calculator stores it: a yearly rate as the yearly figure.
+                    InterstRate = IsInterstYearly ? TxtInterstYearly_Num.Value : InterestRate,
                     Compaunding_Month_InterstRate = CompauondMonths_Calculated,
                     ISInterstMonthely = IsInterstMonthely,
                     ISInterstYearly = IsInterstYearly,
@@ -304,7 +305,7 @@ namespace DorreLix.MyFormsScreen.FinacialStatments.LedgerDetail
                   .ToList();
                 CmbTrasationsLedgers.DataSource = null;
                 CmbTrasationsLedgers.DataSource = filterres;
-                CmbTrasationsLedgers.ValueMember = LedgerEnum.LedgerID.ToString();
+                CmbTrasationsLedgers.ValueMember = LedgerEnum.ID.ToString();
                 CmbTrasationsLedgers.DisplayMember = LedgerEnum.LedgerName.ToString();
                 CmbTrasationsLedgers.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
                 CmbTrasationsLedgers.AutoCompleteSource = AutoCompleteSource.CustomSource;

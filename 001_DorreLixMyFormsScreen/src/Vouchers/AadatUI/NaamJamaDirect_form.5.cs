@@ -975,7 +975,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
                     Address = SelectedCustomer.Address,
                     ToDateforInterst = Interest_ToDate_forCalculation,
                     // Stored as the calculator stores it: a yearly rate as the yearly figure.
-                    InterstRate = IsInterstYearly ? InterestRate * 12 : InterestRate,
+                    InterstRate = IsInterstYearly ? TxtInterstYearly_Num.Value : InterestRate,
                     Compaunding_Month_InterstRate = CompauondMonths_Calculated,
                     ISInterstMonthely = IsInterstMonthely,
                     ISInterstYearly = IsInterstYearly,
