@@ -11,6 +11,7 @@ using BusinessLogic_Library.GarleDex;
 using BusinessLogic_Library.TablesLogic;
 using BusinessLogic_Library.Utility;
 using BusinessLogic_Library.Utility.UI_Settings;
+using DorreLix.MyFormsScreen.AddNew_ItemMaster.City;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.State;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
@@ -341,6 +342,27 @@ namespace DorreLix.Tests
         [Fact]
         public void StateList_PrintsItsRowsThroughTheReportPreview()
         {
+            List<string> shown = PrintedThroughTheReportPreview(new StateList_form());
+            Assert.Contains("Uttar Pradesh", shown);
+            Assert.Equal(LogginInformation.StateList.Count + 2, shown.Count);
+            Assert.Contains("TxtCompanayName_Crystel: " + AccountMastersFixture.CompanyName, shown);
+        }
+
+        [Fact]
+        public void CityList_PrintsItsRowsThroughTheReportPreview()
+        {
+            City_D town = LogginInformation.CityList.Single(x => x.CityName == "Home Town");
+            List<string> shown = PrintedThroughTheReportPreview(new CityList_form());
+            Assert.Contains("Home Town, " + town.DistrictName + ", " + town.StateName, shown);
+            Assert.Equal(LogginInformation.CityList.Count + 2, shown.Count);
+        }
+
+        /// <summary>
+        /// Opens the list, presses its Print and returns what the report preview shows: each row
+        /// after its Sr, then the lines of the report's text objects.
+        /// </summary>
+        private static List<string> PrintedThroughTheReportPreview(Form list)
+        {
             // The reporting-software check looks for this Windows path: under Mono one file name in
             // the working folder, where start.sh puts the Crystal stand-in.
             string workingFolder = Environment.CurrentDirectory;
@@ -349,7 +371,7 @@ namespace DorreLix.Tests
             List<string> shown = null;
             try
             {
-                using (var list = new StateList_form())
+                using (list)
                 using (var timer = new Timer { Interval = 100 })
                 {
                     list.Show();
@@ -364,21 +386,19 @@ namespace DorreLix.Tests
                         }
                         timer.Stop();
                         var rows = preview.crystalReportViewer1.Controls.OfType<DataGridView>().Single();
-                        shown = rows.Rows.Cast<DataGridViewRow>().Select(x => Convert.ToString(x.Cells[1].Value)).ToList();
+                        shown = rows.Rows.Cast<DataGridViewRow>().Select(x => string.Join(", ", x.Cells.Cast<DataGridViewCell>().Skip(1).Select(c => c.Value))).ToList();
                         shown.AddRange(preview.crystalReportViewer1.Controls.OfType<TextBox>().SelectMany(x => x.Lines));
                         preview.Close();
                     };
                     timer.Start();
-                    typeof(StateList_form).GetMethod("BtnPrint_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { null, EventArgs.Empty });
+                    list.GetType().GetMethod("BtnPrint_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { null, EventArgs.Empty });
                 }
             }
             finally
             {
                 Environment.CurrentDirectory = workingFolder;
             }
-            Assert.Contains("Uttar Pradesh", shown);
-            Assert.Equal(LogginInformation.StateList.Count + 2, shown.Count);
-            Assert.Contains("TxtCompanayName_Crystel: " + AccountMastersFixture.CompanyName, shown);
+            return shown;
         }
 
         [Fact]

@@ -36,6 +36,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
             this.TxtSearch = new System.Windows.Forms.TextBox();
             this.BtnSearch = new System.Windows.Forms.Button();
             this.PanelButtonsTop = new System.Windows.Forms.Panel();
+            this.BtnPrint = new System.Windows.Forms.Button();
             this.LblText = new System.Windows.Forms.Label();
             this.BtnNewCreate = new System.Windows.Forms.Button();
             this.BtnReload = new System.Windows.Forms.Button();
@@ -272,6 +273,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
             // 
             // PanelButtonsTop
             // 
+            this.PanelButtonsTop.Controls.Add(this.BtnPrint);
             this.PanelButtonsTop.Controls.Add(this.LblText);
             this.PanelButtonsTop.Controls.Add(this.BtnNewCreate);
             this.PanelButtonsTop.Controls.Add(this.BtnReload);
@@ -280,6 +282,23 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
             this.PanelButtonsTop.Name = "PanelButtonsTop";
             this.PanelButtonsTop.Size = new System.Drawing.Size(1010, 40);
             this.PanelButtonsTop.TabIndex = 6;
+            // 
+            // BtnPrint
+            // 
+            this.BtnPrint.Dock = System.Windows.Forms.DockStyle.Right;
+            this.BtnPrint.FlatAppearance.BorderSize = 0;
+            this.BtnPrint.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.BtnPrint.Image = global::DorreLix.Properties.Resources.Preview_16x16;
+            this.BtnPrint.Location = new System.Drawing.Point(650, 0);
+            this.BtnPrint.Name = "BtnPrint";
+            this.BtnPrint.Size = new System.Drawing.Size(120, 40);
+            this.BtnPrint.TabIndex = 6;
+            this.BtnPrint.TabStop = false;
+            this.BtnPrint.Text = " Print";
+            this.BtnPrint.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.BtnPrint.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.BtnPrint.UseVisualStyleBackColor = true;
+            this.BtnPrint.Click += new System.EventHandler(this.BtnPrint_Click);
             // 
             // LblText
             // 
@@ -407,5 +426,6 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
         private System.Windows.Forms.DataGridViewTextBoxColumn ClmDistrict;
         private System.Windows.Forms.DataGridViewTextBoxColumn ClmState;
         private System.Windows.Forms.Label LblCityName;
+        private System.Windows.Forms.Button BtnPrint;
     }
 }

@@ -2,15 +2,18 @@ using System;
 using BusinessLogic_Library.Utility;
 using BusinessLogic_Library.AllBasicsTablesData;
 using DorreLix.BasicUtility;
+using DorreLix.MyFormsScreen.Reporting.ReportBasicClasses;
+using DorreLix.MyFormsScreen.Reporting;
+using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
+using System.Reflection;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 
 namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
 {
     /// <summary>
-    /// List of all cities with their district and state, in the layout of the state list. No
-    /// city report exists, so it has no print.
+    /// List of all cities with their district and state, in the layout of the state list.
     /// </summary>
     public partial class CityList_form : TempleteSubform_form
     {
@@ -133,6 +136,11 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
             }
         }
 
+        private void BtnPrint_Click(object sender, EventArgs e)
+        {
+            LoadCrystalReport1();
+        }
+
         /// <summary>
         /// This runs for each row that Rows.Add creates, so the Sr column styling from the user
         /// settings applies to every refill, search and reload.
@@ -169,6 +177,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
                 BtnSearch.Enabled = false;
                 BtnReload.Enabled = false;
                 BtnNewCreate.Enabled = false;
+                BtnPrint.Enabled = false;
                 DTView_List.Enabled = false;
 
                 // The list is read from the in-memory CityList, so Reload shows that cache again
@@ -188,6 +197,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
                 BtnSearch.Enabled = true;
                 BtnReload.Enabled = true;
                 BtnNewCreate.Enabled = true;
+                BtnPrint.Enabled = true;
                 DTView_List.Enabled = true;
                 Cursor.Current = Cursors.Default;
             }
@@ -430,6 +440,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
         {
             try
             {
+                TooltipText.SetToolTip(BtnPrint, "Print Preview (Ctrl + P)");
                 TooltipText.SetToolTip(BtnNewCreate, "Create New Record (Ctrl + N)");
                 TooltipText.SetToolTip(BtnReload, "Reload Data (Ctrl + R)");
                 TooltipText.SetToolTip(BtnSearch, "Search all matching Records");
@@ -495,8 +506,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
             {
                 Cursor.Current = Cursors.WaitCursor;
 
-                // The grid is not disabled here, unlike in LoadDatafromDatabase. On an exception
-                // the three buttons stay disabled.
+                // BtnPrint and the grid are not disabled here, unlike in LoadDatafromDatabase. On
+                // an exception the three buttons stay disabled.
                 BtnSearch.Enabled = false;
                 BtnReload.Enabled = false;
                 BtnNewCreate.Enabled = false;
@@ -527,8 +538,71 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
             }
         }
 
+        private void LoadCrystalReport1()
+        {
+            try
+            {
+                // If reporting is not installed, the method returns with no message and does
+                // nothing.
+                if (UI_UtilityMethods_Erp.IsReporting_Installed())
+                {
+                    if (LogginInformation.City_Permit.PrintPermit)
+                    {
+                        Cursor.Current = Cursors.WaitCursor;
+
+                        DataTable DbDataTable1 = new DataTable();
+                        // The table's columns come from City_report_D's properties in reflection
+                        // order. Each row supplies Sr, name, district and state, so the report
+                        // fields depend on that type's properties staying in that order.
+                        PropertyInfo[] properties1 = new City_report_D().GetType().GetProperties();
+
+                        foreach (PropertyInfo p in properties1)
+                        {
+                            DbDataTable1.Columns.Add(p.Name);
+                        }
+
+                        int Sr = 1;
+
+                        // The report prints what the grid shows now, including a search filter,
+                        // and renumbers from 1. A null cell prints as an empty string.
+                        foreach (DataGridViewRow DataGridViewRows1 in DTView_List.Rows)
+                        {
+                            DbDataTable1.Rows.Add(Sr.ToString(), Convert.ToString(DataGridViewRows1.Cells[ClmName.Name].Value),
+                                Convert.ToString(DataGridViewRows1.Cells[ClmDistrict.Name].Value), Convert.ToString(DataGridViewRows1.Cells[ClmState.Name].Value));
+                            Sr++;
+                        }
+
+                        City_CrystalReport1 obj = new City_CrystalReport1();
+                        // The section and object names must match the City_CrystalReport1 design,
+                        // or setting the text throws. That exception then shows as a message box
+                        // from the catch.
+                        obj.ReportDefinition.Sections["Section1"].ReportObjects["TxtCompanayName_Crystel"].Text = LogginInformation.CompanayInfo.CompanayPrintName;
+                        obj.ReportDefinition.Sections["Section5"].ReportObjects["TxtValnevexDeveloperName_Crystel"].Text = LogginInformation.Valnevex_Name_forReporting;
+
+                        obj.SetDataSource(DbDataTable1);
+                        OpenForms_inTabControl.ShowDialog_Report(new ReportPrintPreview_form()
+                        {
+                            crystalReportViewer1 =
+                            {
+                                ReportSource = obj
+                            }
+                        }, this.BackColor, this.ForeColor);
+                    }
+                    else
+                    {
+                        MessageBox.Show("You Don't Have the Permission", "Permission Denied", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                Cursor.Current = Cursors.Default;
+                MessageBox.Show(ex.Message);
+            }
+        }
+
         /// <summary>
-        /// Ctrl+N and Ctrl+R work only while their button is both visible and enabled, so
+        /// Ctrl+N, Ctrl+R and Ctrl+P work only while their button is both visible and enabled, so
         /// they are blocked during a load or search. Otherwise the key passes to the base handler.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
@@ -546,6 +620,14 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
                 if (BtnReload.Visible && BtnReload.Enabled)
                 {
                     BtnReload.PerformClick();
+                    return true;
+                }
+            }
+            else if (keyData == (Keys.P | Keys.Control))
+            {
+                if (BtnPrint.Visible && BtnPrint.Enabled)
+                {
+                    BtnPrint.PerformClick();
                     return true;
                 }
             }

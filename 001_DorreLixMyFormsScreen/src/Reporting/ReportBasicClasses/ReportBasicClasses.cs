@@ -202,6 +202,13 @@ namespace DorreLix.MyFormsScreen.Reporting.ReportBasicClasses
         public  string? Name { get; set; }
         public  string? State { get; set; }
     }
+    public class City_report_D
+    {
+        public  string? Sr { get; set; }
+        public  string? Name { get; set; }
+        public  string? District { get; set; }
+        public  string? State { get; set; }
+    }
     public class State_report_D
     {
         public  string? Sr { get; set; }
@@ -224,6 +231,12 @@ namespace DorreLix.MyFormsScreen.Reporting.ReportBasicClasses
         public  string? Sr { get; set; }
         public  string? Name { get; set; }
         public  string? UnderGroup { get; set; }
+    }
+    public class StockGodownRack_report_D
+    {
+        public  string? Sr { get; set; }
+        public  string? Name { get; set; }
+        public  string? Godown { get; set; }
     }
     /// <summary>
     /// Stock item master row, with opening quantity, rate and amount supplied as formatted text.

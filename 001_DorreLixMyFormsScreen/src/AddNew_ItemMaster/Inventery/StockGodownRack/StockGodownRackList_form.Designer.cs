@@ -25,6 +25,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack
         private System.Windows.Forms.Label LblSpace3;
         private System.Windows.Forms.Label LblSpace2;
         private System.Windows.Forms.Label LblStockGodownRackName;
+        private System.Windows.Forms.Button BtnPrint;
         private System.Windows.Forms.DataGridViewTextBoxColumn ClmSrNo;
         private System.Windows.Forms.DataGridViewTextBoxColumn ClmPrimaryKey;
         private System.Windows.Forms.DataGridViewButtonColumn ClmBtnEdit;
@@ -57,6 +58,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack
             LblSpace2 = new Label();
             LblSpace3 = new Label();
             PanelButtonsTop = new Panel();
+            BtnPrint = new Button();
             LblText = new Label();
             BtnNewCreate = new Button();
             BtnReload = new Button();
@@ -202,6 +204,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack
             // 
             // PanelButtonsTop
             // 
+            PanelButtonsTop.Controls.Add(BtnPrint);
             PanelButtonsTop.Controls.Add(LblText);
             PanelButtonsTop.Controls.Add(BtnNewCreate);
             PanelButtonsTop.Controls.Add(BtnReload);
@@ -210,6 +213,23 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack
             PanelButtonsTop.Name = "PanelButtonsTop";
             PanelButtonsTop.Size = new Size(1010, 40);
             PanelButtonsTop.TabIndex = 6;
+            // 
+            // BtnPrint
+            // 
+            BtnPrint.Dock = DockStyle.Right;
+            BtnPrint.FlatAppearance.BorderSize = 0;
+            BtnPrint.FlatStyle = FlatStyle.Popup;
+            BtnPrint.Image = Resources.Preview_16x16;
+            BtnPrint.Location = new Point(650, 0);
+            BtnPrint.Name = "BtnPrint";
+            BtnPrint.Size = new Size(120, 40);
+            BtnPrint.TabIndex = 6;
+            BtnPrint.TabStop = false;
+            BtnPrint.Text = "Print";
+            BtnPrint.TextAlign = ContentAlignment.MiddleRight;
+            BtnPrint.TextImageRelation = TextImageRelation.ImageBeforeText;
+            BtnPrint.UseVisualStyleBackColor = true;
+            BtnPrint.Click += BtnPrint_Click;
             // 
             // LblText
             // 

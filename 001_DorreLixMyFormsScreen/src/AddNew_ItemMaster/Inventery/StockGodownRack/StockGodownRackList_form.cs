@@ -1,16 +1,19 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
 using System.Windows.Forms;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.Utility;
+using CrystalDecisions.CrystalReports.Engine;
 using DorreLix.BasicUtility;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
+using DorreLix.MyFormsScreen.Reporting.ReportBasicClasses;
 
 namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack
 {
     /// <summary>
-    /// List of the racks of all godowns, in the layout of the stock group list. No rack report
-    /// exists, so it has no print.
+    /// List of the racks of all godowns, in the layout of the stock group list.
     /// </summary>
     public partial class StockGodownRackList_form : TempleteSubform_form
     {
@@ -53,6 +56,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack
                 BtnSearch.Enabled = false;
                 BtnReload.Enabled = false;
                 BtnNewCreate.Enabled = false;
+                BtnPrint.Enabled = false;
                 DTView_List.Enabled = false;
 
                 // The search box is cleared first so the grid and the box agree that the full list
@@ -72,6 +76,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack
                 BtnSearch.Enabled = true;
                 BtnReload.Enabled = true;
                 BtnNewCreate.Enabled = true;
+                BtnPrint.Enabled = true;
                 DTView_List.Enabled = true;
                 Cursor.Current = Cursors.Default;
             }
@@ -323,6 +328,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack
         {
             try
             {
+                Tooltip_Text.SetToolTip(BtnPrint, "Print Preview (Ctrl + P)");
                 Tooltip_Text.SetToolTip(BtnNewCreate, "Create New Record (Ctrl + N)");
                 Tooltip_Text.SetToolTip(BtnReload, "Reload Data (Ctrl + R)");
                 Tooltip_Text.SetToolTip(BtnSearch, "Search all matching Records");
@@ -382,7 +388,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack
 
         /// <summary>
         /// Blank or whitespace-only text shows the whole list. Otherwise only the matches returned
-        /// by StockGodownRack_Service.SearchData are shown. 
+        /// by StockGodownRack_Service.SearchData are shown. The Print button is not toggled here.
         /// </summary>
         private void SearchData()
         {
@@ -417,11 +423,79 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack
             }
         }
 
+        /// <summary>
+        /// Print is refused without PrintPermit. Nothing happens when reporting is not installed.
+        /// </summary>
+        private void LoadCrystalReport1()
+        {
+            try
+            {
+                if (UI_UtilityMethods_Erp.IsReporting_Installed())
+                {
+                    if (!LogginInformation.StockGodown_Permit.PrintPermit)
+                    {
+                        MessageBox.Show("You Don't Have the Permission", "Permission Denied", MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                        return;
+                    }
+
+                    Cursor.Current = Cursors.WaitCursor;
+
+                    DataTable Dtfinal = new DataTable();
+
+                    // Report columns are taken from the StockGodownRack_report_D properties. The row
+                    // values below are matched to them by position.
+                    foreach (PropertyInfo prop in new StockGodownRack_report_D().GetType().GetProperties())
+                    {
+                        // Adding Columns
+                        Dtfinal.Columns.Add(prop.Name);
+                    }
+
+                    int sr = 1;
+
+                    // The racks shown in the grid are printed, so a search limits the report to them.
+                    foreach (DataGridViewRow row in DTView_List.Rows)
+                    {
+                        // Values are given in the order serial, rack name, godown, so the property
+                        // order of StockGodownRack_report_D must follow the same order.
+                        Dtfinal.Rows.Add(sr.ToString(), Convert.ToString(row.Cells[ClmName.Name].Value), Convert.ToString(row.Cells[ClmGodown.Name].Value));
+                        sr++;
+                    }
+
+                    var crystalReportsView = new StockGodownRack_CrystalReport1();
+                    ((TextObject)crystalReportsView.ReportDefinition.Sections["Section1"].ReportObjects[
+                        "TxtCompanayName_Crystel"]).Text = LogginInformation.CompanayInfo.CompanayPrintName;
+
+                    ((TextObject)crystalReportsView.ReportDefinition.Sections["Section5"].ReportObjects[
+                        "TxtValnevexDeveloperName_Crystel"]).Text = LogginInformation.Valnevex_Name_forReporting;
+
+                    crystalReportsView.SetDataSource(Dtfinal);
+
+                    var obj = new ReportPrintPreview_form
+                    {
+                        crystalReportViewer1 = { ReportSource = crystalReportsView }
+                    };
+
+                    OpenForms_inTabControl.ShowDialog_Report(obj, BackColor, ForeColor);
+                }
+            }
+            catch (Exception ex)
+            {
+                UsersUISettings_BAL.ExceptionMessage(ex);
+            }
+            finally
+            {
+                // Runs on every exit, including the permission refusal, so the wait cursor is
+                // always reset.
+                Cursor.Current = Cursors.Default;
+            }
+        }
+
         #endregion
         #region Other Functions
 
         /// <summary>
-        /// Ctrl+N and Ctrl+R act only while their button is visible and enabled. While a
+        /// Ctrl+N, Ctrl+R and Ctrl+P act only while their button is visible and enabled. While a
         /// load is in progress they fall through to the base handling.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
@@ -439,6 +513,14 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack
                 if (BtnReload.Visible == true && BtnReload.Enabled == true)
                 {
                     BtnReload.PerformClick();
+                    return true;
+                }
+            }
+            else if (keyData == (Keys.P | Keys.Control))
+            {
+                if (BtnPrint.Visible == true && BtnPrint.Enabled == true)
+                {
+                    BtnPrint.PerformClick();
                     return true;
                 }
             }
@@ -575,6 +657,11 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack
             {
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }
+        }
+
+        private void BtnPrint_Click(object sender, EventArgs e)
+        {
+            LoadCrystalReport1();
         }
 
         /// <summary>
