@@ -20,7 +20,7 @@ fi
 run_dir="${CLOUD_RUN_DIR:-stubs/cloud/.run}"; was_up=
 [ -f "$run_dir/api.pid" ] && kill -0 "$(cat "$run_dir/api.pid")" 2>/dev/null && was_up=1
 exports="$(stubs/cloud/start.sh)"; eval "$exports"
-[ -n "$was_up" ] || trap 'stubs/cloud/stop.sh >/dev/null' EXIT
+[ -n "$was_up" ] || trap "'$PWD/stubs/cloud/stop.sh' >/dev/null" EXIT
 
 # The reporting-software check looks for this Windows path; under Mono it is one file name in the
 # working folder. The Crystal stand-in stands there.
