@@ -13,8 +13,8 @@ using System.Windows.Forms;
 namespace DorreLix.MyFormsScreen.Vouchers.InterstCalculater
 {
     /// <summary>
-    /// List of all interest calculations, in the layout of the other voucher lists: each row
-    /// opens its calculation for editing or prints it.
+    /// List of all interest calculations: each row opens its calculation for editing or prints
+    /// it.
     /// </summary>
     public partial class InterstCalculaterList_form : TempleteSubform_form
     {
@@ -377,7 +377,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.InterstCalculater
 
                     DataTable SQLDTable1 = new DataTable();
                     // Columns come from the row class's properties; the values below follow them
-                    // by position, as in the calculation screen's own print.
+                    // by position.
                     foreach (PropertyInfo info in new InterstCalculation_report_D().GetType().GetProperties())
                     {
                         _ = SQLDTable1.Columns.Add(info.Name);

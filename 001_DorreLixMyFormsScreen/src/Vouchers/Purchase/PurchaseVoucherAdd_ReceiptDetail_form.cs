@@ -10,7 +10,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
 {
     /// <summary>
     /// Receipt details of the purchase voucher being entered, kept in PurchaseVoucherAddNew_form's
-    /// static fields until the voucher is saved, in the layout of the supplier detail.
+    /// static fields until the voucher is saved.
     /// </summary>
     public partial class PurchaseVoucherAdd_ReceiptDetail_form : TempleteConfigration
     {
