@@ -13,7 +13,7 @@ using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
 {
     /// <summary>
-    /// List of all cities with their district and state, in the layout of the state list.
+    /// List of all cities with their district and state.
     /// </summary>
     public partial class CityList_form : TempleteSubform_form
     {

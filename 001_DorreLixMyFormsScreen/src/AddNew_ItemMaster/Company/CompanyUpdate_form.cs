@@ -9,8 +9,8 @@ using System.Windows.Forms;
 namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Company
 {
     /// <summary>
-    /// Updates the open company's profile, laid out like the new company screen. The company name
-    /// names the database, so it is shown but not changed.
+    /// Updates the open company's profile. The company name names the database, so it is shown but
+    /// not changed.
     /// </summary>
     public partial class CompanyUpdate_form : TempleteMainform_form
     {

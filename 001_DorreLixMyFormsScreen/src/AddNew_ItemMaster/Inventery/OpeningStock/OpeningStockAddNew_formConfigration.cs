@@ -86,8 +86,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
                 // settings are saved.
                 if (LogginInformation.IsUserConfigurationSettingsSave())
                 {
-                    // Form 111 keys these rows, the same number UI_OpeningStock_AddNew reads them under.
-                    int ScreenTypeID = 111;
+                    // The same form number UI_OpeningStock_AddNew reads these rows under.
+                    int ScreenTypeID = (int)AllTablesNameEnum.Configration_OpeningStock_AddNew;
                     List<ConfigrationsSettings_D> ListConfigrationSettings = new List<ConfigrationsSettings_D>
                     {
                         ConfigrationSettings_Service.GetUpdateData(ScreenTypeID, (int)UI_Settings.UI_OpeningStock_AddNew.ConfigrationEnum.Provide_SaleRateMRP1, "", Value_Provide_SaleRateMRP1, 0, 0, "", 0),

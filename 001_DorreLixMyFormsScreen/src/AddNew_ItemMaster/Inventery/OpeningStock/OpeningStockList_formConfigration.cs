@@ -84,8 +84,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
                 // settings are saved.
                 if (LogginInformation.IsUserConfigurationSettingsSave())
                 {
-                    // Form 112 keys these rows, the same number UI_OpeningStockItem_ListView reads them under.
-                    int ScreenTypeID = 112;
+                    // The same form number UI_OpeningStockItem_ListView reads these rows under.
+                    int ScreenTypeID = (int)AllTablesNameEnum.Configration_OpeningStockItem_ListView;
                     List<ConfigrationsSettings_D> ListConfigrationSettings = new List<ConfigrationsSettings_D>
                     {
                         ConfigrationSettings_Service.GetUpdateData(ScreenTypeID, (int)UI_Settings.UI_OpeningStockItem_ListView.ConfigrationEnum.ShowStockGroup1, "", Value_ShowStockGroup1, 0, 0, "", 0),

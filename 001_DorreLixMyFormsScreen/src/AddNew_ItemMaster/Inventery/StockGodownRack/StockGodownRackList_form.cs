@@ -13,7 +13,7 @@ using DorreLix.MyFormsScreen.Reporting.ReportBasicClasses;
 namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack
 {
     /// <summary>
-    /// List of the racks of all godowns, in the layout of the stock group list.
+    /// List of the racks of all godowns.
     /// </summary>
     public partial class StockGodownRackList_form : TempleteSubform_form
     {
@@ -277,7 +277,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack
         }
 
         /// <summary>
-        /// The Name column fills whatever width the fixed Sr, Edit and Godown widths leave. The key column is hidden but must remain in the grid for lookups.
+        /// The Name column fills whatever width the fixed Sr, Edit and Godown widths leave. The key
+        /// column is hidden but must remain in the grid for lookups.
         /// </summary>
         private void ShowAndHideDataGridViewList()
         {
@@ -490,7 +491,6 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack
                 Cursor.Current = Cursors.Default;
             }
         }
-
         #endregion
         #region Other Functions
 

@@ -163,7 +163,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockUnit
             AutoCompleteStringCollection acsc = new AutoCompleteStringCollection();
             foreach (StockUnit_D item in Datas)
             {
-                // Autocomplete suggests UnitName, the same short name the list displays.
+                // Autocomplete suggests UnitName, the same name the list displays.
                 acsc.Add(item.UnitName);
             }
             CmbStockUnit.AutoCompleteCustomSource = acsc;
