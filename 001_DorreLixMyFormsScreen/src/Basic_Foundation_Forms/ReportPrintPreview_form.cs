@@ -18,8 +18,7 @@ namespace DorreLix.MyFormsScreen.Basic_Foundation_Forms
         }
 
         /// <summary>
-        /// Shows the preview as a dialog the way OpenForms_inTabControl.ShowDialog_Normal does;
-        /// DayBook_form calls it on the preview itself.
+        /// Shows the preview as a dialog through OpenForms_inTabControl.ShowDialog_Normal.
         /// </summary>
         public void ShowDialog_Normal()
         {
@@ -31,7 +30,6 @@ namespace DorreLix.MyFormsScreen.Basic_Foundation_Forms
             // A zero size hides the Close button while Esc still closes the form, since it is the
             // CancelButton.
             BtnClose.Size = new Size();
-            BtnClose.TabStop = false;
         }
 
         private void BtnClose_Click(object sender, EventArgs e)
