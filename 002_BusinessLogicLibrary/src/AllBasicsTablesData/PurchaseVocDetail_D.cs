@@ -107,9 +107,4 @@ public sealed class PurchaseVocDetail_D : CommanFeilds_BAL, ISortable_Integer, I
     public int BarcodeGenrateFormsID { get; set; }
 
     public string VoucherName_ThatGenrateBarcode { get; set; } = string.Empty;
-
-    /// <summary>
-    /// A separate line with the same values, for views that change quantities and amounts.
-    /// </summary>
-    internal PurchaseVocDetail_D Copy() => (PurchaseVocDetail_D)MemberwiseClone();
 }

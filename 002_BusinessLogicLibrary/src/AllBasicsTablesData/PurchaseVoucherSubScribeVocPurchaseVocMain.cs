@@ -266,7 +266,7 @@ namespace BusinessLogic_Library.AllBasicsTablesData
                     {
                         // The remainder goes on a copy, so the cached purchase line keeps its
                         // quantity and amounts however often this view is built.
-                        maindata = maindata.Copy();
+                        maindata = LogginInformation.CreateCopyDataModel(maindata);
                         decimal TotalSplittedQuantity = BulkItemList.Sum(x => x.Quantity);
                         //update data to Main Detail list
                         maindata.Quantity = maindata.Quantity - TotalSplittedQuantity;
