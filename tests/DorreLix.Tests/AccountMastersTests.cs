@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
@@ -22,10 +21,10 @@ namespace DorreLix.Tests
     /// <summary>
     /// A company made as the new-company screen makes it, with its dashboard opened: the
     /// administrator signed in, the tables loaded into memory and the user's permissions set as
-    /// the dashboard loads them. The
-    /// data layer keeps each table in a process-wide cache for the one company a program run
-    /// opens; other test classes open other companies in this process, so the fixture starts that
-    /// cache afresh, as a new run of the program would, and leaves it empty for the next class.
+    /// the dashboard loads them. The table caches (data layer and services) are process-wide for
+    /// the one company a program run opens; other test classes open other companies in this
+    /// process, so the fixture starts them afresh, as a new run of the program would, and leaves
+    /// them empty for the next class.
     /// </summary>
     public sealed class AccountMastersFixture : IDisposable
     {
@@ -51,7 +50,7 @@ namespace DorreLix.Tests
         private static void OpenDashboard()
         {
             UtilityMethods_BAL.SetDatabseName(CompanyName, false);
-            ClearDataLayerCache();
+            CompanyCaches.Clear();
             User_D admin = User_Service.GetAdmin_fullData();
             LogginInformation.UserID = admin.ID;
             LogginInformation.UserPostID = admin.UserPostID;
@@ -65,15 +64,7 @@ namespace DorreLix.Tests
             }
         }
 
-        public void Dispose() => ClearDataLayerCache();
-
-        private static void ClearDataLayerCache()
-        {
-            Type service = typeof(DataAccess_Library.BacisTables.StateService_Dal).Assembly
-                .GetType("DataAccess_Library.CacheMemorySystem.CacheMemory_Service", true);
-            object store = service.GetField("cacheMemory", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            ((IDictionary)store.GetType().GetField("cacheStorege", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(store)).Clear();
-        }
+        public void Dispose() => CompanyCaches.Clear();
     }
 
     /// <summary>
@@ -258,7 +249,7 @@ namespace DorreLix.Tests
                 row.Cells["ClmDebitAmount"].Value = "7500.00";
                 grid.CurrentCell = row.Cells["ClmBtnEdit"];
 
-                using (Timer answer = AnswerMessageBox("Yes"))
+                using (new DialogAnswerer())
                 {
                     typeof(LedgersOpeningAmountsUpdate_form).GetMethod("DTView_List_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { grid, EventArgs.Empty });
                     // The screen saves off its own thread; the row is awaited in the database itself,
@@ -277,27 +268,6 @@ namespace DorreLix.Tests
             Assert.Equal("Bank Ac", stored.LedgerName);
             Assert.Equal((int)AcGroupforLedgerEnum_DefaultValues.Bank_Accounts, stored.AcGroupforLedgerID);
             Assert.Equal(differenceBefore + 7500, Ledger_Service.GetBalanceDifference());
-        }
-
-        /// <summary>
-        /// Clicks the named button of the next message box the screen shows (under Mono a message
-        /// box is a form of the program's own thread).
-        /// </summary>
-        private static Timer AnswerMessageBox(string button)
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.GetType().Name.Contains("MessageBox"));
-                Button answer = box?.Controls.OfType<Button>().FirstOrDefault(x => x.Text.Replace("&", "") == button);
-                if (answer != null)
-                {
-                    timer.Stop();
-                    answer.PerformClick();
-                }
-            };
-            timer.Start();
-            return timer;
         }
 
         [Fact]
@@ -361,7 +331,7 @@ namespace DorreLix.Tests
         /// Opens the list, presses its Print and returns what the report preview shows: each row
         /// after its Sr, then the lines of the report's text objects.
         /// </summary>
-        private static List<string> PrintedThroughTheReportPreview(Form list)
+        internal static List<string> PrintedThroughTheReportPreview(Form list)
         {
             // The reporting-software check looks for this Windows path: under Mono one file name in
             // the working folder, where start.sh puts the Crystal stand-in.

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.AllInventoryTablesBAL;
@@ -11,7 +9,6 @@ using BusinessLogic_Library.Utility;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockUnit;
-using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using Xunit;
 
 namespace DorreLix.Tests
@@ -275,41 +272,7 @@ namespace DorreLix.Tests
             {
                 LogginInformation.SetPermission(permission);
             }
-            // The reporting-software check looks for this Windows path: under Mono one file name in
-            // the working folder, where start.sh puts the Crystal stand-in.
-            string workingFolder = Environment.CurrentDirectory;
-            Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "dorrelix-print-" + Guid.NewGuid().ToString("N"))).FullName;
-            File.WriteAllText(@"C:\Program Files (x86)\SAP BusinessObjects\Crystal Reports for .NET Framework 4.0\Common\SAP BusinessObjects Enterprise XI 4.0\win64_x64\dotnet\CrystalDecisions.Data.AdoDotNetInterop.dll", "");
-            List<string> shown = null;
-            try
-            {
-                using (var list = new StockGodownRackList_form())
-                using (var timer = new Timer { Interval = 100 })
-                {
-                    list.Show();
-                    Application.DoEvents();
-                    // The preview is modal: read what it shows, then close it.
-                    timer.Tick += (sender, e) =>
-                    {
-                        ReportPrintPreview_form preview = Application.OpenForms.OfType<ReportPrintPreview_form>().FirstOrDefault();
-                        if (preview == null)
-                        {
-                            return;
-                        }
-                        timer.Stop();
-                        var rows = preview.crystalReportViewer1.Controls.OfType<DataGridView>().Single();
-                        shown = rows.Rows.Cast<DataGridViewRow>().Select(x => x.Cells[1].Value + ", " + x.Cells[2].Value).ToList();
-                        shown.AddRange(preview.crystalReportViewer1.Controls.OfType<TextBox>().SelectMany(x => x.Lines));
-                        preview.Close();
-                    };
-                    timer.Start();
-                    typeof(StockGodownRackList_form).GetMethod("BtnPrint_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { null, EventArgs.Empty });
-                }
-            }
-            finally
-            {
-                Environment.CurrentDirectory = workingFolder;
-            }
+            List<string> shown = AccountMastersTests.PrintedThroughTheReportPreview(new StockGodownRackList_form());
             Assert.Contains("Shelf A, Back Store", shown);
             Assert.Equal(LogginInformation.StockGodownRackList.Count + 2, shown.Count);
             Assert.Contains("TxtCompanayName_Crystel: " + InventoryCompanyFixture.CompanyName, shown);

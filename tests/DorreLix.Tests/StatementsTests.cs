@@ -1,8 +1,6 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Threading.Tasks;
 using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.GarleDex;
@@ -89,7 +87,7 @@ namespace DorreLix.Tests
         public static void SignIn()
         {
             UtilityMethods_BAL.SetDatabseName(CompanyName, false);
-            EmptyTableCaches();
+            CompanyCaches.Clear();
             LogginInformation.Load_Basic_Tabels_info_in_Memory().GetAwaiter().GetResult();
             User_D admin = User_Service.GetAdmin_fullData();
             LogginInformation.UserID = admin.ID;
@@ -99,28 +97,7 @@ namespace DorreLix.Tests
             LogginInformation.User_ThatOpenDashboard = admin;
         }
 
-        public void Dispose() => EmptyTableCaches();
-
-        /// <summary>
-        /// Empties the data layer's table cache and the services' caches, so no list of another
-        /// company's books is read as this one's, and none of this one's is left for the next.
-        /// </summary>
-        private static void EmptyTableCaches()
-        {
-            object dataLayer = typeof(DataAccess_Library.EnteryPointClass).Assembly
-                .GetType("DataAccess_Library.CacheMemorySystem.CacheMemory_Service", true)
-                .GetField("cacheMemory", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            List<object> stores = new List<object> { dataLayer };
-            foreach (Type type in typeof(LogginInformation).Assembly.GetTypes().Where(t => !t.ContainsGenericParameters))
-            {
-                stores.AddRange(type.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
-                    .Where(f => f.FieldType.Name == "UiCacheMemory").Select(f => f.GetValue(null)));
-            }
-            foreach (object store in stores.Where(x => x != null))
-            {
-                ((IDictionary)store.GetType().GetField("cacheStorege", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(store)).Clear();
-            }
-        }
+        public void Dispose() => CompanyCaches.Clear();
 
         private static Ledger_D AddLedger(string name, int groupID, decimal openingDebit, decimal openingCredit)
         {
