@@ -399,6 +399,7 @@ namespace DorreLix.Tests
             Assert.Equal(2, BarcodeService.SearchData("sports", shown).Count);
             Assert.Single(BarcodeService.SearchData(opening.UserBarcodeNumber.ToString(), shown));
         }
+
         [Fact]
         public void EntryForms_ListTheUnitsGodownsAndRacksByTheirNames()
         {

@@ -386,7 +386,7 @@ namespace DorreLix.Tests
             Assert.Equal(0, Posted(shop.Customer, table, sale.VoucherNo));
             Assert.False(PurchaseVocMain_Service.IsThisPurchaseitemSold(PurchaseVocDetail_Service.GetaDataWithVocherNo(bill.VoucherNo).Single()));
         }
-    
+
         /// <summary>
         /// The sale return screen: the sale is taken by its number, each returned line is priced at
         /// the sale's rate brought to the item's unit and its discount percent, and the sale's bill
@@ -742,7 +742,7 @@ namespace DorreLix.Tests
         private decimal ClosingValue(DateTime date) =>
             BalanceSheet_ReportService.GetAllClosingStockLedgersValues((int)AcGroupforLedgerEnum_DefaultValues.StocK, date)
                 .Where(x => x.ID == shop.StockLedger.ID).Sum(x => x.Balance);
-    
+
         [Fact]
         public async System.Threading.Tasks.Task Configuration_SavedByTheSaleAndPurchaseSettingsScreens_IsReadBackWhenTheCompanyOpens()
         {

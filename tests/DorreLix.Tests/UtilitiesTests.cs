@@ -232,6 +232,7 @@ namespace DorreLix.Tests
                 Assert.Equal(0, Field<DataGridView>(form, "DtView_FilterData").RowCount);
             }
         }
+
         [Fact]
         public void CompanyUpdate_KeepsTheNewDetails_AndRefusesAnUnchangedRecord()
         {
