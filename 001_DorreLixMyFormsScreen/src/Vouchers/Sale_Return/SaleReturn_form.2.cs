@@ -101,7 +101,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return
                 TxtDiscountPercent.Text = dt.DiscountPercent.ToString();
                 TxtDiscountAmount.Text = dt.DiscountAmount.SetValue_WithDecimal_2();
                 TxtNetAmount.Text = dt.DebitNetAmount.SetValue_WithDecimal_2();
-                pictureBox1.Image = UI_UtilityMethods_Erp.GetImageForPictureBox(dt.Picture);
+                pictureBox1.Image = dt.Picture.GetImageForPictureBox();
                 // The watermark text and an empty narration are not copied, so the note box keeps
                 // showing its placeholder.
                 if (dt.Narration != NoteWatermark && dt.Narration.Length > 0)
@@ -357,7 +357,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return
                     DTViewSaleReturn.Rows[row].Cells[ClmDiscountAmount.Index].Value = data.DiscountAmount.SetValue_WithDecimal_2();
                     DTViewSaleReturn.Rows[row].Cells[ClmNetAmountReturn.Index].Value = data.NetAmount_Return.SetValue_WithDecimal_2();
                     DTViewSaleReturn.Rows[row].Cells[ClmMrp.Index].Value = data.MRPAmount.SetValue_WithDecimal_2();
-                    DTViewSaleReturn.Rows[row].Cells[ClmPicture.Index].Value = UI_UtilityMethods_Erp.GetImageForPictureBox(data.Picture);
+                    DTViewSaleReturn.Rows[row].Cells[ClmPicture.Index].Value = data.Picture.GetImageForPictureBox();
                     DTViewSaleReturn.Rows[row].Cells[ClmBatchNo.Index].Value = data.BatchNo;
                     DTViewSaleReturn.Rows[row].Cells[ClmSerial1.Index].Value = data.SerialNo1;
                     DTViewSaleReturn.Rows[row].Cells[ClmSerial2.Index].Value = data.SerialNo2;

@@ -475,7 +475,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return
                     DTViewList.Rows[index].Cells[ClmNetAmountReturn.Index].Value = data.DebitNetAmount.SetValue_WithDecimal_2();
                     DTViewList.Rows[index].Cells[ClmMrp.Index].Value = data.MRPAmount.SetValue_WithDecimal_2();
                     DTViewList.Rows[index].Cells[ClmNarration.Index].Value = data.Narration;
-                    DTViewList.Rows[index].Cells[ClmPicture.Index].Value = UI_UtilityMethods_Erp.GetImageForPictureBox(data.Picture);
+                    DTViewList.Rows[index].Cells[ClmPicture.Index].Value = data.Picture.GetImageForPictureBox();
                     DTViewList.Rows[index].Cells[ClmBatchNo.Index].Value = data.BatchNo;
                     DTViewList.Rows[index].Cells[ClmSerial1.Index].Value = data.SerialNo1;
                     DTViewList.Rows[index].Cells[ClmSerial2.Index].Value = data.SerialNo2;
