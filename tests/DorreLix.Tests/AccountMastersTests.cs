@@ -229,9 +229,10 @@ namespace DorreLix.Tests
         }
 
         /// <summary>
-        /// On the opening amounts list the user types the new amount in a ledger's row and clicks
-        /// that row's Update button, then answers Yes to the confirmation. A ledger the company
-        /// starts with takes the amount too, though its name stays fixed.
+        /// On the opening amounts list the user types the new amount into a ledger's Debit cell,
+        /// which the totals row follows, and clicks that row's Update button, then answers Yes to
+        /// the confirmation. A ledger the company starts with takes the amount too, though its
+        /// name stays fixed.
         /// </summary>
         [Fact]
         public void OpeningAmountsList_UpdateButtonSavesTheEditedRow()
@@ -246,7 +247,14 @@ namespace DorreLix.Tests
                 Application.DoEvents();
                 var grid = (DataGridView)typeof(LedgersOpeningAmountsUpdate_form).GetField("DTView_List", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(x => (string)x.Cells["ClmLedgerName"].Value == "Bank Ac");
-                row.Cells["ClmDebitAmount"].Value = "7500.00";
+                var totals = (DataGridView)typeof(LedgersOpeningAmountsUpdate_form).GetField("DtView_Total", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                decimal debitTotalBefore = decimal.Parse((string)totals.Rows[0].Cells[grid.Columns["ClmDebitAmount"].Index].Value);
+                grid.CurrentCell = row.Cells["ClmDebitAmount"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "7500";
+                grid.EndEdit();
+                Assert.Equal(7500, decimal.Parse((string)row.Cells["ClmDebitAmount"].Value));
+                Assert.Equal(debitTotalBefore - bank.DebitAmount + 7500, decimal.Parse((string)totals.Rows[0].Cells[grid.Columns["ClmDebitAmount"].Index].Value));
                 grid.CurrentCell = row.Cells["ClmBtnEdit"];
 
                 using (new DialogAnswerer())

@@ -955,7 +955,6 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
             ClmDebitAmount.MaxInputLength = 10;
             ClmDebitAmount.MinimumWidth = 8;
             ClmDebitAmount.Name = "ClmDebitAmount";
-            ClmDebitAmount.ReadOnly = true;
             ClmDebitAmount.Width = 150;
             // 
             // ClmCreditAmount
@@ -964,7 +963,6 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
             ClmCreditAmount.MaxInputLength = 10;
             ClmCreditAmount.MinimumWidth = 8;
             ClmCreditAmount.Name = "ClmCreditAmount";
-            ClmCreditAmount.ReadOnly = true;
             ClmCreditAmount.Width = 150;
             // 
             // ClmBtnEdit
