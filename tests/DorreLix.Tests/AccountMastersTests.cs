@@ -12,6 +12,7 @@ using BusinessLogic_Library.Utility;
 using BusinessLogic_Library.Utility.UI_Settings;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.City;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger;
+using DorreLix.MyFormsScreen.AddNew_ItemMaster.Narration_for_All;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.State;
 using DorreLix.MyFormsScreen.Basic_Foundation_Forms;
 using Xunit;
@@ -467,6 +468,45 @@ namespace DorreLix.Tests
             Assert.True(NarrationforAll_Service.IsDataOkforDelete(row));
             Assert.True(NarrationforAll_Service.Delete(row));
             Assert.DoesNotContain(NarrationforAll_Service.ReadData(), x => x.ID == saved.ID);
+        }
+
+        /// <summary>
+        /// On the narrations screen a narration saved for one voucher leaves the Voucher Name box
+        /// with nothing chosen, so a next narration typed without choosing a voucher is refused
+        /// with the screen's message and not stored.
+        /// </summary>
+        [Fact]
+        public void NarrationsScreen_AfterASaveTheNextNarrationNeedsItsVoucher()
+        {
+            using (var form = new NarrationforAllVouchers_form())
+            using (var answerer = new DialogAnswerer())
+            {
+                form.Show();
+                Application.DoEvents();
+                var voucher = (ComboBox)form.Controls.Find("CmbVoucher", true).Single();
+                var narration = (TextBox)form.Controls.Find("TxtNarration", true).Single();
+                var save = (Button)form.Controls.Find("BtnSave", true).Single();
+                MethodInfo saveClick = typeof(NarrationforAllVouchers_form).GetMethod("BtnSave_Click", BindingFlags.Instance | BindingFlags.NonPublic);
+                voucher.SelectedValue = (int)AllTablesNameEnum.PaymentVoucherMain;
+                narration.Text = "CHEQUE ISSUED TO SUPPLIER";
+                saveClick.Invoke(form, new object[] { save, EventArgs.Empty });
+                // The screen saves off its own thread and enables Save again once it is reset.
+                Stopwatch waited = Stopwatch.StartNew();
+                while (!save.Enabled && waited.ElapsedMilliseconds < 5000)
+                {
+                    Application.DoEvents();
+                }
+                Assert.Equal((int)AllTablesNameEnum.PaymentVoucherMain, NarrationforAll_Service.ReadData().Single(x => x.Narration == "CHEQUE ISSUED TO SUPPLIER").VoucherID);
+                Assert.Equal(-1, voucher.SelectedIndex);
+
+                int shown = answerer.Messages.Count;
+                narration.Text = "CASH DEPOSITED IN BANK";
+                saveClick.Invoke(form, new object[] { save, EventArgs.Empty });
+                Application.DoEvents();
+                Assert.Equal("Please Select the Voucher Name !", ((ErrorProvider)typeof(NarrationforAllVouchers_form).GetField("errorProvider", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).GetError(voucher));
+                Assert.Equal(shown, answerer.Messages.Count);
+                Assert.DoesNotContain(NarrationforAll_Service.ReadData(), x => x.Narration == "CASH DEPOSITED IN BANK");
+            }
         }
 
         /// <summary>

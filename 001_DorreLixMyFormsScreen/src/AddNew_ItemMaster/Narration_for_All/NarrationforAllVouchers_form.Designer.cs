@@ -824,6 +824,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Narration_for_All
                 }
                 Cursor.Current = Cursors.Default;
                 errorProvider.Clear();
+                // Set twice: on a bound list that has a choice, -1 set once falls back to the first
+                // voucher, which would then be saved for the next narration unnoticed.
+                CmbVoucher.SelectedIndex = -1;
                 CmbVoucher.SelectedIndex = -1;
                 BtnClear.Enabled = true;
                 BtnSave.Enabled = true;
