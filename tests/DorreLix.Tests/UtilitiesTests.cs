@@ -15,6 +15,8 @@ using BusinessLogic_Library.Utility;
 using BusinessLogic_Library.Utility.BackupandRestore;
 using BusinessLogic_Library.Utility.UI_Settings;
 using ClosedXML.Excel;
+using DorreLix.BasicUtility;
+using DorreLix.MyFormsScreen.Dashbord;
 using DorreLix.MyFormsScreen.Security;
 using Xunit;
 
@@ -62,7 +64,8 @@ namespace DorreLix.Tests
     /// <summary>
     /// Answers the modal windows a screen opens while a test drives it (under Mono they are forms
     /// of the same message loop): a file dialog gets FilePath and its Open or Save button, a
-    /// message box the button named Answer (else OK). The message texts are kept in Messages.
+    /// colour dialog Color and its OK, a message box the button named Answer (else OK). The
+    /// message texts are kept in Messages.
     /// </summary>
     internal sealed class DialogAnswerer : IDisposable
     {
@@ -71,6 +74,7 @@ namespace DorreLix.Tests
 
         public string FilePath { get; set; }
         public string Answer { get; set; } = "Yes";
+        public System.Drawing.Color Color { get; set; }
         public List<string> Messages { get; } = new List<string>();
 
         public DialogAnswerer()
@@ -100,7 +104,12 @@ namespace DorreLix.Tests
                     continue;
                 }
                 Button button = null;
-                if (form.GetType().Name == "DialogForm" && FilePath != null)
+                if (form.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form) is ColorDialog colorDialog)
+                {
+                    colorDialog.Color = Color;
+                    button = AllControls(form).OfType<Button>().FirstOrDefault(b => b.Text == "OK");
+                }
+                else if (form.GetType().Name == "DialogForm" && FilePath != null)
                 {
                     // The file name box is the last plain combo box of Mono's file dialog.
                     AllControls(form).Where(c => c.GetType() == typeof(ComboBox)).Last().Text = FilePath;
@@ -295,6 +304,145 @@ namespace DorreLix.Tests
             settings["ThemeIndex"] = 0;
             settings["ThemeColorIndex"] = 0;
             settings.Save();
+        }
+
+        /// <summary>
+        /// While it lives, sends the continuations of a screen's awaits to the thread that shows
+        /// it, as the program's one UI thread gets them. (Mono's own context, which each new control
+        /// installs, sends them to the thread that first made one, which may be another test's.)
+        /// </summary>
+        private sealed class ScreenThreadContext : System.Threading.SynchronizationContext, IDisposable
+        {
+            private readonly Control screen;
+            private readonly System.Threading.SynchronizationContext previous = Current;
+
+            public ScreenThreadContext(Control screen)
+            {
+                this.screen = screen;
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                SetSynchronizationContext(this);
+            }
+
+            public override void Post(System.Threading.SendOrPostCallback d, object state)
+            {
+                if (screen.IsHandleCreated)
+                {
+                    screen.BeginInvoke(d, state);
+                }
+            }
+
+            public void Dispose()
+            {
+                SetSynchronizationContext(previous);
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+            }
+        }
+
+        /// <summary>
+        /// Shows the dashboard as the sign-in does and waits out its start-up loading (the first
+        /// tick of Timer3UserTab), which applies the dashboard settings.
+        /// </summary>
+        private static void OpenDashboard(DashbordMain_form dashboard)
+        {
+            dashboard.Show();
+            Timer startUp = Field<Timer>(dashboard, "Timer3UserTab");
+            Label loading = Field<Label>(dashboard, "LblWarningMessage_forWaitingData_initializing");
+            DateTime until = DateTime.Now.AddMinutes(1);
+            while ((startUp.Enabled || loading.Visible) && DateTime.Now < until)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>
+        /// Runs a step that opens the modal screen T and, once it is shown, does the user's part
+        /// on it.
+        /// </summary>
+        private static void OnScreen<T>(Action step, Action<T> userPart) where T : Form
+        {
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    T screen = Application.OpenForms.OfType<T>().FirstOrDefault();
+                    if (screen != null)
+                    {
+                        timer.Stop();
+                        userPart(screen);
+                    }
+                };
+                timer.Start();
+                step();
+            }
+        }
+
+        [Fact]
+        public void ThemesButton_ShowsWhileItsSettingIsOn_AndHidesWhenConfigurationTurnsItOff()
+        {
+            TabControl tabs = DashbordMain_form.MyDashbordTabControl;
+            UI_DashbordMainForm.Set_ShowCustomThemeButton(true);
+            try
+            {
+                using (var dashboard = new DashbordMain_form())
+                using (new ScreenThreadContext(dashboard))
+                {
+                    OpenDashboard(dashboard);
+                    Button themes = Field<Button>(dashboard, "BtnSetCustomThemeColor");
+                    Assert.True(themes.Visible);
+
+                    // Utility > Configuration (F12): "Show the Custom Theme Button" No, Save.
+                    OnScreen<DashbordConfigration_form>(() => dashboard.GetType().GetMethod("OpenConfigrationform", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dashboard, null), configuration =>
+                    {
+                        Field<ComboBox>(configuration, "CmbShowCustom_ThemeButton16").SelectedIndex = (int)YEsNoEnumValues.No;
+                        Field<Button>(configuration, "BtnSave").PerformClick();
+                    });
+                    Assert.False(UI_DashbordMainForm.IsShowCustomThemeButton());
+                    Assert.False(themes.Visible);
+                }
+            }
+            finally
+            {
+                UI_DashbordMainForm.Set_ShowCustomThemeButton(false);
+                DashbordMain_form.MyDashbordTabControl = tabs;
+            }
+        }
+
+        [Fact]
+        public void ThemesScreen_ColourChosenThere_RecoloursTheDashboard_AndTheFormsOpenedAfter()
+        {
+            TabControl tabs = DashbordMain_form.MyDashbordTabControl;
+            System.Drawing.Color backColor = OpenForms_inTabControl.BackColorSelection;
+            UI_DashbordMainForm.Set_ShowCustomThemeButton(true);
+            try
+            {
+                using (var answers = new DialogAnswerer { Color = System.Drawing.Color.Honeydew })
+                using (var dashboard = new DashbordMain_form())
+                using (new ScreenThreadContext(dashboard))
+                {
+                    OpenDashboard(dashboard);
+                    // The Themes button opens the theme screen: Back Color, a colour chosen, Save.
+                    System.Drawing.Color sample = default;
+                    OnScreen<DashbordThemeColorConfigration_form>(Field<Button>(dashboard, "BtnSetCustomThemeColor").PerformClick, themeScreen =>
+                    {
+                        Field<Button>(themeScreen, "BtnBackColor").PerformClick();
+                        sample = Field<Panel>(themeScreen, "SampleBackColorPanel").BackColor;
+                        Field<Button>(themeScreen, "BtnSave").PerformClick();
+                    });
+
+                    Assert.Equal(System.Drawing.Color.Honeydew, sample);
+                    Assert.Equal(System.Drawing.Color.Honeydew, dashboard.BackColor);
+                    Assert.Equal(System.Drawing.Color.Honeydew, Field<MenuStrip>(dashboard, "MenuStrip1_Dashbord").BackColor);
+                    // Kept for the rest of the run: the forms opened after it take the colour.
+                    Assert.Equal(System.Drawing.Color.Honeydew, OpenForms_inTabControl.BackColorSelection);
+                }
+            }
+            finally
+            {
+                UI_DashbordMainForm.Set_ShowCustomThemeButton(false);
+                DashbordMain_form.MyDashbordTabControl = tabs;
+                OpenForms_inTabControl.BackColorSelection = backColor;
+            }
         }
 
         [Fact]

@@ -541,7 +541,7 @@ namespace DorreLix.MyFormsScreen.Dashbord
         {
             if (BusinessLogic_Library.Utility.UI_Settings.UI_DashbordMainForm.IsShowCustomThemeButton())
             {
-                BtnSetCustomThemeColor.Visible = false;
+                BtnSetCustomThemeColor.Visible = true;
             }
             else
             {
