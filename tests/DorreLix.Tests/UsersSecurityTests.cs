@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -7,9 +8,12 @@ using BusinessLogic_Library.AllBasicsTablesData;
 using BusinessLogic_Library.TablesLogic;
 using BusinessLogic_Library.Utility;
 using DataAccess_Library.BacisTables;
+using DorreLix.BasicUtility;
+using DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPermissions;
 using DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost;
 using DorreLix.MyFormsScreen.Login;
 using DorreLix.MyFormsScreen.Security;
+using DorreLix.MyFormsScreen.UtilityForms;
 using Xunit;
 
 namespace DorreLix.Tests
@@ -464,6 +468,54 @@ namespace DorreLix.Tests
 
                 List<string> opened = AnswerDialogs(() => click.Invoke(list, new object[] { row, row.Cells["ClmBtnPermissions"] }));
                 Assert.Equal(new[] { "NewUserGivrPermissions_User" }, opened);
+                list.Hide();
+            }
+        }
+
+        /// <summary>
+        /// Updating a user's rights, on the rights screen the users list opens, shows the small
+        /// notice without blocking the program: while it is up the users list stays usable, and
+        /// it closes itself within a second or two even when the next confirmation box (the
+        /// dashboard's exit question) opens at once, which is then answered.
+        /// </summary>
+        [Fact]
+        public void UserRights_UpdateNoticeLeavesTheListUsable_AndClosesItselfUnderTheNextBox()
+        {
+            // A notice an earlier test left open on its own thread is not this one.
+            List<ShowNotification_form> earlier = Application.OpenForms.OfType<ShowNotification_form>().ToList();
+            using (var list = new DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UsersAllList_form())
+            {
+                list.Show();
+                using (new DialogAnswerer())
+                {
+                    var rights = new NewUserGivrPermissions_User(company.Kavita);
+                    rights.Shown += (s, e) => Field<Button>(rights, "BtnUpdate").PerformClick();
+                    OpenForms_inTabControl.ShowDialog_FullScreen(rights);
+                }
+                Stopwatch waited = Stopwatch.StartNew();
+                ShowNotification_form notice;
+                while ((notice = Application.OpenForms.OfType<ShowNotification_form>().Except(earlier).FirstOrDefault()) == null && waited.ElapsedMilliseconds < 1000)
+                {
+                    Application.DoEvents();
+                }
+                Assert.NotNull(notice);
+                Assert.True(list.Enabled);
+
+                // The box is answered Yes once the notice is gone, or No after two seconds.
+                var answer = new Timer { Interval = 100 };
+                answer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    bool noticeGone = notice.IsDisposed;
+                    if (box != null && (noticeGone || waited.ElapsedMilliseconds > 2000))
+                    {
+                        answer.Stop();
+                        box.Controls.OfType<Button>().First(b => b.Text == (noticeGone ? "Yes" : "No")).PerformClick();
+                    }
+                };
+                answer.Start();
+                Assert.Equal(DialogResult.Yes, MessageBox.Show("Do You Really Want To Exit The Application.", "Exit", MessageBoxButtons.YesNo, MessageBoxIcon.Question));
+                answer.Dispose();
                 list.Hide();
             }
         }

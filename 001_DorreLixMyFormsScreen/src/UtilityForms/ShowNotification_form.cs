@@ -37,7 +37,9 @@ namespace DorreLix.MyFormsScreen.UtilityForms
         private void CloseTimer_Tick(object sender, EventArgs e)
         {
             CloseTimer.Stop();
-            Close();
+            // Disposed rather than closed: Mono ignores Close on a form that a message box opened
+            // meanwhile has disabled, and the notice would then stay up.
+            Dispose();
         }
     }
 }

@@ -807,50 +807,46 @@ namespace DorreLix.BasicUtility
         }
         #endregion
         /// <summary>
-        /// Runs on a background task so the caller is not blocked while the notice is shown. The
-        /// dialog is modal only on that task's own thread. A value outside Save, Update and Delete
-        /// shows the text with an empty prefix.
+        /// Shows the notice modeless on the caller's thread, so the caller is not blocked and its
+        /// screens stay usable while the notice closes itself after its Miliseconds. A value
+        /// outside Save, Update and Delete shows the text with an empty prefix.
         /// </summary>
         public static void ShowNotification(NotifiValueEnum value)
         {
-            Task.Factory.StartNew(() =>
+            string msgshow = "";
+            switch (value)
             {
+                case NotifiValueEnum.Save:
+                    msgshow = NotifiValueEnum.Save.ToString();
+                    break;
+                case NotifiValueEnum.Update:
+                    msgshow = NotifiValueEnum.Update.ToString();
+                    break;
+                case NotifiValueEnum.Delete:
+                    msgshow = NotifiValueEnum.Delete.ToString();
+                    break;
 
-                string msgshow = "";
-                switch (value)
-                {
-                    case NotifiValueEnum.Save:
-                        msgshow = NotifiValueEnum.Save.ToString();
-                        break;
-                    case NotifiValueEnum.Update:
-                        msgshow = NotifiValueEnum.Update.ToString();
-                        break;
-                    case NotifiValueEnum.Delete:
-                        msgshow = NotifiValueEnum.Delete.ToString();
-                        break;
+                default:
+                    break;
+            }
+            // The system sound plays before the notice opens, and only when the dashboard
+            // setting turns it on.
+            if (UI_DashbordMainForm.IsSoundPlay_ON_Notification() == true)
+            {
+                System.Media.SystemSounds.Hand.Play();
 
-                    default:
-                        break;
-                }
-                // The system sound plays before the dialog opens, and only when the dashboard
-                // setting turns it on.
-                if (UI_DashbordMainForm.IsSoundPlay_ON_Notification() == true)
-                {
-                    System.Media.SystemSounds.Hand.Play();
-
-                }
+            }
 
 
-                ShowNotification_form frm = new ShowNotification_form()
-                {
-                    TitleText = UtilityMethods_BAL.Valnevex_CompanyName,
-                    MessageText = msgshow + "  Sucessfully",
-                    Miliseconds = 500,
-                };
-                frm.ShowDialog();
+            ShowNotification_form frm = new ShowNotification_form()
+            {
+                TitleText = UtilityMethods_BAL.Valnevex_CompanyName,
+                MessageText = msgshow + "  Sucessfully",
+                Miliseconds = 500,
+            };
+            frm.Show();
 
 
-            });
         }
         /// <summary>
         /// Printing depends on the Crystal Reports runtime. Its presence is judged by one fixed
