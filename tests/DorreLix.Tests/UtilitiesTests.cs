@@ -377,6 +377,10 @@ namespace DorreLix.Tests
             }
         }
 
+        /// <summary>
+        /// The dashboard's Themes button shows while "Show the Custom Theme Button" is on, and
+        /// Configuration turning the setting off hides it.
+        /// </summary>
         [Fact]
         public void ThemesButton_ShowsWhileItsSettingIsOn_AndHidesWhenConfigurationTurnsItOff()
         {
@@ -408,6 +412,10 @@ namespace DorreLix.Tests
             }
         }
 
+        /// <summary>
+        /// The Themes button opens the theme screen; a back colour chosen there and saved
+        /// recolours the dashboard and is the colour forms opened later in the run take.
+        /// </summary>
         [Fact]
         public void ThemesScreen_ColourChosenThere_RecoloursTheDashboard_AndTheFormsOpenedAfter()
         {
