@@ -502,20 +502,21 @@ namespace DorreLix.Tests
                 Assert.True(list.Enabled);
 
                 // The box is answered Yes once the notice is gone, or No after two seconds.
-                var answer = new Timer { Interval = 100 };
-                answer.Tick += (s, e) =>
+                using (var answer = new Timer { Interval = 100 })
                 {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                    bool noticeGone = notice.IsDisposed;
-                    if (box != null && (noticeGone || waited.ElapsedMilliseconds > 2000))
+                    answer.Tick += (s, e) =>
                     {
-                        answer.Stop();
-                        box.Controls.OfType<Button>().First(b => b.Text == (noticeGone ? "Yes" : "No")).PerformClick();
-                    }
-                };
-                answer.Start();
-                Assert.Equal(DialogResult.Yes, MessageBox.Show("Do You Really Want To Exit The Application.", "Exit", MessageBoxButtons.YesNo, MessageBoxIcon.Question));
-                answer.Dispose();
+                        Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                        bool noticeGone = notice.IsDisposed;
+                        if (box != null && (noticeGone || waited.ElapsedMilliseconds > 2000))
+                        {
+                            answer.Stop();
+                            box.Controls.OfType<Button>().First(b => b.Text == (noticeGone ? "Yes" : "No")).PerformClick();
+                        }
+                    };
+                    answer.Start();
+                    Assert.Equal(DialogResult.Yes, MessageBox.Show("Do You Really Want To Exit The Application.", "Exit", MessageBoxButtons.YesNo, MessageBoxIcon.Question));
+                }
                 list.Hide();
             }
         }

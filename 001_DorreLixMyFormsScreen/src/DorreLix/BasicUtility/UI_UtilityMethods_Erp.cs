@@ -29,7 +29,6 @@ using DorreLix.MyFormsScreen.Vouchers.Sale_Return;
 using DorreLix.MyFormsScreen.Reporting.ReportBasicClasses;
 using ExcelDataReader;
 using System.Data;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using BusinessLogic_Library.TablesLogic;
 using CrystalDecisions.CrystalReports.Engine;
@@ -845,8 +844,6 @@ namespace DorreLix.BasicUtility
                 Miliseconds = 500,
             };
             frm.Show();
-
-
         }
         /// <summary>
         /// Printing depends on the Crystal Reports runtime. Its presence is judged by one fixed
