@@ -521,6 +521,44 @@ namespace DorreLix.Tests
             }
         }
 
+        /// <summary>
+        /// Admin > Users > New: a user saved through the screen is stored and the screen is
+        /// cleared for the next one; once the save notice has closed itself, the keyboard is still
+        /// in User Name, so the next user is typed straight away.
+        /// </summary>
+        [Fact]
+        public void NewUser_SavedThroughTheScreen_NextOneTypedStraightAfterTheNotice()
+        {
+            List<ShowNotification_form> earlier = Application.OpenForms.OfType<ShowNotification_form>().ToList();
+            using (new DialogAnswerer())
+            using (var form = new DorreLix.MyFormsScreen.AddNew_ItemMaster.User.NewUserCreate_form { IsNewRecord = true })
+            using (new UtilitiesTests.ScreenThreadContext(form))
+            {
+                form.Show();
+                Field<TextBox>(form, "TxtName").Text = "naresh";
+                Field<TextBox>(form, "TxtPassword").Text = "naresh#4";
+                Field<ComboBox>(form, "CmbUserPost").SelectedValue = company.Accountant.ID;
+                foreach (string box in new[] { "TxtQ1", "TxtAns1", "TxtQ2", "TxtAns2", "TxtQ3", "TxtAns3", "TxtQ4", "TxtAns4" })
+                {
+                    Field<TextBox>(form, box).Text = box;
+                }
+                Field<Button>(form, "BtnSave").PerformClick();
+
+                Stopwatch waited = Stopwatch.StartNew();
+                ShowNotification_form notice = null;
+                while (notice?.IsDisposed != true && waited.ElapsedMilliseconds < 5000)
+                {
+                    notice = notice ?? Application.OpenForms.OfType<ShowNotification_form>().Except(earlier).FirstOrDefault();
+                    Application.DoEvents();
+                }
+                Assert.True(notice?.IsDisposed);
+                Assert.Contains(User_Service.ReadData(), x => string.Equals(x.UserName, "naresh", StringComparison.OrdinalIgnoreCase));
+                Assert.Equal("", Field<TextBox>(form, "TxtName").Text);
+                Assert.True(Field<TextBox>(form, "TxtName").Focused);
+                form.Hide();
+            }
+        }
+
         [Fact]
         public void NewUser_ClearLeavesNoPostChosen()
         {

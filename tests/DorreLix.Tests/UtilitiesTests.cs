@@ -311,7 +311,7 @@ namespace DorreLix.Tests
         /// it, as the program's one UI thread gets them. (Mono's own context, which each new control
         /// installs, sends them to the thread that first made one, which may be another test's.)
         /// </summary>
-        private sealed class ScreenThreadContext : System.Threading.SynchronizationContext, IDisposable
+        internal sealed class ScreenThreadContext : System.Threading.SynchronizationContext, IDisposable
         {
             private readonly Control screen;
             private readonly System.Threading.SynchronizationContext previous = Current;
@@ -450,6 +450,43 @@ namespace DorreLix.Tests
                 UI_DashbordMainForm.Set_ShowCustomThemeButton(false);
                 DashbordMain_form.MyDashbordTabControl = tabs;
                 OpenForms_inTabControl.BackColorSelection = backColor;
+            }
+        }
+
+        /// <summary>
+        /// Esc pressed in a screen open in a dashboard tab (Admin > Users > All Users, its list
+        /// focused) asks whether to close the tab, and Yes closes it; the dashboard stays.
+        /// </summary>
+        [Fact]
+        public void EscInATabsScreen_ClosesTheTabAfterItsQuestion()
+        {
+            TabControl tabs = DashbordMain_form.MyDashbordTabControl;
+            try
+            {
+                using (var answers = new DialogAnswerer())
+                using (var dashboard = new DashbordMain_form())
+                using (new ScreenThreadContext(dashboard))
+                {
+                    OpenDashboard(dashboard);
+                    TabControl tabControl = Field<TabControl>(dashboard, "TabControlMain");
+                    int fixedTabs = tabControl.TabCount;
+                    Field<ToolStripMenuItem>(dashboard, "Admin_AllUsersList").PerformClick();
+                    Assert.Equal(fixedTabs + 1, tabControl.TabCount);
+                    Form list = tabControl.SelectedTab.Controls.OfType<Form>().Single();
+                    Assert.True(Field<DataGridView>(list, "DTView_List").Focus());
+
+                    // The Esc key press (WM_KEYDOWN) as the message loop hands it to the screen.
+                    Message escape = Message.Create(list.Handle, 0x100, (IntPtr)Keys.Escape, IntPtr.Zero);
+                    Assert.True(list.PreProcessMessage(ref escape));
+
+                    Assert.Contains("Do you want to close this  'List of All Users'  Tab... ?", answers.Messages);
+                    Assert.Equal(fixedTabs, tabControl.TabCount);
+                    Assert.False(dashboard.IsDisposed);
+                }
+            }
+            finally
+            {
+                DashbordMain_form.MyDashbordTabControl = tabs;
             }
         }
 

@@ -385,7 +385,10 @@ namespace DorreLix.MyFormsScreen.Dashbord
             }
 
             // The page is removed before reselecting, so SelectTab_fromTheOpenTabs sees the new
-            // TabCount. That count decides whether the tracking state gets reset.
+            // TabCount. That count decides whether the tracking state gets reset. The focus leaves
+            // the page first: Mono, moving it out of a removed page itself, reads the old selected
+            // index and throws.
+            TabControlMain.Focus();
             TabControlMain.Controls.Remove(tab);
 
             SelectTab_fromTheOpenTabs();
@@ -397,6 +400,8 @@ namespace DorreLix.MyFormsScreen.Dashbord
             {
                 // The loop walks backwards because removing a page shifts the indexes of the pages
                 // after it. A forward loop would skip the page that moves into the freed slot.
+                // The focus leaves the pages first, as in CloseOpenTab.
+                TabControlMain.Focus();
                 for (int i = TabControlMain.TabPages.Count - 1; i >= 0; i--)
                 {
                     var tab = TabControlMain.TabPages[i];

@@ -843,7 +843,11 @@ namespace DorreLix.BasicUtility
                 MessageText = msgshow + "  Sucessfully",
                 Miliseconds = 500,
             };
+            // Mono gives the keyboard to every form it shows and not back when the notice goes,
+            // so the control that had it takes it again and typing goes on there, as under .NET.
+            Form focused = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.ContainsFocus);
             frm.Show();
+            focused?.ActiveControl?.Focus();
         }
         /// <summary>
         /// Printing depends on the Crystal Reports runtime. Its presence is judged by one fixed
