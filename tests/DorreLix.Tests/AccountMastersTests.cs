@@ -518,6 +518,33 @@ namespace DorreLix.Tests
         }
 
         /// <summary>
+        /// A Yes/No question left with Esc answers No, as .NET's box, which ignores Esc, leaves
+        /// nothing done (Mono's box closes on Esc with Cancel): the narrations screen's save
+        /// question left with Esc stores nothing.
+        /// </summary>
+        [Fact]
+        public void NarrationsScreen_SaveQuestionLeftWithEsc_StoresNothing()
+        {
+            using (var form = new NarrationforAllVouchers_form())
+            using (var answerer = new DialogAnswerer { Answer = "Esc" })
+            {
+                form.Show();
+                Application.DoEvents();
+                ((ComboBox)form.Controls.Find("CmbVoucher", true).Single()).SelectedValue = (int)AllTablesNameEnum.ReceiptVoucherMain;
+                ((TextBox)form.Controls.Find("TxtNarration", true).Single()).Text = "RENT RECEIVED IN CASH";
+                var save = (Button)form.Controls.Find("BtnSave", true).Single();
+                typeof(NarrationforAllVouchers_form).GetMethod("BtnSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { save, EventArgs.Empty });
+                Stopwatch waited = Stopwatch.StartNew();
+                while (!save.Enabled && waited.ElapsedMilliseconds < 5000)
+                {
+                    Application.DoEvents();
+                }
+                Assert.Contains("Do you want to save this record...", answerer.Messages);
+                Assert.DoesNotContain(NarrationforAll_Service.ReadData(), x => x.Narration == "RENT RECEIVED IN CASH");
+            }
+        }
+
+        /// <summary>
         /// The ledger screen's configuration (Caps Lock on the name, group reset, default group) is
         /// stored when the administrator keeps users' settings, and is read back at the next sign-in.
         /// </summary>

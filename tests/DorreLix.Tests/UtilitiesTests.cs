@@ -64,8 +64,8 @@ namespace DorreLix.Tests
     /// <summary>
     /// Answers the modal windows a screen opens while a test drives it (under Mono they are forms
     /// of the same message loop): a file dialog gets FilePath and its Open or Save button, a
-    /// colour dialog Color and its OK, a message box the button named Answer (else OK). The
-    /// message texts are kept in Messages.
+    /// colour dialog Color and its OK, a message box the button named Answer (else OK), or the
+    /// Esc key when Answer is "Esc". The message texts are kept in Messages.
     /// </summary>
     internal sealed class DialogAnswerer : IDisposable
     {
@@ -118,6 +118,14 @@ namespace DorreLix.Tests
                 else if (form.GetType().Name == "MessageBoxForm")
                 {
                     Messages.Add(Convert.ToString(form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form)));
+                    if (Answer == "Esc")
+                    {
+                        // The Esc key press (WM_KEYDOWN) as the message loop hands it to the box.
+                        answered.Add(form);
+                        Message escape = Message.Create(form.Handle, 0x100, (IntPtr)Keys.Escape, IntPtr.Zero);
+                        form.BeginInvoke((Action)(() => form.PreProcessMessage(ref escape)));
+                        continue;
+                    }
                     List<Button> buttons = AllControls(form).OfType<Button>().ToList();
                     button = buttons.FirstOrDefault(b => b.Text == Answer) ?? buttons.FirstOrDefault(b => b.Text == "OK");
                 }

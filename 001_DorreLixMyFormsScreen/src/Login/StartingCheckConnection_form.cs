@@ -72,7 +72,7 @@ namespace DorreLix.MyFormsScreen.Login
                 MessageBoxButtons.YesNo,
                 MessageBoxIcon.Warning);
 
-            if (result == DialogResult.No)
+            if (result != DialogResult.Yes)
             {
                 return false;
             }

@@ -660,6 +660,12 @@ namespace BusinessLogic_Library.Utility
 
 
         /// <summary>
+        /// The answer of a Yes/No box: Yes, or else No. .NET's Yes/No box ignores Esc; Mono's
+        /// closes on Esc with Cancel, which the callers, asking only whether it is No, took as Yes.
+        /// </summary>
+        private static DialogResult YesOrNo(DialogResult answer) => answer == DialogResult.Yes ? DialogResult.Yes : DialogResult.No;
+
+        /// <summary>
         /// The beep plays only when both the caller asks for sound and the dashboard
         /// notification-sound setting is on, and it plays before the box opens.
         /// </summary>
@@ -681,7 +687,7 @@ namespace BusinessLogic_Library.Utility
                     message = "Do you Want to See this Records Detail...";
                     message = UtilityMethods_BAL.PropercaseFirstWord(message);
                 }
-                return MessageBox.Show(message, "View" + " " + Confirmation, MessageBoxButtons.YesNo, icon, button);
+                return YesOrNo(MessageBox.Show(message, "View" + " " + Confirmation, MessageBoxButtons.YesNo, icon, button));
             }
             catch (Exception) { throw; }
         }
@@ -704,7 +710,7 @@ namespace BusinessLogic_Library.Utility
                     message = "Do you Want to Create this Record as it Same New Record...";
                     message = UtilityMethods_BAL.PropercaseFirstWord(message);
                 }
-                return MessageBox.Show(message, "Duplicate Record Create Confirmation...        ❓", MessageBoxButtons.YesNo, icon, button);
+                return YesOrNo(MessageBox.Show(message, "Duplicate Record Create Confirmation...        ❓", MessageBoxButtons.YesNo, icon, button));
             }
             catch (Exception) { throw; }
         }
@@ -728,7 +734,7 @@ namespace BusinessLogic_Library.Utility
                     message = "Do you Want to Edit this Record...";
                     message = UtilityMethods_BAL.PropercaseFirstWord(message);
                 }
-                return MessageBox.Show(message, "Edit Confirmation...        ❓", MessageBoxButtons.YesNo, icon, button);
+                return YesOrNo(MessageBox.Show(message, "Edit Confirmation...        ❓", MessageBoxButtons.YesNo, icon, button));
             }
             catch (Exception) { throw; }
         }
@@ -751,7 +757,7 @@ namespace BusinessLogic_Library.Utility
                     message = "Do you Want to Clear this Record...";
                     message = UtilityMethods_BAL.PropercaseFirstWord(message);
                 }
-                return MessageBox.Show(message, "Clear Confirmation...        ❓", MessageBoxButtons.YesNo, icon, button);
+                return YesOrNo(MessageBox.Show(message, "Clear Confirmation...        ❓", MessageBoxButtons.YesNo, icon, button));
             }
             catch (Exception) { throw; }
         }
@@ -774,7 +780,7 @@ namespace BusinessLogic_Library.Utility
                     message = "Do you Want to Save this Record...";
                     message = UtilityMethods_BAL.PropercaseFirstWord(message);
                 }
-                return MessageBox.Show(message, "Save Confirmation...        ❓", MessageBoxButtons.YesNo, icon, button);
+                return YesOrNo(MessageBox.Show(message, "Save Confirmation...        ❓", MessageBoxButtons.YesNo, icon, button));
             }
             catch (Exception) { throw; }
         }
@@ -797,7 +803,7 @@ namespace BusinessLogic_Library.Utility
                     message = "Do you Want to Update this Record...";
                     message = UtilityMethods_BAL.PropercaseFirstWord(message);
                 }
-                return MessageBox.Show(message, "Update Confirmation...        ❓", MessageBoxButtons.YesNo, icon, button);
+                return YesOrNo(MessageBox.Show(message, "Update Confirmation...        ❓", MessageBoxButtons.YesNo, icon, button));
             }
             catch (Exception) { throw; }
         }
@@ -825,7 +831,7 @@ namespace BusinessLogic_Library.Utility
                     message = "Do you Want to Delete this Record...";
                     message = UtilityMethods_BAL.PropercaseFirstWord(message);
                 }
-                return MessageBox.Show(message, "Delete Confirmation...        ❓", MessageBoxButtons.YesNo, icon, button);
+                return YesOrNo(MessageBox.Show(message, "Delete Confirmation...        ❓", MessageBoxButtons.YesNo, icon, button));
             }
             catch (Exception) { throw; }
         }
@@ -848,7 +854,7 @@ namespace BusinessLogic_Library.Utility
                     message = "Do you Want to Print this Record...";
                     message = UtilityMethods_BAL.PropercaseFirstWord(message);
                 }
-                return MessageBox.Show(message, "Print Confirmation...        ❓", MessageBoxButtons.YesNo, icon, button);
+                return YesOrNo(MessageBox.Show(message, "Print Confirmation...        ❓", MessageBoxButtons.YesNo, icon, button));
             }
             catch (Exception) { throw; }
         }
@@ -876,7 +882,7 @@ namespace BusinessLogic_Library.Utility
                     message = "Do you Want to Close this Window...";
                     message = UtilityMethods_BAL.PropercaseFirstWord(message);
                 }
-                return MessageBox.Show(message, "Close Confirmation...        ❓", MessageBoxButtons.YesNo, icon, button);
+                return YesOrNo(MessageBox.Show(message, "Close Confirmation...        ❓", MessageBoxButtons.YesNo, icon, button));
             }
             catch (Exception) { throw; }
         }
@@ -907,7 +913,7 @@ namespace BusinessLogic_Library.Utility
                 {
                     titaleMessage = Confirmation;
                 }
-                return MessageBox.Show(displayMessage, titaleMessage, MessageBoxButtons.YesNo, icon, defaultButton);
+                return YesOrNo(MessageBox.Show(displayMessage, titaleMessage, MessageBoxButtons.YesNo, icon, defaultButton));
             }
             catch (Exception) { throw; }
         }

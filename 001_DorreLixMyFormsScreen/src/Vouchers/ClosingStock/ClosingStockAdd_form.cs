@@ -535,7 +535,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.ClosingStock
                 }
                 // Choosing No restores the fields from the stored ledger so the edited values are
                 // discarded.
-                if (MessageBox.Show(messagebox_body, "Confirmation...  !", MessageBoxButtons.YesNo, msgicon, msgbutton) == DialogResult.No)
+                if (MessageBox.Show(messagebox_body, "Confirmation...  !", MessageBoxButtons.YesNo, msgicon, msgbutton) != DialogResult.Yes)
                 {
                     Default_OpeningValues();
                     return;
@@ -1001,7 +1001,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.ClosingStock
                 }
 
                 // No is the default button here so a stray Enter does not delete the row.
-                if (MessageBox.Show("Do you Want to Delete this Closing Stock Value.\nDate is :  " + data.VoucherDate.ToString(BusinessLogic_Library.Utility.UsersUISettings_BAL.DateTimeformat_Short) + "  and the Amount is :  " + BusinessLogic_Library.Utility.UtilityMethods_BAL.SetValue_WithDecimal_2(amount_), "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                if (MessageBox.Show("Do you Want to Delete this Closing Stock Value.\nDate is :  " + data.VoucherDate.ToString(BusinessLogic_Library.Utility.UsersUISettings_BAL.DateTimeformat_Short) + "  and the Amount is :  " + BusinessLogic_Library.Utility.UtilityMethods_BAL.SetValue_WithDecimal_2(amount_), "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
                 {
                     // A cancelled delete still resets the form, which also clears any edit that
                     // was in progress.
@@ -1216,7 +1216,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.ClosingStock
 
                 // Double-click and Enter/Space ask before loading a row for editing, whereas the
                 // Edit button loads it directly.
-                if (MessageBox.Show("Do you Want to Edit this Record...", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.No)
+                if (MessageBox.Show("Do you Want to Edit this Record...", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) != DialogResult.Yes)
                 {
                     return;
                 }

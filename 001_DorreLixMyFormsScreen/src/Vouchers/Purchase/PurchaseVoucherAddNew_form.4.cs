@@ -316,7 +316,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                                                    MessageBoxButtons.YesNo,
                                                    MessageBoxIcon.Exclamation,
                                                    MessageBoxDefaultButton.Button2);
-                    if (result == DialogResult.No)
+                    if (result != DialogResult.Yes)
                     {
                         TxtBarcode.Select();
                         TxtBarcode.Focus();
@@ -353,7 +353,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                                                     MessageBoxButtons.YesNo,
                                                     MessageBoxIcon.Exclamation,
                                                     MessageBoxDefaultButton.Button2);
-                    if (result == DialogResult.No)
+                    if (result != DialogResult.Yes)
                     {
                         MfgdateTimePicker1.Select();
                         MfgdateTimePicker1.Focus();
@@ -367,7 +367,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                                                     MessageBoxButtons.YesNo,
                                                     MessageBoxIcon.Exclamation,
                                                     MessageBoxDefaultButton.Button2);
-                    if (result == DialogResult.No)
+                    if (result != DialogResult.Yes)
                     {
                         ExpdateTimePicker2.Select();
                         ExpdateTimePicker2.Focus();
@@ -397,7 +397,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
 
                 if (itemSaleAmount < itemnetamount)
                 {
-                    if (MessageBox.Show("Do you Want to Continue... ?\nYour Sale Amount (" + itemSaleAmount.ToString() + ") is Less then from your Item Purchase Amount  (" + itemnetamount.ToString() + ").   Purchase Rate is : " + TxtPurchaseRate.Text.Trim(), "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                    if (MessageBox.Show("Do you Want to Continue... ?\nYour Sale Amount (" + itemSaleAmount.ToString() + ") is Less then from your Item Purchase Amount  (" + itemnetamount.ToString() + ").   Purchase Rate is : " + TxtPurchaseRate.Text.Trim(), "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
                     {
                         TxtSaleRate.Select();
                         TxtSaleRate.Focus();
@@ -421,7 +421,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                     }
                     if (mrpvalue < itemnetamount)
                     {
-                        if (MessageBox.Show("Do you Want to Continue... ?\nYour MRP (" + mrpvalue.ToString() + ") is Less then from your Item Purchase Amount  (" + itemnetamount.ToString() + ")", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                        if (MessageBox.Show("Do you Want to Continue... ?\nYour MRP (" + mrpvalue.ToString() + ") is Less then from your Item Purchase Amount  (" + itemnetamount.ToString() + ")", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
                         {
                             TxtMRP.Select();
                             TxtMRP.Focus();

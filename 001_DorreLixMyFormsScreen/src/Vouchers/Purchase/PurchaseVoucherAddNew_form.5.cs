@@ -826,7 +826,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                         + " is Greater then your Entered Voucher Date "
                         + DateFromEnter.Date.ToString(UsersUISettings_BAL.DateTimeformat_Short)
                         + " it is not Possible in Real time."
-                        + "" + "", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                        + "" + "", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
                 {
                     DtpicVoucherDate.Select();
                     DtpicVoucherDate.Focus();

@@ -100,7 +100,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
             // Confirmation is asked only when the grid holds item lines. No is the default button,
             // so pressing Enter keeps the data. An empty grid resets without asking.
             if (DTView_List.RowCount > 0 && MessageBox.Show("Do you Want to Reset all the Values...",
-                "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
                 return;
             ResetForm();
         }

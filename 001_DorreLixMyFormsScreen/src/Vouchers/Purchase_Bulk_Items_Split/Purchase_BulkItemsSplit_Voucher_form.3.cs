@@ -383,7 +383,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
             this.errorProvider.Clear();
             // Only hand-typed barcodes shorter than the maximum length get this warning, and the
             // user may still go on. No is the default button, so pressing Enter declines.
-            if (this.IsBarcode_UserCreated && barcodenumber.ToString().Length < BarcodeService.UserBarcode_DigitsLength_Maximum && MessageBox.Show("Do you Want to Continue... ?\nPlease Give Barcode at least 13 Digit Numbers (it will interrupt you in the future)", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.No)
+            if (this.IsBarcode_UserCreated && barcodenumber.ToString().Length < BarcodeService.UserBarcode_DigitsLength_Maximum && MessageBox.Show("Do you Want to Continue... ?\nPlease Give Barcode at least 13 Digit Numbers (it will interrupt you in the future)", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
             {
                 this.TxtBarcode.Select();
                 this.TxtBarcode.Focus();
@@ -406,14 +406,14 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
                     this.errorProvider.SetError((Control)this.LblExpDatelinkLabel, "Expiry Date is Less Then from Mfg. Date !");
                     return false;
                 }
-                if (date > DateTime.Today && MessageBox.Show("Do you Want to Continue... ?\nMfg. Date (" + date.ToShortDateString() + ") is Greater Then from the Current Date. (" + DateTime.Today.ToShortDateString() + ") it is not Possible in Real time.", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                if (date > DateTime.Today && MessageBox.Show("Do you Want to Continue... ?\nMfg. Date (" + date.ToShortDateString() + ") is Greater Then from the Current Date. (" + DateTime.Today.ToShortDateString() + ") it is not Possible in Real time.", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
                 {
                     this.MfgdateTimePicker1.Select();
                     this.MfgdateTimePicker1.Focus();
                     this.errorProvider.SetError((Control)this.LblMfgDatelinkLabel, "Mfg. Date is Greater Then from Current Date !");
                     return false;
                 }
-                if (dateTime < DateTime.Today && MessageBox.Show("Do you Want to Continue... ?\nExp. Date (" + dateTime.ToShortDateString() + ") is Less Then from the Current Date. (" + DateTime.Today.ToShortDateString() + ") it Seen this Product is Expired.", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                if (dateTime < DateTime.Today && MessageBox.Show("Do you Want to Continue... ?\nExp. Date (" + dateTime.ToShortDateString() + ") is Less Then from the Current Date. (" + DateTime.Today.ToShortDateString() + ") it Seen this Product is Expired.", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
                 {
                     this.ExpdateTimePicker2.Select();
                     this.ExpdateTimePicker2.Focus();
@@ -431,7 +431,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
                 // Sale amount is quantity times sale rate. Example: 4 × 12.50 = 50.00. If the net
                 // purchase amount is 55.00, the user is asked to confirm the loss.
                 Decimal num5 = Math.Round(num1 * saleRate, 2);
-                if (num5 < d1 && MessageBox.Show("Do you Want to Continue... ?\nYour Sale Amount (" + num5.ToString() + ") is Less then from your Item Purchase Amount  (" + (object)d1 + ").   Purchase Rate is : " + this.TxtRate.Text.Trim(), "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                if (num5 < d1 && MessageBox.Show("Do you Want to Continue... ?\nYour Sale Amount (" + num5.ToString() + ") is Less then from your Item Purchase Amount  (" + (object)d1 + ").   Purchase Rate is : " + this.TxtRate.Text.Trim(), "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
                 {
                     this.TxtSaleRate.Select();
                     this.TxtSaleRate.Focus();
@@ -449,7 +449,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
                         this.errorProvider.SetError((Control)this.LblTxtMRP, "Your MRP (" + num6.ToString() + ") is Less then from your (Sale Amount) Quantity * Sale Rate (" + (object)num5 + ")");
                         return false;
                         }
-                    if (num6 < d1 && MessageBox.Show("Do you Want to Continue... ?\nYour MRP (" + (object)num6 + ") is Less then from your Item Purchase Amount  (" + (object)d1 + ")", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                    if (num6 < d1 && MessageBox.Show("Do you Want to Continue... ?\nYour MRP (" + (object)num6 + ") is Less then from your Item Purchase Amount  (" + (object)d1 + ")", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
                     {
                         this.TxtMRP.Select();
                         this.TxtMRP.Focus();

@@ -814,7 +814,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
             // Asks before clearing only when the grid has rows; No is the default button, and an
             // empty grid is reset without asking.
             if (DTView_List.RowCount > 0 && MessageBox.Show("Do you Want to Clear all the Items in the List...", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2)
-                == DialogResult.No)
+                != DialogResult.Yes)
             { return; }
             ResetForm();
         }

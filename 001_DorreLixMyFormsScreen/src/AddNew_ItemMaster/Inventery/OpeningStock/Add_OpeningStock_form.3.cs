@@ -181,7 +181,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
                 if (dtBarcode.ToString().Length < BarcodeService.UserBarcode_DigitsLength_Maximum)
                 {
                     if (MessageBox.Show("Do you Want to Continue... ?" + "\n" + "Please Give Barcode at least 13 Digit Numbers (it will interrupt you in the future)", "Confirmation",
-                       MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                       MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
                     {
                         if (TxtBarcode.Visible == false)
                         {
@@ -234,7 +234,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
                 if (dtMfg_Date > DateTime.Today)
                 {
                     if (MessageBox.Show("Do you Want to Continue... ?" + "\n" + "Mfg. Date (" + dtMfg_Date.ToShortDateString() + ") is Greater Then from the Current Date. (" + DateTime.Today.ToShortDateString() + ") it is not Possible in Real time.", "Confirmation",
-                      MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                      MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
                     {
                         if (LblMfgDate.Visible == false)
                         {
@@ -256,7 +256,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
                 if (dtExp_Date < DateTime.Today)
                 {
                     if (MessageBox.Show("Do you Want to Continue... ?" + "\n" + "Exp. Date (" + dtExp_Date.ToShortDateString() + ") is Less Then from the Current Date. (" + DateTime.Today.ToShortDateString() + ") it Seen this Product is Expired.", "Confirmation",
-                       MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                       MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
                     {
                         if (LblMfgDate.Visible == false)
                         {
@@ -294,7 +294,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
                 if (dtSales_Amount < dtAmount)
                 {
                     if (MessageBox.Show("Do you Want to Continue... ?" + "\n" + "Your Sale Amount (" + dtSales_Amount + ") is Less then from your Item Opening Amount  (" + dtAmount + ")", "Confirmation",
-                       MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                       MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
                     {
                         if (TxtSaleRate.Visible == false)
                         {
@@ -341,7 +341,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
                     if (dtMrp < dtAmount)
                     {
                         if (MessageBox.Show("Do you Want to Continue... ?" + "\n" + "Your MRP (" + dtMrp + ") is Less then from your Item Opening Amount  (" + dtAmount + ")", "Confirmation",
-                         MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                         MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
                         {
                             if (TxtSaleRate.Visible == false)
                             {
