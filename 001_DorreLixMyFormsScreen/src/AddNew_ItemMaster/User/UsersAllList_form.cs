@@ -139,7 +139,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User
             if (User_Service.IsUserNameisChange_AdminDuplicate() == false)
             {
                 System.Media.SystemSounds.Hand.Play();
-                if (MessageBox.Show("Your second Dashboard user name is not changed, first change that one. Do you want to continue", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.No)
+                if (MessageBox.Show("Your second Dashboard user name is not changed, first change that one. Do you want to continue", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != System.Windows.Forms.DialogResult.Yes)
                 {
                     CanAdminDuplicateREcordChange = false;
                 }
@@ -158,7 +158,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User
                     else
                     {
                         System.Media.SystemSounds.Hand.Play();
-                        if (MessageBox.Show("Congratulation...  You have successfully changed your second Dashboard user name. Do you want to change your Admin User Name Now... ", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.No)
+                        if (MessageBox.Show("Congratulation...  You have successfully changed your second Dashboard user name. Do you want to change your Admin User Name Now... ", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != System.Windows.Forms.DialogResult.Yes)
                         {
                             CanAdminDuplicateREcordChange = false;
                         }
@@ -258,7 +258,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User
                             return;
                         }
                         if (MessageBox.Show("Do You Want To Change this..  (" + data.UserPrintName + ")  Software Using Permissions", "Confirmation"
-                            , MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No)
+                            , MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != System.Windows.Forms.DialogResult.Yes)
                         {
                             return;
                         }

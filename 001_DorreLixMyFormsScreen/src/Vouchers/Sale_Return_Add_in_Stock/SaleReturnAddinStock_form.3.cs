@@ -252,7 +252,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
 
             if ((IsBarcode_UserCreated) && barcodenumber.ToString().Length < BarcodeService.UserBarcode_DigitsLength_Maximum)
             {
-                if (MessageBox.Show("Do you Want to Continue... ?\nPlease Give Barcode at least 13 Digit Numbers (it will interrupt you in the future)", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No)
+                if (MessageBox.Show("Do you Want to Continue... ?\nPlease Give Barcode at least 13 Digit Numbers (it will interrupt you in the future)", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) != System.Windows.Forms.DialogResult.Yes)
                 {
                     TxtBarcode.ReadOnly = false;
                     TxtBarcode.Enabled = true;
@@ -305,7 +305,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
                     // when the date condition holds. The expiry prompt is reached only when the
                     // manufacturing check passes or the user confirms it.
                     if (mfgdate > System.DateTime.Today &&
-                           MessageBox.Show("Do you Want to Continue... ?\nMfg. Date (" + mfgdate.ToShortDateString() + ") is Greater Then from the Current Date. (" + System.DateTime.Today.ToShortDateString() + ") it is not Possible in Real time.", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No)
+                           MessageBox.Show("Do you Want to Continue... ?\nMfg. Date (" + mfgdate.ToShortDateString() + ") is Greater Then from the Current Date. (" + System.DateTime.Today.ToShortDateString() + ") it is not Possible in Real time.", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) != System.Windows.Forms.DialogResult.Yes)
                     {
                         LblMfgDatelinkLabel.Enabled = true;
                         MfgdateTimePicker1.Enabled = true;
@@ -324,7 +324,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
                         return false;
                     }
                     else if (expdate < System.DateTime.Today &&
-                        MessageBox.Show("Do you Want to Continue... ?\nExp. Date (" + expdate.ToShortDateString() + ") is Less Then from the Current Date. (" + System.DateTime.Today.ToShortDateString() + ") it Seen this Product is Expired.", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No)
+                        MessageBox.Show("Do you Want to Continue... ?\nExp. Date (" + expdate.ToShortDateString() + ") is Less Then from the Current Date. (" + System.DateTime.Today.ToShortDateString() + ") it Seen this Product is Expired.", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) != System.Windows.Forms.DialogResult.Yes)
                     {
                         LblMfgDatelinkLabel.Enabled = true;
                         MfgdateTimePicker1.Enabled = true;
@@ -354,7 +354,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
                 decimal saleAmount = Math.Round((quantity * saleRate), 2);
                 // A sale amount below the item amount is allowed after the user confirms it.
                 if (saleAmount < itmamount &&
-                    MessageBox.Show("Do you Want to Continue... ?\nYour Sale Amount (" + saleAmount + ") is Less then from your Item Amount  (" + itmamount + ").   Rate is : " + TxtRate.Text.Trim(), "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No)
+                    MessageBox.Show("Do you Want to Continue... ?\nYour Sale Amount (" + saleAmount + ") is Less then from your Item Amount  (" + itmamount + ").   Rate is : " + TxtRate.Text.Trim(), "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) != System.Windows.Forms.DialogResult.Yes)
                 {
                     TxtSaleRate.Select();
                     TxtSaleRate.Focus();
@@ -377,7 +377,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
                     }
                     else
                     if (mrp < itmamount &&
-                        MessageBox.Show("Do you Want to Continue... ?\nYour MRP (" + mrp + ") is Less then from your Item Amount  (" + itmamount + ")", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No)
+                        MessageBox.Show("Do you Want to Continue... ?\nYour MRP (" + mrp + ") is Less then from your Item Amount  (" + itmamount + ")", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) != System.Windows.Forms.DialogResult.Yes)
                     {
                         TxtMRP.Select();
                         TxtMRP.Focus();
