@@ -559,6 +559,42 @@ namespace DorreLix.Tests
             }
         }
 
+        /// <summary>
+        /// Admin > Users > All Users, Edit: the user updated in the dialog is stored, and when the
+        /// dialog has closed (its save notice closing after it) the keyboard is back in the list's
+        /// search box, where it was.
+        /// </summary>
+        [Fact]
+        public void UpdateUser_OpenedFromTheList_KeyboardBackInTheListAfterTheDialog()
+        {
+            User_D user = AddUser("ramesh", "ramesh#1", company.Accountant);
+            using (var list = new DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UsersAllList_form())
+            {
+                list.Show();
+                TextBox search = Field<TextBox>(list, "TxtSearch");
+                Assert.True(search.Focus());
+                var update = new DorreLix.MyFormsScreen.AddNew_ItemMaster.User.NewUserCreate_form { IsUpdateRecord = true, UpdateMainRecord = user };
+                using (new DialogAnswerer())
+                using (new UtilitiesTests.ScreenThreadContext(update))
+                {
+                    update.Shown += (s, e) =>
+                    {
+                        Field<TextBox>(update, "TxtNarration").Text = "Counter 3";
+                        Field<Button>(update, "BtnUpdate").PerformClick();
+                    };
+                    OpenForms_inTabControl.ShowDialog_WithChanges(update);
+                }
+                Stopwatch waited = Stopwatch.StartNew();
+                while (Application.OpenForms.OfType<ShowNotification_form>().Any() && waited.ElapsedMilliseconds < 5000)
+                {
+                    Application.DoEvents();
+                }
+                Assert.Equal("Counter 3", User_Service.GetUserFullDetaByID(user.ID).Narration);
+                Assert.True(search.Focused);
+                list.Hide();
+            }
+        }
+
         [Fact]
         public void NewUser_ClearLeavesNoPostChosen()
         {

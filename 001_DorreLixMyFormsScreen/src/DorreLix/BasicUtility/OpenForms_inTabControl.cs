@@ -127,6 +127,19 @@ namespace DorreLix.BasicUtility
         }
 
         /// <summary>
+        /// Shows frm modally; then the active form (or, with no window manager to say which, the
+        /// one holding the keyboard) gives the keyboard back to its active control, where .NET
+        /// leaves it when a dialog closes. Mono leaves it nowhere without a window manager, or in a
+        /// save notice that is still up when the dialog closes.
+        /// </summary>
+        private static void ShowDialogKeepingFocus(Form frm)
+        {
+            Form behind = Form.ActiveForm ?? Application.OpenForms.Cast<Form>().LastOrDefault(f => f.ContainsFocus);
+            frm.ShowDialog();
+            behind?.ActiveControl?.Focus();
+        }
+
+        /// <summary>
         /// Opens a form, adding it to a tab control along with a new tab page, or switches to the existing tab if the form is already open.
         /// </summary>
         /// <param name="frm">The form to open in a new tab or switch to if already open.</param>
@@ -386,7 +399,7 @@ namespace DorreLix.BasicUtility
                 frm.ForeColor = ForeColorSelection;
                 frm.TopLevel = true;
                 frm.TopMost = false;
-                frm.ShowDialog();
+                ShowDialogKeepingFocus(frm);
             }
             catch (Exception ex)
             {
@@ -426,7 +439,7 @@ namespace DorreLix.BasicUtility
                 frm.Width = screenWidth - 400;
                 frm.Height = screenHeight -200;
                 frm.StartPosition = FormStartPosition.CenterScreen;
-                frm.ShowDialog();
+                ShowDialogKeepingFocus(frm);
 
             }
             catch (Exception ex)
@@ -465,7 +478,7 @@ namespace DorreLix.BasicUtility
                 frm.Width = screenWidth - 200;
                 frm.Height = screenHeight - 20;
                 frm.StartPosition = FormStartPosition.CenterScreen;
-                frm.ShowDialog();
+                ShowDialogKeepingFocus(frm);
 
             }
             catch (Exception ex)
@@ -503,7 +516,7 @@ namespace DorreLix.BasicUtility
                 frm.TopMost = false;
                 frm.Width = screenWidth;
                 frm.Height = screenHeight;
-                frm.ShowDialog();
+                ShowDialogKeepingFocus(frm);
 
 
             }
@@ -530,7 +543,7 @@ namespace DorreLix.BasicUtility
                 frm.BackColor = BackColour;
                 frm.ForeColor = ForeColour;
                 Cursor.Current = Cursors.Default;
-                frm.ShowDialog();
+                ShowDialogKeepingFocus(frm);
             }
             catch (Exception ex)
             {
@@ -550,7 +563,7 @@ namespace DorreLix.BasicUtility
             try
             {
                 SetFormDefaultTempleteSettings(frm);
-                frm.ShowDialog();
+                ShowDialogKeepingFocus(frm);
             }
             catch (Exception ex)
             {
@@ -573,7 +586,7 @@ namespace DorreLix.BasicUtility
                 frm.BackColor = BackColour;
                 frm.ForeColor = ForeColour;
 
-                frm.ShowDialog();
+                ShowDialogKeepingFocus(frm);
             }
             catch (Exception ex)
             {
