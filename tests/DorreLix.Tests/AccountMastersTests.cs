@@ -479,6 +479,22 @@ namespace DorreLix.Tests
         }
 
         /// <summary>
+        /// Clicks the narrations screen's Save. The screen saves off its own thread and enables
+        /// Save again once it is reset, so this waits for that.
+        /// </summary>
+        private static void SaveOnNarrationsScreen(NarrationforAllVouchers_form form)
+        {
+            var save = (Button)form.Controls.Find("BtnSave", true).Single();
+            typeof(NarrationforAllVouchers_form).GetMethod("BtnSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { save, EventArgs.Empty });
+            Stopwatch waited = Stopwatch.StartNew();
+            do
+            {
+                Application.DoEvents();
+            }
+            while (!save.Enabled && waited.ElapsedMilliseconds < 5000);
+        }
+
+        /// <summary>
         /// On the narrations screen a narration saved for one voucher leaves the Voucher Name box
         /// with nothing chosen, so a next narration typed without choosing a voucher is refused
         /// with the screen's message and not stored.
@@ -493,24 +509,15 @@ namespace DorreLix.Tests
                 Application.DoEvents();
                 var voucher = (ComboBox)form.Controls.Find("CmbVoucher", true).Single();
                 var narration = (TextBox)form.Controls.Find("TxtNarration", true).Single();
-                var save = (Button)form.Controls.Find("BtnSave", true).Single();
-                MethodInfo saveClick = typeof(NarrationforAllVouchers_form).GetMethod("BtnSave_Click", BindingFlags.Instance | BindingFlags.NonPublic);
                 voucher.SelectedValue = (int)AllTablesNameEnum.PaymentVoucherMain;
                 narration.Text = "CHEQUE ISSUED TO SUPPLIER";
-                saveClick.Invoke(form, new object[] { save, EventArgs.Empty });
-                // The screen saves off its own thread and enables Save again once it is reset.
-                Stopwatch waited = Stopwatch.StartNew();
-                while (!save.Enabled && waited.ElapsedMilliseconds < 5000)
-                {
-                    Application.DoEvents();
-                }
+                SaveOnNarrationsScreen(form);
                 Assert.Equal((int)AllTablesNameEnum.PaymentVoucherMain, NarrationforAll_Service.ReadData().Single(x => x.Narration == "CHEQUE ISSUED TO SUPPLIER").VoucherID);
                 Assert.Equal(-1, voucher.SelectedIndex);
 
                 int shown = answerer.Messages.Count;
                 narration.Text = "CASH DEPOSITED IN BANK";
-                saveClick.Invoke(form, new object[] { save, EventArgs.Empty });
-                Application.DoEvents();
+                SaveOnNarrationsScreen(form);
                 Assert.Equal("Please Select the Voucher Name !", ((ErrorProvider)typeof(NarrationforAllVouchers_form).GetField("errorProvider", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).GetError(voucher));
                 Assert.Equal(shown, answerer.Messages.Count);
                 Assert.DoesNotContain(NarrationforAll_Service.ReadData(), x => x.Narration == "CASH DEPOSITED IN BANK");
@@ -532,13 +539,7 @@ namespace DorreLix.Tests
                 Application.DoEvents();
                 ((ComboBox)form.Controls.Find("CmbVoucher", true).Single()).SelectedValue = (int)AllTablesNameEnum.ReceiptVoucherMain;
                 ((TextBox)form.Controls.Find("TxtNarration", true).Single()).Text = "RENT RECEIVED IN CASH";
-                var save = (Button)form.Controls.Find("BtnSave", true).Single();
-                typeof(NarrationforAllVouchers_form).GetMethod("BtnSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { save, EventArgs.Empty });
-                Stopwatch waited = Stopwatch.StartNew();
-                while (!save.Enabled && waited.ElapsedMilliseconds < 5000)
-                {
-                    Application.DoEvents();
-                }
+                SaveOnNarrationsScreen(form);
                 Assert.Contains("Do you want to save this record...", answerer.Messages);
                 Assert.DoesNotContain(NarrationforAll_Service.ReadData(), x => x.Narration == "RENT RECEIVED IN CASH");
             }

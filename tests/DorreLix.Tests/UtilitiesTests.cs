@@ -120,10 +120,8 @@ namespace DorreLix.Tests
                     Messages.Add(Convert.ToString(form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form)));
                     if (Answer == "Esc")
                     {
-                        // The Esc key press (WM_KEYDOWN) as the message loop hands it to the box.
                         answered.Add(form);
-                        Message escape = Message.Create(form.Handle, 0x100, (IntPtr)Keys.Escape, IntPtr.Zero);
-                        form.BeginInvoke((Action)(() => form.PreProcessMessage(ref escape)));
+                        form.BeginInvoke((Action)(() => PressEsc(form)));
                         continue;
                     }
                     List<Button> buttons = AllControls(form).OfType<Button>().ToList();
@@ -136,6 +134,16 @@ namespace DorreLix.Tests
                     form.BeginInvoke((Action)button.PerformClick);
                 }
             }
+        }
+
+        /// <summary>
+        /// The Esc key press (WM_KEYDOWN) as the message loop hands it to the control; true when
+        /// a screen acted on it.
+        /// </summary>
+        public static bool PressEsc(Control target)
+        {
+            Message escape = Message.Create(target.Handle, 0x100, (IntPtr)Keys.Escape, IntPtr.Zero);
+            return target.PreProcessMessage(ref escape);
         }
 
         public void Dispose()
@@ -483,9 +491,7 @@ namespace DorreLix.Tests
                     Form list = tabControl.SelectedTab.Controls.OfType<Form>().Single();
                     Assert.True(Field<DataGridView>(list, "DTView_List").Focus());
 
-                    // The Esc key press (WM_KEYDOWN) as the message loop hands it to the screen.
-                    Message escape = Message.Create(list.Handle, 0x100, (IntPtr)Keys.Escape, IntPtr.Zero);
-                    Assert.True(list.PreProcessMessage(ref escape));
+                    Assert.True(DialogAnswerer.PressEsc(list));
 
                     Assert.Contains("Do you want to close this  'List of All Users'  Tab... ?", answers.Messages);
                     Assert.Equal(fixedTabs, tabControl.TabCount);
