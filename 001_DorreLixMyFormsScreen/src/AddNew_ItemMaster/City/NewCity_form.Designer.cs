@@ -298,7 +298,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
             // 
             // CmbDistrict
             // 
-            this.CmbDistrict.ContextMenuStrip = this.contextMenuStrip1;
+            this.CmbDistrict.ContextMenuStrip = this.CMStrip_District;
             this.CmbDistrict.FormattingEnabled = true;
             this.CmbDistrict.Location = new System.Drawing.Point(223, 228);
             this.CmbDistrict.Name = "CmbDistrict";
@@ -314,7 +314,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
             // 
             // CmbState
             // 
-            this.CmbState.ContextMenuStrip = this.contextMenuStrip1;
+            this.CmbState.ContextMenuStrip = this.CMStrip_State;
             this.CmbState.FormattingEnabled = true;
             this.CmbState.Location = new System.Drawing.Point(223, 161);
             this.CmbState.Name = "CmbState";
