@@ -546,11 +546,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
 
                             var _mfg = item.MfgDate.ToString();
                             var _exp = item.ExpDate.ToString();
-                            // Narration.ToString() and UserBarcodeNumber.ToString() throw on a
-                            // null value, and the print is abandoned. In that case only the cursor
-                            // is reset; the buttons and grid stay disabled until something enables
-                            // them again.
-                            var _narration = item.Narration.ToString();
+                            // A null narration is converted without throwing, so the print goes
+                            // on for that item.
+                            var _narration = UtilityMethods_BAL.Convert_ToString(item.Narration);
                             byte[] _pic = item.Picture;
 
                             dt.Rows.Add(_Sno, _Itemname, _Opqty, _Unit, _rate, _amt, _salerate, _mrpam, _barcode, _mfg, _exp, _narration, _pic);
@@ -575,7 +573,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
             }
             catch (Exception ex)
             {
-                Cursor.Current = Cursors.Default;
+                ButtonFormControls_Enabled();
                 MessageBox.Show(ex.Message);
             }
         }
@@ -786,9 +784,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
 
         private void BtnNewCreate_Click(object sender, EventArgs e)
         {
-            // New records are checked against the StockItem permission, while editing and printing
-            // check the OpeningStockAdd permission.
-            if (LogginInformation.StockItem_Permit.SavePermit)
+            // New records, editing and printing all check the OpeningStockAdd permission.
+            if (LogginInformation.OpeningStockAdd_Permit.SavePermit)
             {
                 OpenForms_inTabControl.ShowDialog_WithChanges(new Add_OpeningStock_form { IsNewRecord = true });
                 this.LoadDatafromDatabase();
