@@ -270,6 +270,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockItemColor
                 // The activity record and the insert run on a worker thread; only the captured
                 // getdata and the Isinsert flag cross threads, and all control changes stay on the
                 // UI thread after the await.
+                try
+                {
                 await Task.Run(() =>
                     {
                         UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.StockItemColor.GetHashCode(), UsersCompanyFormsActivity_EnumValues.DataEntryNew);
@@ -277,6 +279,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockItemColor
                         // filled in for the user to retry.
                         Isinsert = StockItemColors_Service.Insert(getdata);
                     });
+                }
+                finally
+                {
                 // Controls Enabled True
                 BtnSave.Enabled = true;
                 BtnClear.Enabled = true;
@@ -285,6 +290,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockItemColor
                 // Escape goes through the Click handler and its close confirmation instead of
                 // closing the form directly.
                 CancelButton.DialogResult = DialogResult.None;
+                }
                 if (Isinsert)
                 {
                     ResetForm();
@@ -315,17 +321,23 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockItemColor
                 BtnUpdate.Enabled = false;
                 BtnDelete.Enabled = false;
                 bool Isupdate = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.StockItemColor.GetHashCode(), UsersCompanyFormsActivity_EnumValues.DataEntryEdit);
                     Isupdate = StockItemColors_Service.Update(UpdateMainRecord.ID, getdata);
 
                 });
+                }
+                finally
+                {
                 // Controls Enabled True
                 BtnUpdate.Enabled = true;
                 BtnDelete.Enabled = true;
                 CancelButton = cancelbuttoncurrent;
                 CancelButton.DialogResult = DialogResult.None;
+                }
                 if (Isupdate)
                 {
                     UI_UtilityMethods_Erp.ShowNotification(NotifiValueEnum.Update);
@@ -372,18 +384,23 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockItemColor
                 bool Isdelete = false;
                 // The activity record is written before the delete runs, so it is logged even when
                 // the delete then returns false.
+                try
+                {
                 await Task.Run(() =>
                     {
                         UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.StockItemColor.GetHashCode(), UsersCompanyFormsActivity_EnumValues.DataEntryDelete);
                         Isdelete = StockItemColors_Service.Delete(UpdateMainRecord);
 
                     });
-
+                }
+                finally
+                {
                 // Controls Enabled True
                 BtnUpdate.Enabled = true;
                 BtnDelete.Enabled = true;
                 CancelButton = cancelbuttoncurrent;
                 CancelButton.DialogResult = DialogResult.None;
+                }
                 if (Isdelete)
                 {
                     UI_UtilityMethods_Erp.ShowNotification(NotifiValueEnum.Delete);
