@@ -254,16 +254,22 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockItemSize
                 // The activity log entry and the insert run off the UI thread; the form stays
                 // responsive, and the Clear and Save buttons stay disabled until the task finishes
                 // so the same record cannot be sent twice.
-                await Task.Run(() =>
+                try
                 {
-                    UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.StockItemSizes.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Insert);
-                    Isinsert = StockItemSizes_Service.Insert(getdata);
-                });
-                // Buttons are re-enabled even when the insert returns false, so the user can
-                // correct the name and retry. If the task throws, the catch is reached before this
-                // line, and the buttons and cancel button are not restored.
-                BtnSave.Enabled = true; BtnClear.Enabled = true;
-                CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
+                    await Task.Run(() =>
+                    {
+                        UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.StockItemSizes.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Insert);
+                        Isinsert = StockItemSizes_Service.Insert(getdata);
+                    });
+                }
+                finally
+                {
+                    // Buttons are re-enabled even when the insert returns false, so the user can
+                    // correct the name and retry. If the task throws, the buttons and cancel button
+                    // are still restored before the catch is reached.
+                    BtnSave.Enabled = true; BtnClear.Enabled = true;
+                    CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
+                }
 
                 // After a successful insert the form stays open and is cleared for the next entry,
                 // unlike update and delete, which close the form.
@@ -298,13 +304,19 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockItemSize
                 BtnUpdate.Enabled = false; BtnDelete.Enabled = false;
 
                 bool Isupdate = false;
-                await Task.Run(() =>
+                try
                 {
-                    UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.StockItemSizes.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Update);
-                    Isupdate = StockItemSizes_Service.Update(UpdateMainRecord.ID, getdata);
-                });
-                BtnUpdate.Enabled = true; BtnDelete.Enabled = true;
-                CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
+                    await Task.Run(() =>
+                    {
+                        UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.StockItemSizes.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Update);
+                        Isupdate = StockItemSizes_Service.Update(UpdateMainRecord.ID, getdata);
+                    });
+                }
+                finally
+                {
+                    BtnUpdate.Enabled = true; BtnDelete.Enabled = true;
+                    CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
+                }
 
                 if (Isupdate)
                 {
@@ -344,13 +356,19 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockItemSize
                 BtnUpdate.Enabled = false; BtnDelete.Enabled = false;
 
                 bool Isdelete = false;
-                await Task.Run(() =>
+                try
                 {
-                    UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.StockItemSizes.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Delete);
-                    Isdelete = StockItemSizes_Service.Delete(UpdateMainRecord);
-                });
-                BtnUpdate.Enabled = true; BtnDelete.Enabled = true;
-                CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
+                    await Task.Run(() =>
+                    {
+                        UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.StockItemSizes.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Delete);
+                        Isdelete = StockItemSizes_Service.Delete(UpdateMainRecord);
+                    });
+                }
+                finally
+                {
+                    BtnUpdate.Enabled = true; BtnDelete.Enabled = true;
+                    CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
+                }
 
                 if (Isdelete)
                 {
