@@ -741,10 +741,11 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
         /// </summary>
         private void DTView_List_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
         {
-            DTView_List.Rows[e.RowIndex].Cells[this.ClmSrNo.Index].Style.BackColor = UsersUISettings_BAL.DtView_ClmSrNo_BackColor;
-            DTView_List.Rows[e.RowIndex].Cells[this.ClmSrNo.Index].Style.ForeColor = UsersUISettings_BAL.DtView_ClmSrNo_ForeColor;
-            DTView_List.Rows[e.RowIndex].Cells[this.ClmSrNo.Index].Style.SelectionBackColor = UsersUISettings_BAL.DtView_ClmSrNo_SelectionBackColor;
-            DTView_List.Rows[e.RowIndex].Cells[this.ClmSrNo.Index].Style.SelectionForeColor = UsersUISettings_BAL.DtView_ClmSrNo_SelectionForeColor;
+            DataGridView grid = (DataGridView)sender;
+            grid.Rows[e.RowIndex].Cells[this.ClmSrNo.Index].Style.BackColor = UsersUISettings_BAL.DtView_ClmSrNo_BackColor;
+            grid.Rows[e.RowIndex].Cells[this.ClmSrNo.Index].Style.ForeColor = UsersUISettings_BAL.DtView_ClmSrNo_ForeColor;
+            grid.Rows[e.RowIndex].Cells[this.ClmSrNo.Index].Style.SelectionBackColor = UsersUISettings_BAL.DtView_ClmSrNo_SelectionBackColor;
+            grid.Rows[e.RowIndex].Cells[this.ClmSrNo.Index].Style.SelectionForeColor = UsersUISettings_BAL.DtView_ClmSrNo_SelectionForeColor;
 
         }
 
