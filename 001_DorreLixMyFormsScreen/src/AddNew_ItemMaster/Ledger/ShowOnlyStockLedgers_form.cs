@@ -60,8 +60,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
                 BtnSearch.Enabled = false;
                 BtnReload.Enabled = false;
                 // Controls are disabled while loading so a second reload or an edit cannot start
-                // against a half-filled list. If the load throws, the catch below only resets the
-                // cursor, so they stay disabled until a later load succeeds.
+                // against a half-filled list. If the load throws, the catch below resets the cursor
+                // and enables them again, so the form can still be reloaded.
                 DTView_List.Enabled = false;
 
                 // Cleared before the reload because the grid is about to show the full list again,
@@ -93,6 +93,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
             }
             catch (Exception ex)
             {
+                BtnSearch.Enabled = true;
+                BtnReload.Enabled = true;
+                DTView_List.Enabled = true;
                 Cursor.Current = Cursors.Default;
                 MessageBox.Show(ex.Message);
             }
