@@ -188,10 +188,10 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.State
                 BtnClear.Enabled = false; BtnSave.Enabled = false;
                 // The activity log entry and the insert both run off the UI thread; Isinsert is
                 // only read after the await, so its value is settled by then.
-                bool Isinsert = false; await Task.Run(() => { BusinessLogic_Library.AllBasicsTablesData.UsersCompanyFormsActivity_Service.Insert(Name, BusinessLogic_Library.Utility.AllTablesNameEnum.State.GetHashCode(), BusinessLogic_Library.AllBasicsTablesData.UsersCompanyFormsActivity_EnumValues.DatabaseSaveRecord); Isinsert = BusinessLogic_Library.AllBasicsTablesData.State_Service.Insert(dt); });
-                // Buttons and CancelButton are restored only when the task returns normally; if
-                // Insert throws, control jumps to the catch and they stay disabled.
-                BtnSave.Enabled = true; BtnClear.Enabled = true; this.CancelButton = useBtn; CancelButton.DialogResult = System.Windows.Forms.DialogResult.None;
+                bool Isinsert = false; try { await Task.Run(() => { BusinessLogic_Library.AllBasicsTablesData.UsersCompanyFormsActivity_Service.Insert(Name, BusinessLogic_Library.Utility.AllTablesNameEnum.State.GetHashCode(), BusinessLogic_Library.AllBasicsTablesData.UsersCompanyFormsActivity_EnumValues.DatabaseSaveRecord); Isinsert = BusinessLogic_Library.AllBasicsTablesData.State_Service.Insert(dt); }); }
+                // Buttons and CancelButton are restored whether the task returns normally or
+                // Insert throws.
+                finally { BtnSave.Enabled = true; BtnClear.Enabled = true; this.CancelButton = useBtn; CancelButton.DialogResult = System.Windows.Forms.DialogResult.None; }
 
                 // After a successful save the form stays open and is cleared, so several states
                 // can be entered in a row; on failure the typed name is kept.
@@ -222,8 +222,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.State
                 // Same Esc guard as in InsertFunction while the update runs in the background.
                 System.Windows.Forms.IButtonControl useBtn = this.CancelButton; System.Windows.Forms.Button bt = new System.Windows.Forms.Button(); bt.DialogResult = System.Windows.Forms.DialogResult.None; this.CancelButton = bt;
                 BtnUpdate.Enabled = false; BtnDelete.Enabled = false;
-                bool Isupdate = false; await Task.Run(() => { BusinessLogic_Library.AllBasicsTablesData.UsersCompanyFormsActivity_Service.Insert(Name, BusinessLogic_Library.Utility.AllTablesNameEnum.State.GetHashCode(), BusinessLogic_Library.AllBasicsTablesData.UsersCompanyFormsActivity_EnumValues.DatabaseUpdateRecord); Isupdate = BusinessLogic_Library.AllBasicsTablesData.State_Service.Update(UpdateMainRecord.ID, dt); });
-                BtnUpdate.Enabled = true; BtnDelete.Enabled = true; this.CancelButton = useBtn; CancelButton.DialogResult = System.Windows.Forms.DialogResult.None;
+                bool Isupdate = false; try { await Task.Run(() => { BusinessLogic_Library.AllBasicsTablesData.UsersCompanyFormsActivity_Service.Insert(Name, BusinessLogic_Library.Utility.AllTablesNameEnum.State.GetHashCode(), BusinessLogic_Library.AllBasicsTablesData.UsersCompanyFormsActivity_EnumValues.DatabaseUpdateRecord); Isupdate = BusinessLogic_Library.AllBasicsTablesData.State_Service.Update(UpdateMainRecord.ID, dt); }); }
+                finally { BtnUpdate.Enabled = true; BtnDelete.Enabled = true; this.CancelButton = useBtn; CancelButton.DialogResult = System.Windows.Forms.DialogResult.None; }
 
                 // An update closes the form on success, unlike an insert, which resets it.
                 if (Isupdate == true) { UI_UtilityMethods_Erp.ShowNotification(NotifiValueEnum.Update); Close(); }
@@ -259,8 +259,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.State
                 // Same Esc guard as in InsertFunction while the delete runs in the background.
                 System.Windows.Forms.IButtonControl useBtn = this.CancelButton; System.Windows.Forms.Button bt = new System.Windows.Forms.Button(); bt.DialogResult = System.Windows.Forms.DialogResult.None; this.CancelButton = bt;
                 BtnUpdate.Enabled = false; BtnDelete.Enabled = false;
-                bool Isdelete = false; await Task.Run(() => { BusinessLogic_Library.AllBasicsTablesData.UsersCompanyFormsActivity_Service.Insert(Name, BusinessLogic_Library.Utility.AllTablesNameEnum.State.GetHashCode(), BusinessLogic_Library.AllBasicsTablesData.UsersCompanyFormsActivity_EnumValues.DatabaseDeleteRecord); Isdelete = BusinessLogic_Library.AllBasicsTablesData.State_Service.Delete(UpdateMainRecord); });
-                BtnUpdate.Enabled = true; BtnDelete.Enabled = true; this.CancelButton = useBtn; CancelButton.DialogResult = System.Windows.Forms.DialogResult.None;
+                bool Isdelete = false; try { await Task.Run(() => { BusinessLogic_Library.AllBasicsTablesData.UsersCompanyFormsActivity_Service.Insert(Name, BusinessLogic_Library.Utility.AllTablesNameEnum.State.GetHashCode(), BusinessLogic_Library.AllBasicsTablesData.UsersCompanyFormsActivity_EnumValues.DatabaseDeleteRecord); Isdelete = BusinessLogic_Library.AllBasicsTablesData.State_Service.Delete(UpdateMainRecord); }); }
+                finally { BtnUpdate.Enabled = true; BtnDelete.Enabled = true; this.CancelButton = useBtn; CancelButton.DialogResult = System.Windows.Forms.DialogResult.None; }
 
                 if (Isdelete == true) { UI_UtilityMethods_Erp.ShowNotification(NotifiValueEnum.Delete); Close(); }
             }
