@@ -130,21 +130,26 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
                 // activity entry is written before the insert and is written whether or not the
                 // insert succeeds. Isinsert is read only after the await, so the lambda's write is
                 // complete by then.
-                await Task.Run(() =>
+                try
                 {
-                    UsersCompanyFormsActivity_Service.Insert(this.Name, (int)AllTablesNameEnum.UserPost, UsersCompanyFormsActivity_EnumValues.NewFormOpen);
-                    //
-                    Isinsert = UserPost_Service.Insert(getdata, getpermissionlist);
-                });
-
-                #region ---All Enable--------
-                BtnSave.Enabled = true;
-                BtnDefaultValues.Enabled = true;
-                this.CancelButton = cancelbuttoncurrent;
-                // The restored cancel button is forced to DialogResult None so clicking it never
-                // sets a dialog result and ends the form that way.
-                this.CancelButton.DialogResult = DialogResult.None;
-                #endregion
+                    await Task.Run(() =>
+                    {
+                        UsersCompanyFormsActivity_Service.Insert(this.Name, (int)AllTablesNameEnum.UserPost, UsersCompanyFormsActivity_EnumValues.NewFormOpen);
+                        //
+                        Isinsert = UserPost_Service.Insert(getdata, getpermissionlist);
+                    });
+                }
+                finally
+                {
+                    #region ---All Enable--------
+                    BtnSave.Enabled = true;
+                    BtnDefaultValues.Enabled = true;
+                    this.CancelButton = cancelbuttoncurrent;
+                    // The restored cancel button is forced to DialogResult None so clicking it never
+                    // sets a dialog result and ends the form that way.
+                    this.CancelButton.DialogResult = DialogResult.None;
+                    #endregion
+                }
 
 
                 // A false result leaves the form as it is, with no notification.
@@ -203,19 +208,24 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
                 Boolean isupdate = false;
                 // The update runs off the UI thread the same way as the insert. The FormUpdate
                 // activity entry is written before the update, whatever its result.
-                await Task.Run(() =>
+                try
                 {
-                    UsersCompanyFormsActivity_Service.Insert(this.Name, (int)AllTablesNameEnum.UserPost, UsersCompanyFormsActivity_EnumValues.FormUpdate);
-                    //
-                    isupdate = UserPost_Service.Update(this.UpdateMainRecord.ID, getdata, getpermissionlist);
-                });
-
-                #region ---All Enable--------
-                BtnUpdate.Enabled = true;
-                BtnReload_UpdateValues.Enabled = true;
-                this.CancelButton = cancelbuttoncurrent;
-                this.CancelButton.DialogResult = DialogResult.None;
-                #endregion
+                    await Task.Run(() =>
+                    {
+                        UsersCompanyFormsActivity_Service.Insert(this.Name, (int)AllTablesNameEnum.UserPost, UsersCompanyFormsActivity_EnumValues.FormUpdate);
+                        //
+                        isupdate = UserPost_Service.Update(this.UpdateMainRecord.ID, getdata, getpermissionlist);
+                    });
+                }
+                finally
+                {
+                    #region ---All Enable--------
+                    BtnUpdate.Enabled = true;
+                    BtnReload_UpdateValues.Enabled = true;
+                    this.CancelButton = cancelbuttoncurrent;
+                    this.CancelButton.DialogResult = DialogResult.None;
+                    #endregion
+                }
 
                 // A successful update closes the form, while a successful insert resets it for the
                 // next entry. A false result shows nothing here.
