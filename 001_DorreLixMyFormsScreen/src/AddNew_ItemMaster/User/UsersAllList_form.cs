@@ -87,7 +87,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User
 
                     DTView_List.Rows[newrowIndex].Cells[ClmName.Name].Value = row.UserName;
                     DTView_List.Rows[newrowIndex].Cells[ClmPrintName.Name].Value = row.UserPrintName;
-                    DTView_List.Rows[newrowIndex].Cells[ClmPassword.Name].Value = row.UserPassword;
+                    DTView_List.Rows[newrowIndex].Cells[ClmPassword.Name].Value = string.IsNullOrEmpty(row.UserPassword) ? "" : "********";
                     DTView_List.Rows[newrowIndex].Cells[ClmPost.Name].Value = row.UserPostName;
                     DTView_List.Rows[newrowIndex].Cells[ClmIsActive.Name].Value = row.IsActive;
                     DTView_List.Rows[newrowIndex].Cells[ClmNarration.Name].Value = row.Narration;
