@@ -589,14 +589,14 @@ namespace DorreLix.MyFormsScreen.Dashbord
                 {
                     // Wraps around only at the two ends of the list. Every other arrow key press
                     // is left to the ListBox's own handling. When the list is empty, SelectedIndex
-                    // is -1 and Count - 1 is also -1. Down then sets index 0 on an empty list.
+                    // is -1 and Count - 1 is also -1, so Down only wraps when the list has items.
                     if (e.KeyCode == Keys.Up && listBox.SelectedIndex == 0)
                     {
                         // Wrap to the last item
                         listBox.SelectedIndex = listBox.Items.Count - 1;
                         e.Handled = true;
                     }
-                    else if (e.KeyCode == Keys.Down && listBox.SelectedIndex == listBox.Items.Count - 1)
+                    else if (e.KeyCode == Keys.Down && listBox.Items.Count > 0 && listBox.SelectedIndex == listBox.Items.Count - 1)
                     {
                         // Wrap to the first item
                         listBox.SelectedIndex = 0;
