@@ -299,12 +299,15 @@ namespace DorreLix.BasicUtility
                 if (e.Index >= defaultTabs)
                 {
                     // Add a close button to the tab.
-                    System.Drawing.Image img = new Bitmap(Properties.Resources.Close3_16x16);
+                    using (var closeSource = Properties.Resources.Close3_16x16)
+                    using (System.Drawing.Image img = new Bitmap(closeSource))
+                    {
                     // The image's x position is the tab's right edge minus 20, at y = 4. The click
                     // handler tests the same 16x16 square, so changing either offset means
                     // changing both. Because rect was already offset by 2, the image sits at tab X
                     // + 2 + width - 20.
                     e.Graphics.DrawImage(img, new Point(rect.X + (tab.GetTabRect(e.Index).Width - 20), 4));
+                    }
                 }
             }
         }
