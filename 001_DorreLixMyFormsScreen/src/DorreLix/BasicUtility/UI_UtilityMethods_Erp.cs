@@ -237,7 +237,7 @@ namespace DorreLix.BasicUtility
 
 
                 // saving
-                string directory = OutputDirectry + "\\" + Path.GetFileNameWithoutExtension(Inputimage) + Path.GetExtension(OutputDirectry);
+                string directory = OutputDirectry + "\\" + Path.GetFileNameWithoutExtension(Inputimage) + ".jpg";
                 bitmap.Save(directory, myImageCodecInfo, myEncoderParameters);
                 return directory;
 
@@ -289,11 +289,13 @@ namespace DorreLix.BasicUtility
                 using (MemoryStream stream = new MemoryStream())
                 {
 
-                    Bitmap bitmap = new Bitmap(Bmp.Width, Bmp.Height); //create a new temporary image
-                    // your data to memory stream            
-                    bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Bmp);
+                    using (Bitmap bitmap = new Bitmap(Bmp)) //create a new temporary image
+                    {
+                        // your data to memory stream            
+                        bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Bmp);
 
-                    return stream.GetBuffer();
+                        return stream.GetBuffer();
+                    }
 
                 }
 
@@ -413,11 +415,9 @@ namespace DorreLix.BasicUtility
             {
                 if (picturebyteArray.Length > 0)
                 {
-                    using (MemoryStream stream = new MemoryStream(picturebyteArray))
-                    {
-                        return System.Drawing.Image.FromStream(stream);
-
-                    }
+                    // The stream must stay open for the lifetime of the image.
+                    MemoryStream stream = new MemoryStream(picturebyteArray);
+                    return System.Drawing.Image.FromStream(stream);
                 }
 
             }
