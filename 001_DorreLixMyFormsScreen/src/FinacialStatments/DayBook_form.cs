@@ -1309,9 +1309,9 @@ namespace DorreLix.MyFormsScreen.FinacialStatments
                 {
                     var PrintList = new List<ReceiptVoc_report_D>();
                     var totalDebit = mainData.DebitAmountTotal.SetValue_WithDecimal_2();
-                    // The printed total credit is always zero formatted to two decimals, whatever
-                    // the lines hold.
-                    var TotalCredit = 0.SetValue_WithDecimal_2();
+                    // The credit total is summed over all detail lines, while the debit total
+                    // comes from the main record.
+                    var TotalCredit = list.Sum(x => x.CreditAmount).SetValue_WithDecimal_2();
                     var AmountinWords = mainData.DebitAmountTotal.ConvertAmountToWords();
                     var counter = 1;
                     foreach (var item in list)
