@@ -202,6 +202,8 @@ namespace DorreLix.MyFormsScreen.FinacialStatments.LedgerDetail
                 Panel_FromToDate_Search.Enabled = false;
                 DTView_List.Enabled = false;
                 bool isinsert = false;
+                try
+                {
                 // Activity logging and the insert share one background task; the activity row is
                 // written before the insert and is written even when Insert returns false.
                 await Task.Run(() =>
@@ -209,9 +211,11 @@ namespace DorreLix.MyFormsScreen.FinacialStatments.LedgerDetail
                         UsersCompanyFormsActivity_Service.Insert(Name, AllTablesNameEnum.Ledgers.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Save);
                        isinsert= InterstCalculationMain_Service.Insert(getdata, getdatalist);
                     }); ;
-                // Restore runs only when the awaited insert returns normally; if Insert throws,
-                // control jumps to the catch and the panels, grid and CancelButton stay in their
-                // disabled/swapped state.
+                }
+                finally
+                {
+                // Restore runs whether the awaited insert returns normally or throws, so the
+                // panels, grid and CancelButton are always put back.
                 CancelButton = cancelbutton;
                 // Setting DialogResult.None on the restored cancel button keeps a click on it from
                 // closing the form as a dialog result.
@@ -219,6 +223,7 @@ namespace DorreLix.MyFormsScreen.FinacialStatments.LedgerDetail
                 Panel_CalculateInterst.Enabled = true;
                 Panel_FromToDate_Search.Enabled = true;
                 DTView_List.Enabled = true;
+                }
                 if (isinsert)
                 {
                     // Counts successful saves in this form instance; only incremented when Insert
