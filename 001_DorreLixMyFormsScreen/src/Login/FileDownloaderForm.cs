@@ -97,7 +97,12 @@ namespace DorreLix.MyFormsScreen.Login
                 Location = new Point(320, 160),
                 Visible = false
             };
-            btnRetry.Click += (s, e) => Task.Run(() => StartDownloadAsync());
+            btnRetry.Click += (s, e) =>
+            {
+                if (_isDownloadInProgress) return;
+                _isDownloadInProgress = true;
+                Task.Run(() => StartDownloadAsync());
+            };
             this.Controls.Add(btnRetry);
 
             animationTimer = new Timer { Interval = 400 };
@@ -242,6 +247,7 @@ namespace DorreLix.MyFormsScreen.Login
             }
             catch (Exception ex)
             {
+                _isDownloadInProgress = false;
                 if (this.IsHandleCreated && !this.IsDisposed)
                 {
                     MessageBox.Show("❌ Error occurred.\n\n" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
