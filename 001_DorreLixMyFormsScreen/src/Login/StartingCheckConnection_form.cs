@@ -192,7 +192,7 @@ namespace DorreLix.MyFormsScreen.Login
                     // Exit the DorreLix so user installs manually
                     Application.Exit();
 
-                    return true;
+                    return false;
                 }
             }
             catch (Exception ex)
@@ -228,8 +228,9 @@ namespace DorreLix.MyFormsScreen.Login
             {
                 // Step 2: Check Reporting Software
                 bool haseverythingDownloaded = await CheckReportingSoftwareAsync();
-                // False covers a missing component with no internet, a declined download and a
-                // failed download; in each case the app exits.
+                // False covers a missing component with no internet, a declined download, a
+                // failed download and a finished download awaiting manual install; in each case
+                // the app exits.
                 if (!haseverythingDownloaded)
                 {
                     Application.Exit();
