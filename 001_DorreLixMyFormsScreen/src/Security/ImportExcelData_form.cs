@@ -683,6 +683,10 @@ namespace DorreLix.MyFormsScreen.Security
                                             // with it.
                                             DateValue = Convert.ToDateTime(Dr.Cells[0].Value).ToShortDateString();LedgerMainData = Dr.Cells[4].Value.ToString();
                                         }
+                                        else
+                                        {
+                                            IsOkdata = false; DateValue = ""; LedgerMainData = "";
+                                        }
                                     }
                                 }
                                 if(IsOkdata)
@@ -1694,10 +1698,24 @@ namespace DorreLix.MyFormsScreen.Security
         {
             IsDataOk_forFilter();
         }
+        private void BlockTyping_KeyPress(object MySender, KeyPressEventArgs ex)
+        {
+            ex.Handled = true;
+        }
+        private void OpeningAmount_KeyPress(object MySender, KeyPressEventArgs ex)
+        {
+            // The opening amount cells accept decimal input only.
+            UtilityMethods_BAL.OnlyPress_Decimals(this, ex);
+        }
         private void DtView_LedgersCheck_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             try
             {
+                if (e.Control != null)
+                {
+                    e.Control.KeyPress -= BlockTyping_KeyPress;
+                    e.Control.KeyPress -= OpeningAmount_KeyPress;
+                }
                 // Typing is blocked in the group combo, so a group can only be picked from the
                 // list.
                 if (DtView_LedgersData.CurrentCell.ColumnIndex == ClmGroup_DtViewLedgersCheck.Index)
@@ -1707,10 +1725,7 @@ namespace DorreLix.MyFormsScreen.Security
                     {
                         if (Data != null)
                         {
-                            e.Control.KeyPress += (MySender, ex) =>
-                            {
-                                ex.Handled = true;
-                            };
+                            e.Control.KeyPress += BlockTyping_KeyPress;
                             Data.IntegralHeight = false;
                             Data.MaxDropDownItems = 15;
                         }
@@ -1720,20 +1735,13 @@ namespace DorreLix.MyFormsScreen.Security
                 {
                      if (e.Control != null && e.Control is TextBox)
                     {
-                        e.Control.KeyPress += (MySender, ex) =>
-                        {
-                            // The opening amount cells accept decimal input only.
-                            UtilityMethods_BAL.OnlyPress_Decimals(this, ex);
-                        };
+                        e.Control.KeyPress += OpeningAmount_KeyPress;
                     }
                 }
                 else
                 {
                     // Typing is blocked in every other editable column.
-                    e.Control.KeyPress += (MySender, ex) =>
-                    {
-                        ex.Handled = true;
-                    };
+                    e.Control.KeyPress += BlockTyping_KeyPress;
                 }
             }
             catch (Exception ex)
