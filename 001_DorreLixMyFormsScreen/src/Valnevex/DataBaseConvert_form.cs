@@ -95,6 +95,7 @@ namespace DorreLix.MyFormsScreen.Valnevex
                 List<ReceiptVocMain_D> AllReceiptMainData = BusinessLogic_Library.A_DataGetOldVersionSoftware.DataConvertMethods_BAL.ReadData_ReceiptMain(dbFile);
                 List<ReceiptVocDetail_D> AllReceiptDetailData = BusinessLogic_Library.A_DataGetOldVersionSoftware.DataConvertMethods_BAL.ReadData_ReceiptDetail(dbFile);
                 List<Ledger_D> ExistingLedgerList = LogginInformation.LedgerList;
+                HashSet<string> InsertedLedgerNames = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
 
                 foreach (var item in AllLedgerData)
@@ -103,11 +104,11 @@ namespace DorreLix.MyFormsScreen.Valnevex
                     // group was in the old file.
                     item.AcGroupforLedgerID = (int)AcGroupforLedgerEnum_DefaultValues.Currents_Liabilities;
 
-                    // The duplicate check compares the raw old name, with exact and case-sensitive
-                    // matching, against the cached list. The name is proper-cased only afterwards.
-                    // So "CASH" is inserted beside an existing "Cash", and ledgers inserted in
-                    // this loop are not checked against each other.
-                    if (ExistingLedgerList.Find(x => x.LedgerName == item.LedgerName) == null)
+                    // The duplicate check compares the raw old name, case-insensitively, against
+                    // the cached list and against ledgers already inserted in this loop. The name
+                    // is proper-cased only afterwards.
+                    if (ExistingLedgerList.Find(x => string.Equals(x.LedgerName, item.LedgerName, StringComparison.OrdinalIgnoreCase)) == null
+                        && InsertedLedgerNames.Add(item.LedgerName ?? ""))
                     {
                         item.LedgerName = UtilityMethods_BAL.Propercase(item.LedgerName);
                         item.LedgerPrintName = UtilityMethods_BAL.Propercase(item.LedgerPrintName);
