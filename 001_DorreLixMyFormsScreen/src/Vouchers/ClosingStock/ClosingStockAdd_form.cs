@@ -910,6 +910,12 @@ namespace DorreLix.MyFormsScreen.Vouchers.ClosingStock
                 }
 
 
+                if (ISValuesValidforClosingStock() == false)
+                {
+                    return;
+                }
+
+
                 getdata = GetData();
 
                 if (ClosingStock_Service.IsDataOkforUpdate(this.Update_ClosingStock.ID, getdata) == false)
