@@ -636,6 +636,10 @@ namespace DorreLix.MyFormsScreen.Vouchers.Contra
                     // The return value of this check is not read.
                     BusinessLogic_Library.AllBasicsTablesData.ContraVocMain_Service.IsDataOkforAdd(data, datalist);
                 });
+                if (data == null || data.ID <= 0 || datalist.Count <= 0)
+                {
+                    return;
+                }
 
 
 
