@@ -136,13 +136,14 @@ namespace DorreLix.MyFormsScreen.Vouchers.Payment
                 Cursor.Current = Cursors.WaitCursor;
                 ButtonsFormDisabled();
                 VoucherMainList_RowData = PaymentVocMain_Service.ReadData();
-                // On an exception the enable line is skipped, so the buttons stay disabled after
-                // the error message.
+                // On an exception the catch re-enables the buttons before the error message.
                 ButtonsFormEnabaled();
                 Cursor.Current = Cursors.Default;
             }
             catch (Exception ex)
             {
+                ButtonsFormEnabaled();
+                Cursor.Current = Cursors.Default;
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
@@ -438,6 +439,11 @@ namespace DorreLix.MyFormsScreen.Vouchers.Payment
             }
             catch (Exception ex)
             {
+                LblBalanceAsOn.Text = "";
+                LblNameOfCustomer.Text = "";
+                ToolTip_WorkinProgress.SetToolTip(LblNameOfCustomer, "");
+                ToolTip_WorkinProgress.SetToolTip(LblBalanceAsOn, "");
+                ButtonsFormEnabaled();
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
