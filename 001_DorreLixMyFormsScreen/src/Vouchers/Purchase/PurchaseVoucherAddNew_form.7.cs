@@ -796,12 +796,13 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
         private void TxtDiscount_NumericUpDown_Leave(object sender, EventArgs e)
         {
             // The up-down control can show empty text while still holding a value. Its value is
-            // reset to 0 with ValueChanged detached, so no recalculation runs.
+            // reset to 0 with ValueChanged detached, and the line is then recalculated once.
             if (TxtDiscount_NumericUpDown.Text == string.Empty)
             {
                 TxtDiscount_NumericUpDown.ValueChanged -= TxtDiscount_NumericUpDown_ValueChanged;
                 TxtDiscount_NumericUpDown.Value = 0;
                 TxtDiscount_NumericUpDown.ValueChanged += TxtDiscount_NumericUpDown_ValueChanged;
+                CalculateValues();
             }
         }//End Method
 
