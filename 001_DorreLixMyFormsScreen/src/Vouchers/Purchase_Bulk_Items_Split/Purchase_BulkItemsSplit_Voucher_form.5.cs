@@ -527,6 +527,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
 
 
                 bool newinsert = false;
+                try
+                {
                 // Database work runs off the UI thread; newinsert is read only after the await
                 // completes.
                 await Task.Run(() =>
@@ -547,13 +549,14 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
                         }
                     }
                 });
-
-
-
-                BtnSave.Enabled = true;
-                BtnResetAllValues.Enabled = true;
-                this.CancelButton = cancelbuttoncurrent;
-                this.CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    BtnSave.Enabled = true;
+                    BtnResetAllValues.Enabled = true;
+                    this.CancelButton = cancelbuttoncurrent;
+                    this.CancelButton.DialogResult = DialogResult.None;
+                }
 
 
                 // The next voucher number is fetched whether or not the insert succeeded.
