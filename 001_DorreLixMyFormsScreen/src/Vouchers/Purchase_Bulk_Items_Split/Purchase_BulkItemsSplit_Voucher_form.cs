@@ -367,8 +367,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
             return BarCodeMain_NewID + EnteredSplitData_ItemDetail.Count - UpdateDetailList.Count;
         }
         /// <summary>
-        /// Same choice rule as GetCurrentBarcodeMainID, but it returns the smallest positive ID of
-        /// the unclaimed update lines. Zero means no existing row is reused and the line counts as
+        /// Same choice rule as GetCurrentBarcodeMainID, and it returns the ID of the same chosen
+        /// update line. Zero means no existing row is reused and the line counts as
         /// new.
         /// </summary>
         private int GetCurrentPrimaryKeyID()
@@ -382,10 +382,9 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
 
                 if (foundData.Count > 0)
                 {
-                    // The list is filtered on BarcodeMainID, yet the minimum is taken over ID. The
-                    // row chosen here may therefore differ from the one GetCurrentBarcodeMainID
-                    // picks.
-                    var id = foundData.Where(x => x.ID > 0).Min(x => x.ID);
+                    // The row with the smallest BarcodeMainID is taken, the same row that
+                    // GetCurrentBarcodeMainID picks, and its ID is returned.
+                    var id = foundData.OrderBy(x => x.BarcodeMainID).First().ID;
 
                     if (id > 0)
                     {
