@@ -119,6 +119,12 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Return
             }
             catch (Exception ex)
             {
+                BtnReload.Enabled = true;
+                BtnSearch.Enabled = true;
+                BtnFindData.Enabled = true;
+                BtnNew.Enabled = true;
+                BtnPrint.Enabled = true;
+                DTView_List.Enabled = true;
                 Cursor.Current = Cursors.Default;
                 MessageBox.Show(ex.Message);
             }
