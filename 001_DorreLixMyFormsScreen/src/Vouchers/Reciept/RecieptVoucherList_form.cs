@@ -398,6 +398,10 @@ namespace DorreLix.MyFormsScreen.Vouchers.Reciept
                     }
                     ReceiptVocMain_Service.IsDataOkforAdd(payment, datalist);
                 });
+                if (payment == null || payment.ID <= 0 || datalist.Count <= 0)
+                {
+                    return;
+                }
 
 
                 // The user confirms only after the copy has been prepared.
