@@ -49,7 +49,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
                         // Rate is worked back from the typed net amount. Example: net 100.00 over
                         // quantity 3 gives rate 33.33, and the amount becomes 3 × 33.33 = 99.99,
                         // so the amount can differ from the typed net by rounding.
-                        var rateValue = Math.Round(inDecimal / quantity_Value, 2);
+                        var rateValue = quantity_Value != 0 ? Math.Round(inDecimal / quantity_Value, 2) : 0;
 
                         var amountValue = Math.Round(quantity_Value * rateValue, 2);
 
