@@ -18,41 +18,41 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
             if (e.ColumnIndex == this.ClmQuantity.Index)
             {
                 // Quantity is shown through ConvertNumberToWords rather than ConvertAmountToWords,
-                // since a count is not a sum of money. The cell value is read with ToString, so an
-                // empty cell holding null throws here.
-                decimal value = UtilityMethods_BAL.Convert_ToDecimal(DTView_List.CurrentRow.Cells[this.ClmQuantity.Name].Value.ToString());
+                // since a count is not a sum of money. The cell value is read with Convert.ToString,
+                // so an empty cell holding null reads as an empty string.
+                decimal value = UtilityMethods_BAL.Convert_ToDecimal(Convert.ToString(DTView_List.CurrentRow.Cells[this.ClmQuantity.Name].Value));
                 LblTotalAmount_inWords.Text = UtilityMethods_BAL.ConvertNumberToWords(value);
             }
             else if (e.ColumnIndex == this.ClmRate.Index)
             {
-                decimal value = UtilityMethods_BAL.Convert_ToDecimal(DTView_List.CurrentRow.Cells[this.ClmRate.Name].Value.ToString());
+                decimal value = UtilityMethods_BAL.Convert_ToDecimal(Convert.ToString(DTView_List.CurrentRow.Cells[this.ClmRate.Name].Value));
                 LblTotalAmount_inWords.Text = UtilityMethods_BAL.ConvertAmountToWords(value);
             }
             else if (e.ColumnIndex == ClmAmount.Index)
             {
-                decimal value = UtilityMethods_BAL.Convert_ToDecimal(DTView_List.CurrentRow.Cells[ClmAmount.Name].Value.ToString());
+                decimal value = UtilityMethods_BAL.Convert_ToDecimal(Convert.ToString(DTView_List.CurrentRow.Cells[ClmAmount.Name].Value));
                 LblTotalAmount_inWords.Text = UtilityMethods_BAL.ConvertAmountToWords(value);
             }
             else if (e.ColumnIndex == ClmDiscountAmount.Index)
             {
-                decimal value = UtilityMethods_BAL.Convert_ToDecimal(DTView_List.CurrentRow.Cells[ClmDiscountAmount.Name].Value.ToString());
+                decimal value = UtilityMethods_BAL.Convert_ToDecimal(Convert.ToString(DTView_List.CurrentRow.Cells[ClmDiscountAmount.Name].Value));
                 LblTotalAmount_inWords.Text = UtilityMethods_BAL.ConvertAmountToWords(value);
             }
             else if (e.ColumnIndex == ClmFinalAmount.Index)
             {
-                decimal value = UtilityMethods_BAL.Convert_ToDecimal(DTView_List.CurrentRow.Cells[ClmFinalAmount.Name].Value.ToString());
+                decimal value = UtilityMethods_BAL.Convert_ToDecimal(Convert.ToString(DTView_List.CurrentRow.Cells[ClmFinalAmount.Name].Value));
                 LblTotalAmount_inWords.Text = UtilityMethods_BAL.ConvertAmountToWords(value);
             }
             else if (e.ColumnIndex == ClmMrp.Index)
             {
-                decimal value = UtilityMethods_BAL.Convert_ToDecimal(DTView_List.CurrentRow.Cells[ClmMrp.Name].Value.ToString());
+                decimal value = UtilityMethods_BAL.Convert_ToDecimal(Convert.ToString(DTView_List.CurrentRow.Cells[ClmMrp.Name].Value));
                 LblTotalAmount_inWords.Text = UtilityMethods_BAL.ConvertAmountToWords(value);
             }
             else if (e.ColumnIndex == ClmBarcode.Index)
             {
                 // Barcodes are converted to Int64 and passed to their own word converter instead
                 // of being treated as an amount.
-                Int64 numValue = UtilityMethods_BAL.Convert_ToInt64(DTView_List.CurrentRow.Cells[ClmBarcode.Name].Value.ToString());
+                Int64 numValue = UtilityMethods_BAL.Convert_ToInt64(Convert.ToString(DTView_List.CurrentRow.Cells[ClmBarcode.Name].Value));
                 LblTotalAmount_inWords.Text = UtilityMethods_BAL.ConvertBarcodeToWords(numValue);
             }
             else
