@@ -341,6 +341,10 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
                 BtnPrint.Enabled = false;
                 DTView_List.Enabled = false;
                 VoucherMainList_RowData =UtilityMethods_BAL.GetSortedList_ByDateValue(SaleVocMain_Service.ReadData(), BusinessLogic_Library.Utility.SortOrder.Ascending);
+            }
+            catch (Exception ex) { UsersUISettings_BAL.ExceptionMessage(ex); }
+            finally
+            {
                 BtnReload.Enabled = true;
                 BtnSearch.Enabled = true;
                 BtnFindData.Enabled = true;
@@ -349,7 +353,6 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
                 DTView_List.Enabled = true;
                 Cursor.Current = Cursors.Default;
             }
-            catch (Exception ex) { UsersUISettings_BAL.ExceptionMessage(ex); }
         }
         private void FilterDataByDatefunction()
         {
