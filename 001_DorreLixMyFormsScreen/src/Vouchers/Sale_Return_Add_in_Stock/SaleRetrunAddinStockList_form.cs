@@ -754,7 +754,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
                     }
                 }
             }
-            catch (Exception ex) { UsersUISettings_BAL.ExceptionMessage(ex); }
+            catch (Exception ex) { ButtonFormControls_Enabled(); UsersUISettings_BAL.ExceptionMessage(ex); }
         }
 
         void Show_Configration_Settings()
