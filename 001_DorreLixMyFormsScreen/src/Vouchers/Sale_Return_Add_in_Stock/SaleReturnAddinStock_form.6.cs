@@ -90,10 +90,9 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
 
                        UsersCompanyFormsActivity_Service.Insert(this.Name, (int)AllTablesNameEnum.SaleReturnAddinStock, UsersCompanyFormsActivity_EnumValues.Update);
                        // Barcode IDs at or below the highest one already saved count as existing
-                       // rows, and anything above it counts as newly added. Max throws if no
-                       // reloaded row has a BarcodeMainID above zero; that exception reaches the
-                       // catch only after the activity log entry is written.
-                       int maxoldid = UpdateDataList.Where(x => x.BarcodeMainID > 0).Max(x => x.BarcodeMainID);
+                       // rows, and anything above it counts as newly added. If no reloaded row
+                       // has a BarcodeMainID above zero, the highest saved ID is taken as zero.
+                       int maxoldid = UpdateDataList.Where(x => x.BarcodeMainID > 0).Select(x => x.BarcodeMainID).DefaultIfEmpty().Max();
                        var Notdeletelist = getdatalist.Where(x => x.BarcodeMainID > 0 && x.BarcodeMainID <= maxoldid).ToList();
                        var Newaddbarcodelist = getdatalist.Where(x => x.BarcodeMainID > maxoldid && x.BarcodeMainID > 0).ToList();
 
