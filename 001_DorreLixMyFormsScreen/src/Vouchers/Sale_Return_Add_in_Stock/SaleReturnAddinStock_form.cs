@@ -375,9 +375,9 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
                                                                    select p).ToList();
                 if (originalList.Count > 0)
                 {
-                    // The minimum is taken over the IDs of rows with a freed barcode, which can be
-                    // a different row from the one that gave the smallest barcode ID.
-                    int origanalMAx = originalList.Where(x => x.ID > 0).Min(x => x.ID);
+                    // The ID is taken from the row with the smallest freed barcode ID, so the key
+                    // belongs to the same row whose barcode ID is reused.
+                    int origanalMAx = originalList.OrderBy(x => x.BarcodeMainID).First().ID;
                     if (origanalMAx > 0)
                     {
                         return origanalMAx;
@@ -585,7 +585,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
         private bool IsVoucher_AlreadyAddinStock(int returnVoucherNo)
         {
             // if it is update and and voucherno same
-            if (IsUpdateRecord && UpdateMainRecord.ID > 0 && UpdateMainRecord.VoucherNo == returnVoucherNo)
+            if (IsUpdateRecord && UpdateMainRecord.ID > 0 && UpdateMainRecord.SaleReturnVoucherNo == returnVoucherNo)
             {
                 return false;
             }
