@@ -340,7 +340,7 @@ namespace BusinessLogic_Library.AllBasicsTablesData
             {
                 return false;
             }
-            if (data.ParentID <= 0)
+            if (data.ParentID <= 0 || data.ParentID == data.ID)
             {
                 return false;
             }
