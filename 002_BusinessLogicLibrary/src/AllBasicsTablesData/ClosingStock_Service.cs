@@ -156,9 +156,9 @@ namespace BusinessLogic_Library.AllBasicsTablesData
         {
             try
             {
-                // A rejected insert still returns true, so callers cannot tell it was skipped from
-                // the return value.
-                if (!IsDataOkforInsert(Data)) return true;
+                // A rejected insert returns false, so callers can tell it was skipped from the
+                // return value.
+                if (!IsDataOkforInsert(Data)) return false;
                 var dal = GetMainData(Data);
                 // The cache is cleared before the write, so the next ReadData reloads from the
                 // database and sees the new row.
@@ -176,8 +176,8 @@ namespace BusinessLogic_Library.AllBasicsTablesData
         {
             try
             {
-                // As with Insert, a failed update check returns true without writing.
-                if (!IsDataOkforUpdate(IDforUpdate, Data)) return true;
+                // As with Insert, a failed update check returns false without writing.
+                if (!IsDataOkforUpdate(IDforUpdate, Data)) return false;
                 var dal = GetMainData(Data);
                 cacheMemory.RemoveData(Key);
                 ClosingStockService_Dal.Update(IDforUpdate, dal);
@@ -193,7 +193,7 @@ namespace BusinessLogic_Library.AllBasicsTablesData
         {
             try
             {
-                // Unlike Insert and Update, a rejected delete returns false.
+                // As with Insert and Update, a rejected delete returns false.
                 if (!IsDataOkforDelete(data)) return false;
                 var dal = GetMainData(data);
                 cacheMemory.RemoveData(Key);
