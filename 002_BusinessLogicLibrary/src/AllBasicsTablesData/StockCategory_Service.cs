@@ -505,9 +505,8 @@ namespace BusinessLogic_Library.AllBasicsTablesData
         }
 
         /// <summary>
-        /// This copies references only, so ParentCategoryName is overwritten with the parent's
-        /// print name on the cached objects themselves. Later readers of ReadData will see the
-        /// print name.
+        /// Each item is copied, so ParentCategoryName is set to the parent's print name on the
+        /// copies only. Later readers of ReadData still see the parent's name.
         /// </summary>
         public static List<StockCategory_D> PrintData()
         {
@@ -517,7 +516,23 @@ namespace BusinessLogic_Library.AllBasicsTablesData
 
             foreach (StockCategory_D item in ReadONlylist)
             {
-                StockCategory_D catobj = item;
+                StockCategory_D catobj = new()
+                {
+                    ID = item.ID,
+                    TableID = item.TableID,
+
+                    CreatedBy = item.CreatedBy,
+                    CreatedDate = item.CreatedDate,
+                    CreatedByUserID = item.CreatedByUserID,
+
+                    StockCategoryName = item.StockCategoryName,
+
+                    StockCategoryPrintName = item.StockCategoryPrintName,
+
+                    ParentID = item.ParentID,
+
+                    ParentCategoryName = item.ParentCategoryName
+                };
 
                 if (item.ParentID > 0)
                 {
