@@ -599,8 +599,9 @@ namespace BusinessLogic_Library.AllBasicsTablesData
             var childrens = FindAll_ChildNodes_IDList(Main_ID);
 
             HashSet<int> secondListIds = childrens.ToHashSet();
+            secondListIds.Add(Main_ID);
 
-            // The main ID itself stays in the result; only its descendants are removed.
+            // The main ID itself and all its descendants are removed from the result.
             return MainListData.Where(item => !secondListIds.Contains(item.ID)).ToList();
         }
 
