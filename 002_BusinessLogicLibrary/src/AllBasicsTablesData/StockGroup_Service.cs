@@ -179,6 +179,8 @@ namespace BusinessLogic_Library.AllBasicsTablesData
             // level. Default records may keep a ParentID of zero.
             if (IDforupdate > Max_DefaultRecords && data.ParentID == 0) { return false; }
             if (!IsExistDataInDatabase(data)) { return false; }
+            // A group may not become its own parent or the child of one of its descendants.
+            if (data.ParentID == IDforupdate || GetChildrenById(IDforupdate, ReadData()).Any(x => x.ID == data.ParentID)) { return false; }
             // The permission check is made against the stored CreatedDate, not the one in the
             // incoming object.
             if (!ISUpdatePermition(data)) { return false; }
@@ -299,9 +301,19 @@ namespace BusinessLogic_Library.AllBasicsTablesData
             List<StockGroup_D> data = ReadData();
             foreach (StockGroup_D item in data)
             {
-                // This copies the reference, not the object, so ParentGroupName is overwritten on
-                // the cached instances themselves.
-                StockGroup_D dataprint = item;
+                // A copy is made so ParentGroupName is not overwritten on the cached instances.
+                StockGroup_D dataprint = new()
+                {
+                    ID = item.ID,
+                    TableID = item.TableID,
+                    CreatedBy = item.CreatedBy,
+                    CreatedDate = item.CreatedDate,
+                    CreatedByUserID = item.CreatedByUserID,
+                    StockGroupName = item.StockGroupName,
+                    StockGroupPrintName = item.StockGroupPrintName,
+                    ParentID = item.ParentID,
+                    ParentGroupName = item.ParentGroupName
+                };
                 if (item.ParentID > 0)
                 {
                     StockGroup_D? result = data.Find(x => x.ID == item.ParentID);
