@@ -63,9 +63,9 @@ namespace BusinessLogic_Library.AllBasicsTablesData
                 };
                 if (stockitem.ConversionValue > 0 && stockitem.ChiledID > 0)
                 {
-                    // If the child ID is not in the list, Find returns null and reading UnitName
-                    // throws, which aborts the whole load.
-                    string unitname = getlist.Find(x => x.ID == stockitem.ChiledID).UnitName;
+                    // If the child ID is not in the list, Find returns null and the child name is
+                    // left empty.
+                    string? unitname = getlist.Find(x => x.ID == stockitem.ChiledID)?.UnitName;
                     item.ConversionValue_Name = "1" + stockitem.UnitName + "  =  " + stockitem.ConversionValue + unitname;
                 }
                 newlist.Add(item);
@@ -436,8 +436,8 @@ namespace BusinessLogic_Library.AllBasicsTablesData
                 try
                 {
                     StockUnit_D? currentGroup = allgroups.FirstOrDefault(g => g.ID == MainID);
-                    // A chain that loops back on itself never ends this loop.
-                    while (currentGroup != null)
+                    // A chain that loops back on itself stops at the first repeated unit.
+                    while (currentGroup != null && !clildren.Exists(c => c.ID == currentGroup.ID))
                     {
                         clildren.Add(currentGroup);
                         currentGroup = allgroups.FirstOrDefault(g => g.ID == currentGroup.ChiledID);
@@ -454,9 +454,13 @@ namespace BusinessLogic_Library.AllBasicsTablesData
         }
         /// <summary>
         /// Collects every unit whose chain leads down to MainID, following each branch recursively.
-        /// A unit reached by two branches is added twice, and a cycle recurses without end.
+        /// Each unit is added once, and a cycle stops at the first unit already visited.
         /// </summary>
         public static List<StockUnit_D> GetAllParents(int MainID)
+        {
+            return GetAllParents(MainID, []);
+        }
+        private static List<StockUnit_D> GetAllParents(int MainID, HashSet<int> visited)
         {
             List<StockUnit_D> getparents = [];
             if (MainID > 0)
@@ -467,10 +471,10 @@ namespace BusinessLogic_Library.AllBasicsTablesData
 
                     foreach (StockUnit_D group in allgroups.ToList())
                     {
-                        if (group != null)
+                        if (group != null && visited.Add(group.ID))
                         {
                             getparents.Add(group);
-                            List<StockUnit_D> allgroups2 = GetAllParents(group.ID);
+                            List<StockUnit_D> allgroups2 = GetAllParents(group.ID, visited);
                             getparents.AddRange(allgroups2);
                         }
                     }
