@@ -370,7 +370,7 @@ namespace BusinessLogic_Library.AllBasicsTablesData
         //for aotocomplete or getname or getdesignation using key
         public static string GetPostNameByID(int ID)
         {         
-            return ReadData().Find(x=>x.ID == ID).UserPostName;
+            return ReadData().Find(x=>x.ID == ID)?.UserPostName;
         }
 
         public static UserPost_D GetUserPostFullDetaByID(int primaryKEY)
