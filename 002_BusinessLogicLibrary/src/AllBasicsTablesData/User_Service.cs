@@ -321,7 +321,7 @@ namespace BusinessLogic_Library.AllBasicsTablesData
                         }
                     }
                     #endregion
-                    return true;
+                    return postSuccess;
                 }
             }
             catch (Exception)
