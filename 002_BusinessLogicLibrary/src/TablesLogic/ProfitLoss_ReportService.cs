@@ -448,10 +448,10 @@ namespace BusinessLogic_Library.TablesLogic
             foreach (var child in subGroups)
             {
                 var childHierarchy = BuildHierarchyRecursive(child.ID, dataList, toDate, nature, showLedgers, level + 1);
-                // Only group rows from the child results are added to the total. A ledger row that
+                // Only the child's own group row from the child results is added to the total. A ledger row that
                 // sits directly under a subgroup is already included in that subgroup's
                 // ChildBalance, so adding it again would count it twice.
-                groupTotal += childHierarchy.Where(x => x.IsGroup).Sum(x => x.ChildBalance);
+                groupTotal += childHierarchy.Where(x => x.IsGroup && x.Depth == level + 1).Sum(x => x.ChildBalance);
                 childItems.AddRange(childHierarchy);
             }
 
