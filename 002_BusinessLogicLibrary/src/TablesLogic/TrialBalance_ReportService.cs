@@ -68,14 +68,13 @@ namespace BusinessLogic_Library.TablesLogic
                         openingBalances.OpeningBalance = l.DebitAmount;
                         openingBalances.IsDebit = true;
                     }
-                    // A ledger with both DebitAmount and CreditAmount above zero keeps only the
-                    // credit amount as its opening balance, because this check runs second and
-                    // overwrites the debit.
+                    // A ledger with both DebitAmount and CreditAmount above zero keeps the net of
+                    // the two as its opening balance, on the side of the larger amount.
                     if (l.CreditAmount > 0)
                     {
                         hasOpeningbalance = true;
-                        openingBalances.OpeningBalance = l.CreditAmount;
-                        openingBalances.IsDebit = false;
+                        openingBalances.OpeningBalance = Math.Abs(l.DebitAmount - l.CreditAmount);
+                        openingBalances.IsDebit = l.DebitAmount > l.CreditAmount;
                     }
 
                     if (hasOpeningbalance)
