@@ -39,10 +39,10 @@ namespace BusinessLogic_Library.Utility
                 // An unknown culture name makes this constructor throw CultureNotFoundException,
                 // which the catch below does not handle, so it reaches the caller.
                 CultureInfo theculture = new CultureInfo(cultureName);
-                // With tryParents set to true, a culture with no satellite resources can still
-                // fall back to the neutral resources and return true.
+                // With tryParents set to false, a culture with no satellite resources does not
+                // fall back to the neutral resources, so null is returned.
                 ResourceSet resourcesSet = resourceManager.GetResourceSet
-                                    (theculture, true, true);
+                                    (theculture, true, false);
                 if (resourcesSet == null)
                     return false;
                 else
