@@ -57,12 +57,30 @@ namespace BusinessLogic_Library.Utility
             }
             catch (Exception ex)
             {
-                // A missing file, an unreadable file and bad JSON all end as an empty list; a
-                // following save then overwrites the file with only the new data.
+                // A missing file, an unreadable file and bad JSON all end as an empty list; the
+                // item operations below load through TryLoadList and do not save after a failure.
                 UsersUISettings_BAL.ExceptionMessage(ex.Message);
             }
 
             return new List<T>();
+        }
+
+        private static bool TryLoadList<T>(String fileName, out List<T> list)
+        {
+            try
+            {
+                var filePath = GetFilePath(fileName);
+                list = File.Exists(filePath)
+                    ? (JsonConvert.DeserializeObject<List<T>>(File.ReadAllText(filePath)) ?? new List<T>())
+                    : new List<T>();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                UsersUISettings_BAL.ExceptionMessage(ex.Message);
+                list = null;
+                return false;
+            }
         }
 
         public static void SaveList<T>(String fileName, List<T> data)
@@ -91,7 +109,8 @@ namespace BusinessLogic_Library.Utility
         /// </summary>
         public static void AddItem<T>(String fileName, T item)
         {
-            var list = LoadList<T>(fileName);
+            List<T> list;
+            if (!TryLoadList(fileName, out list)) return;
 
             list.Add(item);
             SaveList(fileName, list);
@@ -99,7 +118,8 @@ namespace BusinessLogic_Library.Utility
 
         public static void UpdateItem<T>(String fileName, Predicate<T> match, T newItem)
         {
-            var list = LoadList<T>(fileName);
+            List<T> list;
+            if (!TryLoadList(fileName, out list)) return;
             // Only the first match is replaced; later matches stay as they were.
             var index = list.FindIndex(match);
 
@@ -115,7 +135,8 @@ namespace BusinessLogic_Library.Utility
         {
             try
             {
-                var list = LoadList<T>(fileName);
+                List<T> list;
+                if (!TryLoadList(fileName, out list)) return;
 
                 // Saves only when something was removed, so an unmatched predicate never rewrites
                 // the file.
@@ -136,7 +157,8 @@ namespace BusinessLogic_Library.Utility
         {
             try
             {
-                var list = LoadList<T>(fileName);
+                List<T> list;
+                if (!TryLoadList(fileName, out list)) return;
 
                 // Removes every item equal to the value under the type's default equality; for
                 // classes without an Equals override that means the same reference, which a
