@@ -254,7 +254,8 @@ namespace BusinessLogic_Library.Utility.MyUIinputBoxesAndDesigns
                     cmbProtocol.SelectedItem = uri.Scheme;
                     string host = uri.Host.Replace("www.", "");
 
-                    if (!string.IsNullOrWhiteSpace(uri.AbsolutePath) && uri.AbsolutePath != "/")
+                    if ((!string.IsNullOrWhiteSpace(uri.AbsolutePath) && uri.AbsolutePath != "/")
+                        || !uri.IsDefaultPort || !string.IsNullOrEmpty(uri.Query) || !string.IsNullOrEmpty(uri.Fragment))
                     {
                         // Ticking the box fires CheckedChanged, which disables this combo and the
                         // part fields.
