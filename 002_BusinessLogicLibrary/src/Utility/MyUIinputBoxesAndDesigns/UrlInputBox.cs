@@ -141,6 +141,10 @@ namespace BusinessLogic_Library.Utility.MyUIinputBoxesAndDesigns
                     inputBox.UseSystemPasswordChar = false;
                 }
             }
+            else
+            {
+                inputBox.UseSystemPasswordChar = isPasswordMode;
+            }
         }
 
         /// <summary>
