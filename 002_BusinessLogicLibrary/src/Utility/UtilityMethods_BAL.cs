@@ -429,19 +429,17 @@ namespace BusinessLogic_Library.Utility
         }
         public static int CountDecimalPlaces(decimal number)
         {
-            // This counts every non-zero digit in the fractional part, not the position of the
-            // last one. For example, 1.05 gives 1 and 1.25 gives 2.
+            // This counts the fractional digits up to the last non-zero one. For example, 1.05
+            // gives 2 and 1.25 gives 2.
             decimal entireNumber = number - Math.Floor(number);
             // A negative number is floored downward, so -1.25 gives a fraction of 0.75 and a count
             // of 2.
-            var stringOvalue = entireNumber.ToString();
+            var stringOvalue = entireNumber.ToString(CultureInfo.InvariantCulture).TrimEnd('0');
             int result = 0;
-            foreach (var ch in stringOvalue)
+            int dotIndex = stringOvalue.IndexOf('.');
+            if (dotIndex >= 0)
             {
-                if (ch != '0' && ch != '.')
-                {
-                    result++;
-                }
+                result = stringOvalue.Length - dotIndex - 1;
             }
             return result;
         }
@@ -1145,10 +1143,17 @@ namespace BusinessLogic_Library.Utility
             }
 
             // Copy rows
-            foreach (DataGridViewRow row in sourceDataGridView.Rows)
+            if (targetDataGridView.DataSource == null)
             {
-                DataGridViewRow newRow = (DataGridViewRow)row.Clone();
-                targetDataGridView.Rows.Add(newRow);
+                foreach (DataGridViewRow row in sourceDataGridView.Rows)
+                {
+                    DataGridViewRow newRow = (DataGridViewRow)row.Clone();
+                    for (int i = 0; i < row.Cells.Count; i++)
+                    {
+                        newRow.Cells[i].Value = row.Cells[i].Value;
+                    }
+                    targetDataGridView.Rows.Add(newRow);
+                }
             }
         }
 
