@@ -255,9 +255,9 @@ namespace DataAccess_Library.BacisTables
                         return false;
 
 
-                    // The update looks up old lines by the new record's voucher number; if that
+                    // The update looks up old lines by the stored record's voucher number; if that
                     // number has no lines, the update stops.
-                    var Existinglist = GetDataWithVoucherNo(Data.VoucherNo);
+                    var Existinglist = GetDataWithVoucherNo(item.VoucherNo);
                     if (Existinglist.Count == 0)
                         return false;
 
