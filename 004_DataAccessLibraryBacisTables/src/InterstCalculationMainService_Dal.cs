@@ -212,7 +212,7 @@ namespace DataAccess_Library.BacisTables
         }
         /// <summary>
         /// A null Data throws at the ID comparison before validation runs. The old entries are
-        /// found by the new Data.VoucherNo, so the header and its entries must keep the same
+        /// found by the stored header's voucher number, so the new entries may carry a changed
         /// voucher number.
         /// </summary>
         public static bool Update(int IDforUpdateDal, InterstCalculationMainDal Data, List<InterstCalculationDetailDal> list)
@@ -229,7 +229,7 @@ namespace DataAccess_Library.BacisTables
                             return false;
                         }
                         // The update is refused when no entries exist yet for this voucher number.
-                        var getdet = GetDataWithVoucherNo(Data.VoucherNo);
+                        var getdet = GetDataWithVoucherNo(get.VoucherNo);
                         if (getdet.Count == 0)
                         {
                             return false;
