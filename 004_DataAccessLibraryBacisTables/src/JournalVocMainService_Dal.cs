@@ -185,8 +185,8 @@ namespace DataAccess_Library.BacisTables
             return false;
         }
         /// <summary>
-        /// A null Data throws at the ID comparison. The old lines are found by the new VoucherNo,
-        /// so the voucher number must stay the same.
+        /// A null Data throws at the ID comparison. The old lines are found by the stored
+        /// header's VoucherNo.
         /// </summary>
         public static bool Update(int IDforUpdateDal, JournalVocMainDal Data, List<JournalVocDetailDal> list)
         {
@@ -201,7 +201,7 @@ namespace DataAccess_Library.BacisTables
                         {
                             return false;
                         }
-                        var getdet =GetDataWithVoucherNo(Data.VoucherNo);
+                        var getdet =GetDataWithVoucherNo(get.VoucherNo);
                         if (getdet.Count ==0)
                         {
                             return false;
