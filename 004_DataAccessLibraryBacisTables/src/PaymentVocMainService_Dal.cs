@@ -223,9 +223,9 @@ namespace DataAccess_Library.BacisTables
         }
 
         /// <summary>
-        /// Replaces all detail lines. The old lines are found by the new Data.VoucherNo, not by the
-        /// stored header's voucher number, so changing the voucher number during an update finds no
-        /// lines and returns false.
+        /// Replaces all detail lines. The old lines are found by the stored header's voucher number,
+        /// not by the new Data.VoucherNo, so changing the voucher number during an update replaces
+        /// the lines stored under the old number.
         /// </summary>
         public static bool Update(int IDforUpdateDal, PaymentVocMainDal Data, List<PaymentVocDetailDal> list)
         {
@@ -244,7 +244,7 @@ namespace DataAccess_Library.BacisTables
                     return false;
                 }
 
-                List<PaymentVocDetailDal> dataWithVoucherNo = GetDataWithVoucherNo(Data.VoucherNo);
+                List<PaymentVocDetailDal> dataWithVoucherNo = GetDataWithVoucherNo(paymentVocMainDal.VoucherNo);
                 // A voucher with no stored lines cannot be updated through this method.
                 if (dataWithVoucherNo.Count == 0)
                 {
@@ -287,7 +287,7 @@ namespace DataAccess_Library.BacisTables
         }
 
         /// <summary>
-        /// The header is matched by ID, but the lines are found by the caller's VoucherNo. The
+        /// The header is matched by ID, and the lines are found by the stored header's VoucherNo. The
         /// lines are deleted before the header, and the method fails when no lines exist.
         /// </summary>
         public static bool Delete(PaymentVocMainDal data)
@@ -305,7 +305,7 @@ namespace DataAccess_Library.BacisTables
                     return false;
                 }
 
-                List<PaymentVocDetailDal> dataWithVoucherNo = GetDataWithVoucherNo(data.VoucherNo);
+                List<PaymentVocDetailDal> dataWithVoucherNo = GetDataWithVoucherNo(paymentVocMainDal.VoucherNo);
                 if (dataWithVoucherNo.Count == 0)
                 {
                     return false;
