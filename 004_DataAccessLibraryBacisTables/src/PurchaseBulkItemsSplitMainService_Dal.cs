@@ -229,8 +229,8 @@ namespace DataAccess_Library.BacisTables
         }
         /// <summary>
         /// The update replaces the lines: existing lines for the voucher are deleted, the header is
-        /// updated, and the new lines are inserted. Lines are found by the new Data.VoucherNo, so
-        /// if the voucher number changed, the old lines are not found and the method returns false.
+        /// updated, and the new lines are inserted. Lines are found by the stored header's VoucherNo,
+        /// so a changed voucher number still replaces this header's own lines.
         /// </summary>
         public static bool Update(int IDforUpdateDal, PurchaseBulkItemsSplitMainDal Data, List<PurchaseBulkItemsSplitDetailDal> list)
         {
@@ -240,7 +240,7 @@ namespace DataAccess_Library.BacisTables
                 {
                     var itemHold = ReadData().Find(x => x.ID == IDforUpdateDal);
                     if (itemHold == null || itemHold.ID <= 0) { return false; }
-                    var list_rec = GetDataWithVoucherNo(Data.VoucherNo);
+                    var list_rec = GetDataWithVoucherNo(itemHold.VoucherNo);
                     // A voucher with no stored lines is not updated.
                     if (list_rec.Count == 0) { return false; }
                     RemoveData();
