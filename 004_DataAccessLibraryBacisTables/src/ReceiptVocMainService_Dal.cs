@@ -309,9 +309,9 @@ namespace DataAccess_Library.BacisTables
                         return false;
                     }
                     //=========================================================================
-                    List<ReceiptVocDetailDal> Detaillist = GetDataWithVoucherNo(Data.VoucherNo);
-                    // The old details are looked up by the new Data.VoucherNo; if that number
-                    // changed, the old lines are not found and the update stops here.
+                    List<ReceiptVocDetailDal> Detaillist = GetDataWithVoucherNo(OldData.VoucherNo);
+                    // The old details are looked up by the stored VoucherNo; if no lines are found,
+                    // the update stops here.
                     if (Detaillist.Count==0)
                     {
                         return false;
@@ -383,8 +383,8 @@ namespace DataAccess_Library.BacisTables
         {
             try
             {
-                // ID and VoucherNo both come from the caller; the details are found by VoucherNo,
-                // not through the main row.
+                // ID and VoucherNo both come from the caller; the details are found by the
+                // stored main row's VoucherNo.
                 if (data != null && data.ID > 0 && data.VoucherNo > 0)
                 {
 
@@ -396,7 +396,7 @@ namespace DataAccess_Library.BacisTables
                         return false;
                     }
 
-                    var Detaillist = GetDataWithVoucherNo(data.VoucherNo);
+                    var Detaillist = GetDataWithVoucherNo(existing.VoucherNo);
                     if (Detaillist.Count == 0)
                     {
                         return false;
