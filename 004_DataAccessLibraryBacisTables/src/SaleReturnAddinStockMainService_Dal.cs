@@ -206,9 +206,9 @@ namespace DataAccess_Library.BacisTables
                             SaleRetrunAddinStockMainlDal? item1 = ReadData().Find(x => x.ID == IDforUpdateDal);
                             if (item1 != null && item1.ID > 0)
                             {
-                                // Old lines are found by the new voucher number; if none exist the
+                                // Old lines are found by the stored voucher number; if none exist the
                                 // update returns false and nothing is written.
-                                List<SaleRetrunAddinStockDetailDal> FilteredList = GetDataWithVoucherNo(Data.VoucherNo);
+                                List<SaleRetrunAddinStockDetailDal> FilteredList = GetDataWithVoucherNo(item1.VoucherNo);
                                 if (FilteredList.Count > 0)
                                 {
                                     // Old lines are deleted first, then the main record is
@@ -261,7 +261,7 @@ namespace DataAccess_Library.BacisTables
                     {
                         // Lines are deleted before the main record; a voucher with no lines is not
                         // deleted and the method returns false.
-                        List<SaleRetrunAddinStockDetailDal> FilteredList = GetDataWithVoucherNo(data.VoucherNo);
+                        List<SaleRetrunAddinStockDetailDal> FilteredList = GetDataWithVoucherNo(item1.VoucherNo);
                         if (FilteredList.Count > 0)
                         {
                             RemoveData();
