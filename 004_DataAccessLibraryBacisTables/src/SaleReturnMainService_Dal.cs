@@ -276,9 +276,9 @@ namespace DataAccess_Library.BacisTables
                         if (_main == null || _main.ID <= 0) { return false; }
 
 
-                        // The old lines are looked up by the new record's VoucherNo; a voucher
+                        // The old lines are looked up by the stored header's VoucherNo; a voucher
                         // with no lines cannot be updated.
-                        var _voucherDetail = GetDataWithVoucherNo(Data.VoucherNo);
+                        var _voucherDetail = GetDataWithVoucherNo(_main.VoucherNo);
                         if (_voucherDetail.Count == 0) { return false; }
 
                         // Clearing happens after both cache lookups and before the first delete.
@@ -337,7 +337,7 @@ namespace DataAccess_Library.BacisTables
                         var _main = _list.Find(x => x.ID == data.ID);
                         if (_main == null || _main.ID <= 0) { return false; }
 
-                        var _voucherDetail = GetDataWithVoucherNo(data.VoucherNo);
+                        var _voucherDetail = GetDataWithVoucherNo(_main.VoucherNo);
                         // A voucher whose lines are missing from the cache cannot be deleted, and
                         // its header stays as well.
                         if (_voucherDetail.Count == 0) { return false; }
