@@ -280,7 +280,7 @@ namespace DataAccess_Library.BacisTables
 
                     if (PreRecord != null && PreRecord.ID > 0)
                     {
-                        List<SaleVocDetailDal> olddata = GetDataWithVoucherNo(Data.VoucherNo);
+                        List<SaleVocDetailDal> olddata = GetDataWithVoucherNo(PreRecord.VoucherNo);
 
                         if (olddata.Count > 0)
                         {
