@@ -194,8 +194,8 @@ namespace DataCreation_Library
                     }
                 }
             }
-            catch (SQLiteException ex) { }
-            catch (Exception ex) { }
+            catch (SQLiteException ex) { throw; }
+            catch (Exception ex) { throw; }
         }
 
         /// <summary>
@@ -238,8 +238,8 @@ namespace DataCreation_Library
                     }
                 }
             }
-            catch (SQLiteException ex) { }
-            catch (Exception ex) { }
+            catch (SQLiteException ex) { throw; }
+            catch (Exception ex) { throw; }
         }
 
         public void DeleteOnSubmit(string DatabaseName_AndPath, int primarykey) { }
