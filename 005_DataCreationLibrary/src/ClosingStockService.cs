@@ -248,9 +248,11 @@ namespace DataCreation_Library
             }
             catch (SQLite.SQLiteException ex)
             {
+                throw;
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -294,11 +296,11 @@ namespace DataCreation_Library
                                 existingEntry.R7 = tb28.R7;
                                 existingEntry.R8 = tb28.R8;
 
-                                // Log the Update
-                                LogClosingStockService.InsertOnSubmit(DatabaseName_AndPath, existingEntry, LogEnumValue.Update);
-
                                 // Save the updated data to the database
                                 DataBase.Update(existingEntry);
+
+                                // Log the Update
+                                LogClosingStockService.InsertOnSubmit(DatabaseName_AndPath, existingEntry, LogEnumValue.Update);
                             }
                         }
                     }
@@ -306,15 +308,17 @@ namespace DataCreation_Library
             }
             catch (SQLite.SQLiteException ex)
             {
+                throw;
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
         /// <summary>
-        /// Deletes by key. The row is logged first so its last content survives in the log after
-        /// removal.
+        /// Deletes by key. The row's last content is logged after removal, so it survives in the
+        /// log.
         /// </summary>
         public void DeleteOnSubmit(string DatabaseName_AndPath, int primarykey)
         {
@@ -330,11 +334,11 @@ namespace DataCreation_Library
 
                         if (existingEntry != null)
                         {
-                            // Log the Delete
-                            LogClosingStockService.InsertOnSubmit(DatabaseName_AndPath, existingEntry, LogEnumValue.Delete);
-
                             // Delete the old data from the database 
                             DataBase.Delete(existingEntry);
+
+                            // Log the Delete
+                            LogClosingStockService.InsertOnSubmit(DatabaseName_AndPath, existingEntry, LogEnumValue.Delete);
                         }
                     }
                 }
@@ -342,9 +346,11 @@ namespace DataCreation_Library
             }
             catch (SQLite.SQLiteException ex)
             {
+                throw;
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
