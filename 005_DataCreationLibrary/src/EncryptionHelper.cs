@@ -107,18 +107,18 @@ namespace DataCreation_Library
                 // Default value for all types when object is null
                 if (propertyType == typeof(string)) return string.Empty; // Empty string for null string
                 if (propertyType == typeof(int) || propertyType == typeof(int?)) return 0; // Default int value as "0"
-                if (propertyType == typeof(short) || propertyType == typeof(short?)) return 0; // Default short value as "0"
-                if (propertyType == typeof(long) || propertyType == typeof(long?)) return 0; // Default long value as "0"
-                if (propertyType == typeof(float) || propertyType == typeof(float?)) return 0; // Default float value as "0"
-                if (propertyType == typeof(double) || propertyType == typeof(double?)) return 0; // Default double value as "0"
-                if (propertyType == typeof(decimal) || propertyType == typeof(decimal?)) return 0; // Default decimal value as "0"
+                if (propertyType == typeof(short) || propertyType == typeof(short?)) return (short)0; // Default short value as "0"
+                if (propertyType == typeof(long) || propertyType == typeof(long?)) return 0L; // Default long value as "0"
+                if (propertyType == typeof(float) || propertyType == typeof(float?)) return 0f; // Default float value as "0"
+                if (propertyType == typeof(double) || propertyType == typeof(double?)) return 0d; // Default double value as "0"
+                if (propertyType == typeof(decimal) || propertyType == typeof(decimal?)) return 0m; // Default decimal value as "0"
                 if (propertyType == typeof(DateTime) || propertyType == typeof(DateTime?)) return DateTime.MinValue; // Default DateTime as DateTime.MinValue
                 if (propertyType == typeof(DateTimeOffset) || propertyType == typeof(DateTimeOffset?)) return DateTimeOffset.MinValue; // Default DateTimeOffset as DateTimeOffset.MinValue
                 if (propertyType == typeof(TimeSpan) || propertyType == typeof(TimeSpan?)) return TimeSpan.Zero; // Default TimeSpan as TimeSpan.Zero
                 if (propertyType == typeof(bool) || propertyType == typeof(bool?)) return false; // Default bool as false
                 if (propertyType == typeof(char) || propertyType == typeof(char?)) return '\0'; // Default char as null
                 if (propertyType == typeof(byte)) return 0; // Default byte as 0
-                if (propertyType == typeof(byte[])) return Array.Empty<byte[]>(); // Default byte[] as an empty byte array
+                if (propertyType == typeof(byte[])) return Array.Empty<byte>(); // Default byte[] as an empty byte array
                 if (propertyType == typeof(Guid) || propertyType == typeof(Guid?)) return Guid.Empty; // Default Guid as Guid.Empty
                 if (propertyType == typeof(object)) return string.Empty; // Handle object as a string, empty initially
                 return null; // Default to null for unsupported types
@@ -140,9 +140,9 @@ namespace DataCreation_Library
             if (propertyType == typeof(decimal) || propertyType == typeof(decimal?))
                 return UtilityMethods.Convert_ToDecimal(UtilityMethods.Decreipt(value.ToString()));
             if (propertyType == typeof(DateTime) || propertyType == typeof(DateTime?))
-                return DateTime.ParseExact(UtilityMethods.Decreipt(value.ToString()), "O", CultureInfo.InvariantCulture, DateTimeStyles.None);
+                return DateTime.Parse(UtilityMethods.Decreipt(value.ToString()), CultureInfo.CurrentCulture, DateTimeStyles.None);
             if (propertyType == typeof(DateTimeOffset) || propertyType == typeof(DateTimeOffset?))
-                return DateTimeOffset.ParseExact(UtilityMethods.Decreipt(value.ToString()), "O", CultureInfo.InvariantCulture, DateTimeStyles.None);
+                return DateTimeOffset.Parse(UtilityMethods.Decreipt(value.ToString()), CultureInfo.CurrentCulture, DateTimeStyles.None);
             if (propertyType == typeof(TimeSpan) || propertyType == typeof(TimeSpan?))
                 return TimeSpan.Parse(UtilityMethods.Decreipt(value.ToString()));
             if (propertyType == typeof(bool) || propertyType == typeof(bool?))
