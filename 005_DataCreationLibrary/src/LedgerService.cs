@@ -278,7 +278,7 @@ namespace DataCreation_Library
                     LogLedgerService.InsertOnSubmit(DatabaseName_AndPath, dataInserted, LogEnumValue.Insert);
                 }
             }
-            catch (SQLiteException) { }
+            catch (SQLiteException) { throw; }
             catch (Exception) { }
         }
         public void UpdateOnSubmit(string DatabaseName_AndPath, int primarykey, Ledger data)
@@ -321,14 +321,14 @@ namespace DataCreation_Library
                         }
                         readData.R12 = updateInted.R12;
                         readData.R13 = updateInted.R13;
-                        // The log is written before the update, but readData already holds the new
+                        // The log is written after the update succeeds, and readData holds the new
                         // values. The log row therefore records the state after the change.
-                        LogLedgerService.InsertOnSubmit(DatabaseName_AndPath, readData, LogEnumValue.Update);
                         db.Update(readData);
+                        LogLedgerService.InsertOnSubmit(DatabaseName_AndPath, readData, LogEnumValue.Update);
                     }
                 }
             }
-            catch (SQLiteException) { }
+            catch (SQLiteException) { throw; }
             catch (Exception) { }
         }
         /// <summary>
