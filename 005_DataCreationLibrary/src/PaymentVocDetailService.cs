@@ -255,6 +255,7 @@ namespace DataCreation_Library
             catch (SQLiteException)
             {
                 // Database insert error
+                throw;
             }
             catch (Exception)
             {
