@@ -241,6 +241,7 @@ namespace DataCreation_Library
             catch (SQLiteException)
             {
                 // Database insert error
+                throw;
             }
             catch (Exception)
             {
@@ -302,6 +303,7 @@ namespace DataCreation_Library
             catch (SQLiteException)
             {
                 // Database update error
+                throw;
             }
             catch (Exception)
             {
