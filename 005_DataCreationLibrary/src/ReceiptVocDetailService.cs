@@ -153,9 +153,11 @@ namespace DataCreation_Library
             }
             catch (SQLite.SQLiteException)
             {
+                throw;
             }
             catch (Exception)
             {
+                throw;
             }
             return Lst;
         }
@@ -198,9 +200,11 @@ namespace DataCreation_Library
             }
             catch (SQLite.SQLiteException)
             {
+                throw;
             }
             catch (Exception)
             {
+                throw;
             }
         }
         public void DeleteOnSubmit(string DatabaseName_AndPath, int primarykey)
@@ -218,11 +222,10 @@ namespace DataCreation_Library
                                 Tb17 RD = db.Find<Tb17>(x => x.R1 == primarykey);
                                 if (RD != null)
                                 {
-                                    // The log row is written before the delete so that it copies
-                                    // the row while it still exists; if the delete then fails, the
-                                    // log already shows a deletion.
-                                    LogReceiptVocDetailService.InsertOnSubmit(DatabaseName_AndPath, RD, LogEnumValue.Delete);
+                                    // The log row is written after the delete from the copy read
+                                    // above; if the delete fails, no deletion is logged.
                                     db.Delete(RD);
+                                    LogReceiptVocDetailService.InsertOnSubmit(DatabaseName_AndPath, RD, LogEnumValue.Delete);
                                 }
                             }
                         }
@@ -231,9 +234,11 @@ namespace DataCreation_Library
             }
             catch (SQLite.SQLiteException)
             {
+                throw;
             }
             catch (Exception)
             {
+                throw;
             }
         }
         public void UpdateOnSubmit(string DatabaseName_AndPath, int primarykey, ReceiptVocDetail data)
