@@ -183,7 +183,7 @@ namespace DataCreation_Library
                     }
                 }
             }
-            catch (SQLiteException) { }
+            catch (SQLiteException) { throw; }
             catch (Exception) { }
         }
 
@@ -215,24 +215,24 @@ namespace DataCreation_Library
                             FindData.R3 = dt.R3;
                             FindData.R4 = dt.R4;
                             FindData.E1 = dt.E1;
-                            // The log is written before the update and from the already-modified
-                            // row, so the audit entry holds the new values. If the update then
-                            // fails, the log still holds the entry.
-                            LogReceiptVocMainService.InsertOnSubmit(DatabaseName_AndPath, FindData, LogEnumValue.Update);
+                            // The log is written after the update and from the modified
+                            // row, so the audit entry holds the new values. If the update
+                            // fails, no entry is written.
                             database.Update(FindData);
+                            LogReceiptVocMainService.InsertOnSubmit(DatabaseName_AndPath, FindData, LogEnumValue.Update);
                         }
                     }
 
                 }
 
             }
-            catch (SQLiteException) { }
+            catch (SQLiteException) { throw; }
             catch (Exception) { }
 
         }
 
         /// <summary>
-        /// The row is logged before it is removed, so the audit keeps a copy of the deleted values.
+        /// The row is logged once it is removed, so the audit keeps a copy of the deleted values.
         /// </summary>
         public void DeleteOnSubmit(string DatabaseName_AndPath, int primarykey)
         {
@@ -245,13 +245,13 @@ namespace DataCreation_Library
                         Tb16 FindData = database.Find<Tb16>(x => x.R1 == primarykey);
                         if (FindData != null)
                         {
-                            LogReceiptVocMainService.InsertOnSubmit(DatabaseName_AndPath, FindData, LogEnumValue.Delete);
                             database.Delete(FindData);
+                            LogReceiptVocMainService.InsertOnSubmit(DatabaseName_AndPath, FindData, LogEnumValue.Delete);
                         }
                     }
                 }
             }
-            catch (SQLiteException) { }
+            catch (SQLiteException) { throw; }
             catch (Exception) { }
         }
         #endregion
