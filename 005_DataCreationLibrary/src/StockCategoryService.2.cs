@@ -246,9 +246,11 @@ namespace DataCreation_Library
             }
             catch (SQLiteException ex)
             {
+                throw;
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -268,7 +270,7 @@ namespace DataCreation_Library
                             var updatedvalue = Encrept(data);
                             // A system record keeps its root position: name, print name and
                             // creator fields may change, but ParentID (E2) is left as stored.
-                            if (primarykey <= SystemRecordsValues && data.ParentID == 0)
+                            if (primarykey <= SystemRecordsValues)
                             {
                                 MainDataFromDatabase.R3 = updatedvalue.R3;
                                 MainDataFromDatabase.R4 = updatedvalue.R4;
