@@ -275,7 +275,7 @@ namespace DataCreation_Library
                             LogStockGroupService.InsertOnSubmit(DatabaseName_AndPath, query, LogEnumValue.Update);
                             db.Update(query);
                         }
-                        else if (data.ParentID > 0)   //update for others row (restrict for first row update)
+                        else if (data.ParentID > 0 && primarykey > SystemRecordsValues)   //update for others row (restrict for first row update)
                         {
                             Tb18 enctry = Encrept(data);
                             query.R3 = enctry.R3;
