@@ -237,9 +237,9 @@ namespace DataCreation_Library
                 }
             }
             catch (SQLiteException)
-            { }
+            { throw; }
             catch (Exception)
-            { }
+            { throw; }
         }
 
         /// <summary>
@@ -308,9 +308,9 @@ namespace DataCreation_Library
                 }
             }
             catch (SQLiteException)
-            { }
+            { throw; }
             catch (Exception)
-            { }
+            { throw; }
         }
 
         /// <summary>
@@ -338,9 +338,9 @@ namespace DataCreation_Library
                 }
             }
             catch (SQLiteException)
-            { }
+            { throw; }
             catch (Exception)
-            { }
+            { throw; }
         }
     }
 }
