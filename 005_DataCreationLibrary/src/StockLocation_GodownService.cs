@@ -287,7 +287,7 @@ namespace DataCreation_Library
                             LogStockLocation_GodownService.InsertOnSubmit(DatabaseName_AndPath, datafind, LogEnumValue.Update);
                             DB.Update(datafind);
                         }
-                        else if(data.ParentID > 0)
+                        else if(data.ParentID > 0 && primarykey != SystemRecordsValues)
                         {
                             datafind.R3 = Enc.R3;
                             datafind.R4 = Enc.R4;
