@@ -389,9 +389,11 @@ namespace DataCreation_Library
             }
             catch (SQLiteException)
             {
+                throw;
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -461,9 +463,11 @@ namespace DataCreation_Library
             }
             catch (SQLiteException)
             {
+                throw;
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
