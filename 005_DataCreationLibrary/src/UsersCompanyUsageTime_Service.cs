@@ -264,9 +264,11 @@ namespace DataCreation_Library
             }
             catch (SQLite.SQLiteException ex)
             {
+                throw;
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
