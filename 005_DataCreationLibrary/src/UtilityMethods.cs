@@ -98,9 +98,11 @@ namespace DataCreation_Library
             }
             catch (SQLiteException)
             {
+                throw;
             }
             catch (Exception)
             { 
+                throw;
             }
         }
         public static void UpdateTableDataWithDefaults<T1>(this SQLiteConnection connection) where T1 : class, new()
@@ -113,9 +115,11 @@ namespace DataCreation_Library
             }
             catch (SQLiteException)
             {
+                throw;
             }
             catch (Exception)
             { 
+                throw;
             }
         }
         public static void InsertBasicData<T>(this SQLiteConnection connection, List<T> dataList) where T : class, new()
@@ -126,9 +130,11 @@ namespace DataCreation_Library
             }
             catch (SQLiteException)
             {
+                throw;
             }
             catch (Exception)
             { 
+                throw;
             }
         }
         public static void RemoveDefaultValueInStringProperties<T>(this List<T> list)
