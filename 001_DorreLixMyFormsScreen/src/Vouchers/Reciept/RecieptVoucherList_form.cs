@@ -636,9 +636,9 @@ namespace DorreLix.MyFormsScreen.Vouchers.Reciept
                 }
                 List<ReceiptVoc_report_D> reportData = new List<ReceiptVoc_report_D>();
                 string DebitTotalStr = UtilityMethods_BAL.SetValue_WithDecimal_2(mainData.DebitAmountTotal);
-                // Every row of the single-voucher report carries a credit total of zero. The debit
-                // total comes from the main record.
-                string CreditTotalStr = UtilityMethods_BAL.SetValue_WithDecimal_2(0);
+                // The credit total is summed over all detail lines. The debit total comes from
+                // the main record.
+                string CreditTotalStr = UtilityMethods_BAL.SetValue_WithDecimal_2(list.Sum(x => x.CreditAmount));
                 string AmountinWords = UtilityMethods_BAL.ConvertAmountToWords(mainData.DebitAmountTotal);
                 int Sr = 1;
                 foreach (ReceiptVocDetail_D detailItem in list)
