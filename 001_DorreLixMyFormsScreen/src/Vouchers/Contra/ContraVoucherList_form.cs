@@ -180,6 +180,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Contra
             }
             catch (Exception ex)
             {
+                ButtonsFormEnabaled();
                 Cursor.Current = Cursors.Default;
                 BusinessLogic_Library.Utility.UsersUISettings_BAL.ExceptionMessage(ex);
             }
