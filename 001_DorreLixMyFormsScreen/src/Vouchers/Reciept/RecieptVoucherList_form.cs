@@ -144,8 +144,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Reciept
         }
 
         /// <summary>
-        /// Buttons and the grid are disabled during the read. If ReadData throws, the enabling line
-        /// after it is skipped and the message is shown from the catch.
+        /// Buttons and the grid are disabled during the read. If ReadData throws, the catch enables
+        /// them again and shows the message.
         /// </summary>
         private void LoadDatafromDatabase()
         {
@@ -157,7 +157,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Reciept
                 ButtonsFormEnabaled();
                 Cursor.Current = Cursors.Default;
             }
-            catch (Exception ex) { UsersUISettings_BAL .ExceptionMessage(ex); }
+            catch (Exception ex) { ButtonsFormEnabaled(); UsersUISettings_BAL .ExceptionMessage(ex); }
         }
         private void ShowAndHideDataGridViewList()
         {
