@@ -331,7 +331,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Journal
                 foreach (JournalVocMain_D item in VoucherMainList_RowData) { item.LedgerName = JournalVocMain_Service.GetLedgerNameforDayBook(item.VoucherNo); }
                 ButtonsFormEnabaled();
             }
-            catch (Exception ex) { UsersUISettings_BAL.ExceptionMessage(ex); }
+            catch (Exception ex) { ButtonsFormEnabaled(); UsersUISettings_BAL.ExceptionMessage(ex); }
         }
         private void FilterDataByDatefunction()
         {
