@@ -369,8 +369,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                 VoucherMainList_RowData = PurchaseVocMain_Service.ReadData().GetSortedList_ByDateValue(BusinessLogic_Library.Utility.SortOrder.Descending);
               
                
-                // The buttons are enabled again only on success. If the load throws, the grid and
-                // buttons stay disabled.
+                // The buttons are enabled again here, or by the catch if the load throws.
                 ButtonsFormEnabaled();
 
 
@@ -378,6 +377,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
             }
             catch (Exception ex)
             {
+                ButtonsFormEnabaled();
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
