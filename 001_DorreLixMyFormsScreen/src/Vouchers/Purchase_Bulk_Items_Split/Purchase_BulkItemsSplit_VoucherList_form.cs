@@ -123,8 +123,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
                 // so First and Last in the all-vouchers reports give the newest and oldest dates
                 // of the range.
                 VoucherMainList_RowData = PurchaseBulkItemsSplitMain_Service.ReadData().GetSortedList_ByDateValue(BusinessLogic_Library.Utility.SortOrder.DESCENDING);
-                // The controls are re-enabled only on success. If ReadData throws, the catch shows
-                // the error and the buttons and grid stay disabled until a later load succeeds.
+                // The controls are re-enabled here, or by the catch, which also shows the error,
+                // if ReadData throws.
                 BtnReload.Enabled = true;
                 BtnSearch.Enabled = true;
                 BtnFindData.Enabled = true;
@@ -135,6 +135,12 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
             }
             catch (Exception ex)
             {
+                BtnReload.Enabled = true;
+                BtnSearch.Enabled = true;
+                BtnFindData.Enabled = true;
+                BtnNew.Enabled = true;
+                BtnPrint.Enabled = true;
+                DTView_List.Enabled = true;
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
