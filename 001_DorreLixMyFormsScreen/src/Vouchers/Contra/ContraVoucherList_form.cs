@@ -703,6 +703,11 @@ namespace DorreLix.MyFormsScreen.Vouchers.Contra
             }
             catch (Exception ex)
             {
+                LblBalanceAsOn.Text = "";
+                LblNameOfCustomer.Text = "";
+                ToolTip_WorkinProgress.SetToolTip(LblNameOfCustomer, "");
+                ToolTip_WorkinProgress.SetToolTip(LblBalanceAsOn, "");
+                ButtonsFormEnabaled();
                 BusinessLogic_Library.Utility.UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
