@@ -446,7 +446,15 @@ namespace DorreLix.MyFormsScreen.Vouchers.Reciept
                     UI_UtilityMethods_Erp.ShowNotification(NotifiValueEnum.Save);
                 }
             }
-            catch (Exception ex) { UsersUISettings_BAL.ExceptionMessage(ex); }
+            catch (Exception ex)
+            {
+                LblBalanceAsOn.Text = "";
+                LblNameOfCustomer.Text = "";
+                ToolTip_WorkinProgress.SetToolTip(LblNameOfCustomer, "");
+                ToolTip_WorkinProgress.SetToolTip(LblBalanceAsOn, "");
+                ButtonsFormEnabaled();
+                UsersUISettings_BAL.ExceptionMessage(ex);
+            }
         }
 
         /// <summary>
