@@ -508,7 +508,13 @@ namespace DorreLix.MyFormsScreen.Vouchers.Journal
                     BasicUtility.UI_UtilityMethods_Erp.ShowNotification(BasicUtility.NotifiValueEnum.Save);
                 }
             }
-            catch (Exception ex) { UsersUISettings_BAL.ExceptionMessage(ex); }
+            catch (Exception ex)
+            {
+                LblBalanceAsOn.Text = "";LblNameOfCustomer.Text = "";
+                ToolTip_WorkinProgress.SetToolTip(LblNameOfCustomer, ""); ToolTip_WorkinProgress.SetToolTip(LblBalanceAsOn, "");
+                ButtonsFormEnabaled();
+                UsersUISettings_BAL.ExceptionMessage(ex);
+            }
         }
         private void SearchData()
         {
