@@ -730,11 +730,12 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
         {
             if (TxtDiscount_NumericUpDown.Text == string.Empty)
             {
-                // An emptied NumericUpDown is put back to 0 with ValueChanged detached, so this
-                // reset does not run CalculateValues.
+                // An emptied NumericUpDown is put back to 0 with ValueChanged detached, and the
+                // line is then recalculated once.
                 TxtDiscount_NumericUpDown.ValueChanged -= TxtDiscount_NumericUpDown_ValueChanged;
                 TxtDiscount_NumericUpDown.Value = 0;
                 TxtDiscount_NumericUpDown.ValueChanged += TxtDiscount_NumericUpDown_ValueChanged;
+                CalculateValues();
             }
 
         }
