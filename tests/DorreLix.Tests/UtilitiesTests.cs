@@ -173,8 +173,9 @@ namespace DorreLix.Tests
         /// <summary>
         /// A day book as the form's checks want it: the sheet "Day Book" with its title in A1, the
         /// company line, the column captions and the period, then the vouchers from the fifth line.
+        /// Rows in afterJournal come between the journal and the sale.
         /// </summary>
-        private string WriteDayBook(string sheetName)
+        private string WriteDayBook(string sheetName, params object[][] afterJournal)
         {
             string path = Path.Combine(workFolder, sheetName + ".xlsx");
             using (var workbook = new XLWorkbook())
@@ -188,14 +189,16 @@ namespace DorreLix.Tests
                     sheet.Cell(3, i + 1).Value = captions[i];
                 }
                 sheet.Cell(4, 1).Value = "15-Mar-2024 to 30-Apr-2024";
-                object[][] rows =
+                object[][] rows = new[]
                 {
                     new object[] { new DateTime(2024, 3, 15), "Office Rent", "", "", "Journal", 5000, "" },
                     new object[] { "", "Cash", "", "", "", "", 5000 },
                     new object[] { "", "Being March rent", "", "", "", "", "" },
+                }.Concat(afterJournal).Concat(new[]
+                {
                     new object[] { new DateTime(2024, 4, 5), "Gupta Book Centre", "", "", "Sales", 12000, "" },
                     new object[] { "", "Counter Sales", "", "", "", "", 12000 },
-                };
+                }).ToArray();
                 for (int r = 0; r < rows.Length; r++)
                 {
                     for (int c = 0; c < rows[r].Length; c++)
@@ -255,6 +258,26 @@ namespace DorreLix.Tests
                 Field<Button>(form, "BtnDataFilter").PerformClick();
                 Assert.Equal("Data can't be same as expected, Tally Export Day Book...", answers.Messages.Last());
                 Assert.Equal(0, Field<DataGridView>(form, "DtView_FilterData").RowCount);
+            }
+        }
+
+        [Fact]
+        public void ImportDayBook_SkipsAVoucherOfAnotherType_AndKeepsTheVoucherBeforeIt()
+        {
+            string dayBook = WriteDayBook("Day Book",
+                new object[] { new DateTime(2024, 3, 20), "Petty Expenses", "", "", "Memorandum", 700, "" },
+                new object[] { "", "Cash", "", "", "", "", 700 });
+
+            using (var answers = new DialogAnswerer { FilePath = dayBook })
+            using (var form = new ImportExcelData_form())
+            {
+                form.Show();
+                Field<Button>(form, "BtnBrowse").PerformClick();
+                Field<Button>(form, "BtnDataFilter").PerformClick();
+                // The journal's two lines and the sale's two; the memorandum's lines join neither.
+                DataGridView filtered = Field<DataGridView>(form, "DtView_FilterData");
+                Assert.Equal(4, filtered.RowCount);
+                Assert.Equal(2, filtered.Rows.Cast<DataGridViewRow>().Count(r => Convert.ToString(r.Cells[2].Value) == "Journal"));
             }
         }
 
