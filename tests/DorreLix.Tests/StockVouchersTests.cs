@@ -739,6 +739,48 @@ namespace DorreLix.Tests
             Assert.Empty(ClosingStock_Service.ReadDataSingleLedger(shop.StockLedger.ID));
         }
 
+        /// <summary>
+        /// On the closing stock screen the user edits a row from the list, empties the amount and
+        /// clicks Update, answering Yes to any confirmation: the row keeps its stored value.
+        /// </summary>
+        [Fact]
+        public void ClosingStockScreen_UpdateWithAnEmptyAmount_KeepsTheStoredValue()
+        {
+            // The screen checks the signed-in user's permissions, as the dashboard loads them.
+            foreach (UserPermissions_D permission in UserPermissions_Service.GetUserPermitionsData(LogginInformation.UserID))
+            {
+                LogginInformation.SetPermission(permission);
+            }
+            Assert.True(ClosingStock_Service.Insert(new ClosingStock_D { VoucherDate = new DateTime(2024, 6, 30), LedgerID = shop.StockLedger.ID, Debit = 9000 }));
+            ClosingStock_D stored = ClosingStock_Service.ReadDataSingleLedger(shop.StockLedger.ID).Single(x => x.Debit == 9000);
+            try
+            {
+                using (new DialogAnswerer())
+                using (var form = new DorreLix.MyFormsScreen.Vouchers.ClosingStock.ClosingStockAdd_form(shop.StockLedger))
+                {
+                    form.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                    var grid = (System.Windows.Forms.DataGridView)form.GetType().GetField("DTView_List", flags).GetValue(form);
+                    System.Windows.Forms.DataGridViewRow row = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(x => Convert.ToInt32(x.Cells["ClmPrimaryKeyID"].Value) == stored.ID);
+                    form.GetType().GetMethod("EditDataGridViewList", flags).Invoke(form, new object[] { row, row.Cells["ClmBtnEdit"] });
+                    ((System.Windows.Forms.TextBox)form.GetType().GetField("TxtAmountClosingStock", flags).GetValue(form)).Text = "";
+                    ((System.Windows.Forms.Button)form.GetType().GetField("BtnUpdate_Closing", flags).GetValue(form)).PerformClick();
+                    // The screen saves off its own thread; the row is watched in the database itself.
+                    var waited = System.Diagnostics.Stopwatch.StartNew();
+                    while (DataCreation_Library.GetSet_DataBaseValues.ClosingStocks().Single(x => x.ID == stored.ID).Debit == 9000 && waited.ElapsedMilliseconds < 3000)
+                    {
+                        System.Windows.Forms.Application.DoEvents();
+                    }
+                }
+                Assert.Equal(9000, DataCreation_Library.GetSet_DataBaseValues.ClosingStocks().Single(x => x.ID == stored.ID).Debit);
+            }
+            finally
+            {
+                ClosingStock_Service.Delete(ClosingStock_Service.ReadDataSingleLedger(shop.StockLedger.ID).Single(x => x.ID == stored.ID));
+            }
+        }
+
         private decimal ClosingValue(DateTime date) =>
             BalanceSheet_ReportService.GetAllClosingStockLedgersValues((int)AcGroupforLedgerEnum_DefaultValues.StocK, date)
                 .Where(x => x.ID == shop.StockLedger.ID).Sum(x => x.Balance);
