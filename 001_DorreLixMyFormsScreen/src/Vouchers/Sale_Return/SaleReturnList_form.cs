@@ -328,6 +328,12 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return
             }
             catch (Exception ex)
             {
+                BtnReload.Enabled = true;
+                BtnSearch.Enabled = true;
+                BtnFindData.Enabled = true;
+                BtnNew.Enabled = true;
+                BtnPrint.Enabled = true;
+                DTView_List.Enabled = true;
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
