@@ -184,6 +184,10 @@ namespace DorreLix.MyFormsScreen.Vouchers.InterstCalculater
             }
             catch (Exception ex)
             {
+                BtnSearch.Enabled = true;
+                BtnReload.Enabled = true;
+                BtnNewCreate.Enabled = true;
+                DTView_List.Enabled = true;
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
