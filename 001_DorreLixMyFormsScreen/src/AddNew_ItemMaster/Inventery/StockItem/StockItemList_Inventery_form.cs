@@ -543,6 +543,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockItem
             }
             catch (Exception ex)
             {
+                ButtonFormControls_Enabled();
                 Cursor.Current = Cursors.Default;
                 MessageBox.Show(ex.Message);
             }
