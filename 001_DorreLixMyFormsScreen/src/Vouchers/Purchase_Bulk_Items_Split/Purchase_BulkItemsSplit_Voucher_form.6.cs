@@ -92,10 +92,9 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
                     // The detail lines just reloaded set the boundary: edited lines with a barcode
                     // ID up to the highest stored ID count as existing barcodes, and anything
                     // above it is a new barcode. For example, stored IDs 10, 11 and 12 give
-                    // maxoldid 12, so an edited line with ID 14 is inserted as new. Max throws on
-                    // an empty sequence, so at least one reloaded line must carry a positive
-                    // barcode ID.
-                    int maxoldid = UpdateDetailList.Where(x => x.BarcodeMainID > 0).Max(x => x.BarcodeMainID);
+                    // maxoldid 12, so an edited line with ID 14 is inserted as new. If no reloaded
+                    // line carries a positive barcode ID, the highest stored ID is taken as zero.
+                    int maxoldid = UpdateDetailList.Where(x => x.BarcodeMainID > 0).Select(x => x.BarcodeMainID).DefaultIfEmpty().Max();
                     List<PurchaseBulkItemsSplitDetail_D> olddata = DetailData.Where(x => x.BarcodeMainID > 0 && x.BarcodeMainID <= maxoldid).ToList();
                     List<PurchaseBulkItemsSplitDetail_D> newdata = DetailData.Where(x => x.BarcodeMainID > maxoldid).ToList();
 
