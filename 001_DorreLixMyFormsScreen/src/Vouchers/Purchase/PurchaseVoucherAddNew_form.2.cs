@@ -601,10 +601,10 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                 var MaxValue_List = UpdateDetailList.Where(p => p.BarcodeMainNumber_ID > 0 && !findListIds.Contains(p.BarcodeMainNumber_ID)).ToList();
                 if (MaxValue_List.Count > 0)
                 {
-                    // This follows the same orphaned rows as GetCurrentBarcodeMainID, but takes
-                    // the smallest positive row ID, so the primary key and the barcode ID may come
-                    // from different rows.
-                    int MinValue = MaxValue_List.Where(x => x.ID > 0).Min(x => x.ID);
+                    // This follows the same orphaned rows as GetCurrentBarcodeMainID and takes the
+                    // ID of the row with the smallest barcode ID, so the primary key and the
+                    // barcode ID come from the same row.
+                    int MinValue = MaxValue_List.OrderBy(x => x.BarcodeMainNumber_ID).First().ID;
                     if (MinValue > 0)
                     {
                         return MinValue;
