@@ -317,7 +317,7 @@ namespace DataAccess_Library.BacisTables
                     if (item == null || item.ID <= 0)
                         return false;
 
-                    var items = GetDataWithVoucherNo(data.VoucherNo);
+                    var items = GetDataWithVoucherNo(item.VoucherNo);
                     if (items.Count == 0)
                         return false;
 

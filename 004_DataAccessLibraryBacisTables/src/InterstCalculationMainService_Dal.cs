@@ -285,7 +285,7 @@ namespace DataAccess_Library.BacisTables
                     {
                         return false;
                     }
-                    var getdet = GetDataWithVoucherNo(data.VoucherNo);
+                    var getdet = GetDataWithVoucherNo(get.VoucherNo);
                     if (getdet.Count == 0)
                     {
                         return false;

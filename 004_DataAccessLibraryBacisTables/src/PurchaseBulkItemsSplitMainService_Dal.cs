@@ -282,7 +282,7 @@ namespace DataAccess_Library.BacisTables
                 {
                     var itemHold = ReadData().Find(x => x.ID == data.ID);
                     if (itemHold == null || itemHold.ID <= 0) { return false; }
-                    var list_rec = GetDataWithVoucherNo(data.VoucherNo);
+                    var list_rec = GetDataWithVoucherNo(itemHold.VoucherNo);
                     if (list_rec.Count == 0) { return false; }
                     RemoveData();
                     bool IsOk = false;

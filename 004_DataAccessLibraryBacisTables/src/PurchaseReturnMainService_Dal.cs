@@ -294,9 +294,9 @@ namespace DataAccess_Library.BacisTables
                         return false;
                     }
                     //=========================================================================
-                    List<PurchaseReturnDetailDal> Detaillist = GetDataWithVoucherNo(Data.VoucherNo);
-                    // Old lines are matched by the incoming VoucherNo, so an update that changes
-                    // the number finds none and returns false.
+                    List<PurchaseReturnDetailDal> Detaillist = GetDataWithVoucherNo(OldData.VoucherNo);
+                    // Old lines are matched by the stored VoucherNo; if none are found the update
+                    // returns false.
                     if (Detaillist.Count==0)
                     {
                         return false;
@@ -378,7 +378,7 @@ namespace DataAccess_Library.BacisTables
                         return false;
                     }
 
-                    var Detaillist = GetDataWithVoucherNo(data.VoucherNo);
+                    var Detaillist = GetDataWithVoucherNo(existing.VoucherNo);
                     if (Detaillist.Count == 0)
                     {
                         return false;

@@ -332,7 +332,7 @@ namespace DataAccess_Library.BacisTables
 
         /// <summary>
         /// IDforUpdateDal must equal Data.ID. A null Data throws before validation. The old lines
-        /// are looked up by the incoming voucher number, so a renumbered voucher returns false.
+        /// are looked up by the stored header's voucher number.
         /// </summary>
         public static bool Update(int IDforUpdateDal, PurchaseVocMainDal Data, List<PurchaseVocDetailDal> list)
         {
@@ -349,7 +349,7 @@ namespace DataAccess_Library.BacisTables
                     return false;
                 }
 
-                List<PurchaseVocDetailDal> dataWithVoucherNo = GetDataWithVoucherNo(Data.VoucherNo);
+                List<PurchaseVocDetailDal> dataWithVoucherNo = GetDataWithVoucherNo(purchaseVocMainDal.VoucherNo);
                 if (dataWithVoucherNo.Count == 0)
                 {
                     return false;
@@ -410,7 +410,7 @@ namespace DataAccess_Library.BacisTables
                     return false;
                 }
 
-                List<PurchaseVocDetailDal> dataWithVoucherNo = GetDataWithVoucherNo(data.VoucherNo);
+                List<PurchaseVocDetailDal> dataWithVoucherNo = GetDataWithVoucherNo(purchaseVocMainDal.VoucherNo);
                 if (dataWithVoucherNo.Count == 0)
                 {
                     return false;

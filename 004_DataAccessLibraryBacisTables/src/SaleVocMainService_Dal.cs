@@ -341,7 +341,7 @@ namespace DataAccess_Library.BacisTables
 
                     if (PreRecord != null && PreRecord.ID > 0)
                     {
-                        List<SaleVocDetailDal> olddata = GetDataWithVoucherNo(data.VoucherNo);
+                        List<SaleVocDetailDal> olddata = GetDataWithVoucherNo(PreRecord.VoucherNo);
 
                         if (olddata.Count > 0)
                         {
