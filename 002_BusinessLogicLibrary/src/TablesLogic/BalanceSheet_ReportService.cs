@@ -464,7 +464,7 @@ namespace BusinessLogic_Library.TablesLogic
                 var childItems = BuildAssetsHierarchyRecursive(childGroup.ID, dataList, toDate, isledegr, level + 1);
 
                 // Sum child group's total balance
-                decimal childGroupTotal = childItems.Where(x => x.IsGroup).Sum(x => x.ChildBalance);
+                decimal childGroupTotal = childItems.Where(x => x.IsGroup && x.Depth == level + 1).Sum(x => x.ChildBalance);
 
                 // Add this child group's balance to parent total
                 parentTotal += childGroupTotal;
@@ -580,7 +580,7 @@ int level)
                 var childItems = BuildLiabilitiesHierarchyRecursive(childGroup.ID, dataList, toDate, isledger, level + 1);
 
                 // Sum child group's total balance
-                decimal childGroupTotal = childItems.Where(x => x.IsGroup).Sum(x => x.ChildBalance);
+                decimal childGroupTotal = childItems.Where(x => x.IsGroup && x.Depth == level + 1).Sum(x => x.ChildBalance);
 
                 // Add this child group's balance to parent total
                 parentTotal += childGroupTotal;
