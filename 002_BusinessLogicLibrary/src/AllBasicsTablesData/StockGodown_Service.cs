@@ -473,9 +473,19 @@ namespace BusinessLogic_Library.AllBasicsTablesData
 
             foreach (var item in resultData)
             {
-                // This is the cached object itself, not a copy, so setting the parent name here
-                // also changes the list that ReadData returns.
-                var godown = item;
+                // A copy is made so ParentGodownName is not overwritten on the cached objects.
+                var godown = new StockGodown_D
+                {
+                    ID = item.ID,
+                    TableID = item.TableID,
+                    CreatedBy = item.CreatedBy,
+                    CreatedDate = item.CreatedDate,
+                    CreatedByUserID = item.CreatedByUserID,
+                    StockGodownName = item.StockGodownName,
+                    StockGodownPrintName = item.StockGodownPrintName,
+                    ParentID = item.ParentID,
+                    ParentGodownName = item.ParentGodownName
+                };
                 if ((item.ParentID) > 0)
                 {
                     var parent = resultData.Find(x => x.ID == item.ParentID);
