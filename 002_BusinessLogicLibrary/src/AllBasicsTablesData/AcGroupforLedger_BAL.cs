@@ -685,13 +685,14 @@ namespace BusinessLogic_Library.AllBasicsTablesData
         }
 
         /// <summary>
-        /// Removes Main_ID's descendants but keeps Main_ID itself, for example as the choices when
-        /// picking a new parent, so a group cannot be placed under its own child.
+        /// Removes Main_ID itself and its descendants, for example as the choices when picking a
+        /// new parent, so a group cannot be placed under itself or its own child.
         /// </summary>
         public static List<AcGroupforLedger_D> AllData_Without_ItsChild(int Main_ID, List<AcGroupforLedger_D> MainListData)
         {
             List<AcGroupforLedger_D> FindAllChilds = FindAll_ChildNodes(Main_ID);
             var secondListIds = new HashSet<int>(FindAllChilds.Select(item => item.ID));
+            secondListIds.Add(Main_ID);
             List<AcGroupforLedger_D> GetResult = MainListData.Where(item => !secondListIds.Contains(item.ID)).ToList();
             return GetResult;
         }

@@ -663,12 +663,13 @@ namespace BusinessLogic_Library.AllBasicsTablesData
         }
 
         /// <summary>
-        /// Removes Main_ID's descendants but keeps Main_ID itself. This is useful for building a
-        /// list of possible parents that cannot form a loop.
+        /// Removes Main_ID itself and its descendants. This is useful for building a list of
+        /// possible parents that cannot form a loop.
         /// </summary>
         public static List<StockCategory_D> AllData_Without_ItsChild(int Main_ID, List<StockCategory_D> MainListData)
         {
             HashSet<int> onlyChildSets = FindAll_ChildNodes_IDList(Main_ID).ToHashSet();
+            onlyChildSets.Add(Main_ID);
 
             List<StockCategory_D> AllData_except_ItsChildItems = MainListData.Where(item => !onlyChildSets.Contains(item.ID)).ToList();
 

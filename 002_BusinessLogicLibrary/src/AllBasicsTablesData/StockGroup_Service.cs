@@ -430,12 +430,13 @@ namespace BusinessLogic_Library.AllBasicsTablesData
             }
         }
         /// <summary>
-        /// Removes every descendant of Main_ID but keeps Main_ID itself. This can be used to offer
-        /// valid new parents without creating a cycle.
+        /// Removes Main_ID itself and every descendant of it. This can be used to offer valid new
+        /// parents without creating a cycle.
         /// </summary>
         public static List<StockGroup_D> AllData_Without_ItsChild(int Main_ID, List<StockGroup_D> MainListData)
         {
             HashSet<int> secondListIds = FindAll_ChildNodes_IDList(Main_ID).ToHashSet();
+            secondListIds.Add(Main_ID);
             return MainListData.Where(item => !secondListIds.Contains(item.ID)).ToList();
         }
     }
