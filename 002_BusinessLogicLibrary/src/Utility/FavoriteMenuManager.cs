@@ -32,8 +32,7 @@ namespace BusinessLogic_Library.Utility
             // twice leaves a single entry.
             if (!list.Any(x => x.ButtonName == item.ButtonName))
             {
-                list.Add(item);
-                LocalJsonStorage.SaveList(FileName, list);
+                LocalJsonStorage.AddItem(FileName, item);
             }
         }
 
