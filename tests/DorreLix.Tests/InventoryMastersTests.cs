@@ -205,6 +205,18 @@ namespace DorreLix.Tests
         }
 
         [Fact]
+        public void CategoryAndGodownLists_Printed_StillShowTheParentsName()
+        {
+            // The list screens' Print: the report shows the parent's print name.
+            Assert.Equal("Main Category", StockCategory_Service.PrintData().Single(x => x.ID == shop.Category.ID).ParentCategoryName);
+            Assert.Equal("Main Godown", StockGodown_Service.PrintData().Single(x => x.ID == shop.Godown.ID).ParentGodownName);
+
+            // The lists read afterwards, as the screens and pickers read them, keep the parent's name.
+            Assert.Equal("Primary", LogginInformation.StockCategoryList.Single(x => x.ID == shop.Category.ID).ParentCategoryName);
+            Assert.Equal("Primary", LogginInformation.StockGodownList.Single(x => x.ID == shop.Godown.ID).ParentGodownName);
+        }
+
+        [Fact]
         public void StockUnit_CompoundUnitSavedListedUpdatedAndDeleted()
         {
             Assert.True(StockUnit_Service.Insert(new StockUnit_D { UnitName = "Carton", UnitNamePrint = "Ctn", NumberOfDecimal = 0, ChiledID = shop.Unit.ID, ConversionValue = 10 }));

@@ -256,6 +256,35 @@ namespace DorreLix.Tests
         }
 
         [Fact]
+        public void ProfitAndLoss_GroupsNestedDeeper_CountEachBalanceOnce()
+        {
+            // NewAcGroupforLedger_Form: "Power" under Shop Expenses and "Meters" under Power; the
+            // electricity ledger is moved into Meters (NewLedgerCreate_form, update).
+            Assert.True(AcGroupforLedger_Service.Insert(new AcGroupforLedger_D { AcGroupforLedgerName = "Power", ParentID = books.ShopExpenses.ID, AcGroupID = (int)AcGroupEnumValues.Indirect_Expenses }));
+            AcGroupforLedger_D power = LogginInformation.AcGroupforLedgerList.Single(x => x.AcGroupforLedgerName == "Power");
+            Assert.True(AcGroupforLedger_Service.Insert(new AcGroupforLedger_D { AcGroupforLedgerName = "Meters", ParentID = power.ID, AcGroupID = (int)AcGroupEnumValues.Indirect_Expenses }));
+            AcGroupforLedger_D meters = LogginInformation.AcGroupforLedgerList.Single(x => x.AcGroupforLedgerName == "Meters");
+            Ledger_D electricity = Ledger_Service.GetLedgerFullDetail("Electricity");
+            try
+            {
+                electricity.AcGroupforLedgerID = meters.ID;
+                Assert.True(Ledger_Service.Update(electricity.ID, electricity));
+
+                // ProfitAndLoss_form with groups shown: each group carries the 3,000 once.
+                List<ReportBalance_this_D> grouped = ProfitLoss_ReportService.GetProfitLoss_Hierarchy(ProfitLoss_ReportService.GetAllVoucher_Enteries(), StatementBooksFixture.BooksStart, StatementBooksFixture.AprilEnd, true, true, false);
+                Assert.Equal(3000, grouped.Single(x => x.IsGroup && x.ID == books.ShopExpenses.ID).ChildBalance);
+                Assert.Equal(3000, grouped.Single(x => x.IsGroup && x.ID == power.ID).ChildBalance);
+            }
+            finally
+            {
+                electricity.AcGroupforLedgerID = books.ShopExpenses.ID;
+                Assert.True(Ledger_Service.Update(electricity.ID, electricity));
+                Assert.True(AcGroupforLedger_Service.Delete(meters));
+                Assert.True(AcGroupforLedger_Service.Delete(power));
+            }
+        }
+
+        [Fact]
         public void ProfitAndLoss_ForALaterPeriod_OpensWithTheStockCountedBefore()
         {
             List<AVT_DataModel> entries = ProfitLoss_ReportService.GetAllVoucher_Enteries();
