@@ -189,7 +189,7 @@ namespace DataCreation_Library
             }
             catch (SQLiteException ex)
             {
-                _ = ex.Message;
+                throw;
             }
             catch (Exception ex)
             {

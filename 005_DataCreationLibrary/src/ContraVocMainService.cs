@@ -182,7 +182,7 @@ namespace DataCreation_Library
 
         /// <summary>
         /// Silently does nothing unless the voucher number, debit total and debit ledger are all
-        /// positive and the table can be confirmed or created; every failure is swallowed.
+        /// positive and the table can be confirmed or created; a database error is passed on.
         /// </summary>
         public void InsertOnSubmit(string DatabaseName_AndPath, ContraVocMain data)
         {
@@ -213,7 +213,7 @@ namespace DataCreation_Library
             }
             catch (SQLiteException ex)
             {
-                _ = ex.Message;
+                throw;
             }
             catch (Exception ex)
             {
