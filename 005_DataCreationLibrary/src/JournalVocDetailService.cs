@@ -221,7 +221,7 @@ namespace DataCreation_Library
             }
             catch (SQLite.SQLiteException)
             {
-
+                throw;
             }
             catch (Exception)
             {

@@ -237,7 +237,7 @@ namespace DataCreation_Library
             }
             catch (SQLiteException)
             {
-
+                throw;
             }
             catch (Exception)
             {
