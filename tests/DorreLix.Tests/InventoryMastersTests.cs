@@ -217,6 +217,14 @@ namespace DorreLix.Tests
         }
 
         [Fact]
+        public void StockCategory_PrimaryGivenAParentStaysAtTheTop()
+        {
+            StockCategory_D primary = LogginInformation.StockCategoryList.Single(x => x.ID == InventoryCompanyFixture.Primary);
+            Assert.True(StockCategory_Service.Update(primary.ID, new StockCategory_D { ID = primary.ID, TableID = primary.TableID, StockCategoryName = primary.StockCategoryName, StockCategoryPrintName = primary.StockCategoryPrintName, ParentID = shop.Category.ID }));
+            Assert.Equal(0, LogginInformation.StockCategoryList.Single(x => x.ID == primary.ID).ParentID);
+        }
+
+        [Fact]
         public void StockUnit_CompoundUnitSavedListedUpdatedAndDeleted()
         {
             Assert.True(StockUnit_Service.Insert(new StockUnit_D { UnitName = "Carton", UnitNamePrint = "Ctn", NumberOfDecimal = 0, ChiledID = shop.Unit.ID, ConversionValue = 10 }));
@@ -253,6 +261,14 @@ namespace DorreLix.Tests
             Assert.Equal(0, CheckRowisUsed_Service.UsedRowCounts(updated.TableID, updated.ID));
             Assert.True(StockGodown_Service.Delete(updated));
             Assert.DoesNotContain(LogginInformation.StockGodownList, x => x.ID == saved.ID);
+        }
+
+        [Fact]
+        public void Godown_PrimaryGivenAParentStaysAtTheTop()
+        {
+            StockGodown_D primary = LogginInformation.StockGodownList.Single(x => x.ID == InventoryCompanyFixture.Primary);
+            Assert.True(StockGodown_Service.Update(primary.ID, new StockGodown_D { ID = primary.ID, TableID = primary.TableID, StockGodownName = primary.StockGodownName, StockGodownPrintName = primary.StockGodownPrintName, ParentID = shop.Godown.ID }));
+            Assert.Equal(0, LogginInformation.StockGodownList.Single(x => x.ID == primary.ID).ParentID);
         }
 
         [Fact]
