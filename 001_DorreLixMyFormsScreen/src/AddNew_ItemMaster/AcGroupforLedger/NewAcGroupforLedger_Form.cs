@@ -492,6 +492,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.AcGroupforLedger
                 Isinsert = false;
                 // The activity log and the insert run off the UI thread. Isinsert is captured by
                 // the lambda and is read only after the await has finished.
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.AcGroupforLedger.GetHashCode(),
@@ -500,6 +502,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.AcGroupforLedger
                     // user's input in place so it can be corrected.
                     Isinsert = AcGroupforLedger_Service.Insert(getdata);
                 });
+                }
+                finally
+                {
 
                 BtnSave.Enabled = true;
                 BtnClear.Enabled = true;
@@ -508,6 +513,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.AcGroupforLedger
                 // straight away.
                 this.CancelButton = cancelbuttoncurrent;
                 this.CancelButton.DialogResult = DialogResult.None;
+                }
 
                 if (Isinsert)
                 {
@@ -575,17 +581,23 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.AcGroupforLedger
                 Isupdate = false;
                 // This runs off the UI thread like the insert. Update and Delete are disabled
                 // until it returns, so a second click cannot start another update.
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.AcGroupforLedger.GetHashCode(),
                               UsersCompanyFormsActivity_EnumValues.Update);
                     Isupdate = AcGroupforLedger_Service.Update(UpdateMainRecord.ID, getdata);
                 });
+                }
+                finally
+                {
 
                 BtnUpdate.Enabled = true;
                 BtnDelete.Enabled = true;
                 this.CancelButton = cancelbuttoncurrent;
                 this.CancelButton.DialogResult = DialogResult.None;
+                }
 
                 if (Isupdate)
                 {
@@ -656,17 +668,23 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.AcGroupforLedger
                 BtnUpdate.Enabled = false;
                 BtnDelete.Enabled = false;
                 Isdelete = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.AcGroupforLedger.GetHashCode(),
                             UsersCompanyFormsActivity_EnumValues.Delete);
                     Isdelete = AcGroupforLedger_Service.Delete(UpdateMainRecord);
                 });
+                }
+                finally
+                {
 
                 BtnUpdate.Enabled = true;
                 BtnDelete.Enabled = true;
                 this.CancelButton = cancelbuttoncurrent;
                 this.CancelButton.DialogResult = DialogResult.None;
+                }
 
                 if (Isdelete)
                 {

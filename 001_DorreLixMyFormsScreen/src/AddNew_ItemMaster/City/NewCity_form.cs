@@ -518,11 +518,16 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
                 bool Isinsert = false;
                 // Isinsert is written inside the background lambda and read only after the await,
                 // so the UI thread sees the finished value.
+                try
+                {
                 await Task.Run(() =>                                                          //Control line ready for save records
                 {
                     UsersCompanyFormsActivity_Service.Insert(Name, (int)AllTablesNameEnum.City_Master, UsersCompanyFormsActivity_EnumValues.Form_ButtonSave);
                     Isinsert = City_Service.Insert(getdata);
                 });
+                }
+                finally
+                {
 
 
                 BtnSave.Enabled = true;
@@ -531,6 +536,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
                 // The restored cancel button is forced back to DialogResult.None so that Esc goes
                 // through CloseFunction's confirmation rather than closing the form directly.
                 CancelButton.DialogResult = DialogResult.None;
+                }
 
 
                 // The form is cleared only on success, so a failed insert keeps the entered values
@@ -602,16 +608,22 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
                 BtnUpdate.Enabled = false;
                 BtnDelete.Enabled = false;
                 bool Isupdate = false;
+                try
+                {
                 await Task.Run(() =>                                                          //Control line ready for Update records
                 {
                     UsersCompanyFormsActivity_Service.Insert(Name, (int)AllTablesNameEnum.City_Master, UsersCompanyFormsActivity_EnumValues.Form_ButtonUpdate);
                     Isupdate = City_Service.Update(this.UpdateMainRecord.ID, getdata);
                 });
+                }
+                finally
+                {
 
                 BtnUpdate.Enabled = true;
                 BtnDelete.Enabled = true;
                 CancelButton = cancelbuttoncurrent;
                 CancelButton.DialogResult = DialogResult.None;
+                }
 
                 // A successful update closes the form. A failed one leaves it open with the edits
                 // intact.
@@ -687,16 +699,22 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
                 BtnUpdate.Enabled = false;
                 BtnDelete.Enabled = false;
                 bool Isdelete = false;
+                try
+                {
                 await Task.Run(() =>                                                          //Control line ready for Delete records
                 {
                     UsersCompanyFormsActivity_Service.Insert(Name, (int)AllTablesNameEnum.City_Master, UsersCompanyFormsActivity_EnumValues.Form_ButtonDelete);
                     Isdelete = City_Service.Delete(UpdateMainRecord);
                 });
+                }
+                finally
+                {
 
                 BtnUpdate.Enabled = true;
                 BtnDelete.Enabled = true;
                 CancelButton = cancelbuttoncurrent;
                 CancelButton.DialogResult = DialogResult.None;
+                }
 
                 if (Isdelete)
                 {

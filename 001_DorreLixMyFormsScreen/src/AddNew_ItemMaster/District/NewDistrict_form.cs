@@ -501,11 +501,16 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.District
                 BtnClear.Enabled = false;
                 BtnSave.Enabled = false;
                 bool Isinsert = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.District_Table0.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Saving);
                     Isinsert = District_Service.Insert(getdata);
                 });
+                }
+                finally
+                {
 
                 BtnSave.Enabled = true;
                 BtnClear.Enabled = true;
@@ -514,6 +519,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.District
                 // Keeps Esc from setting a Cancel result on a modal form once the real cancel
                 // button is back.
                 this.CancelButton.DialogResult = DialogResult.None;
+                }
 
                 if (Isinsert == true)
                 {
@@ -577,17 +583,23 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.District
                 BtnUpdate.Enabled = false;
                 BtnDelete.Enabled = false;
                 bool Isupdate = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.District_Table0.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Updating);
                     Isupdate = District_Service.Update(UpdateMainRecord.ID, getdata);                
                     
                 });
+                }
+                finally
+                {
                 BtnUpdate.Enabled = true;
                 BtnDelete.Enabled = true;
 
                 this.CancelButton = cancelbuttoncurrent;
                 this.CancelButton.DialogResult = DialogResult.None;
+                }
 
                 if (Isupdate == true)
                 {
@@ -662,16 +674,22 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.District
                 BtnUpdate.Enabled = false;
                 BtnDelete.Enabled = false;
                 bool Isdelete = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.District_Table0.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Deleting);
                     Isdelete =  District_Service.Delete(UpdateMainRecord);                   
                 });
+                }
+                finally
+                {
                 BtnUpdate.Enabled = true;
                 BtnDelete.Enabled = true;
 
                 this.CancelButton = cancelbuttoncurrent;
                 this.CancelButton.DialogResult = DialogResult.None;
+                }
 
                 if (Isdelete == true)
                 {

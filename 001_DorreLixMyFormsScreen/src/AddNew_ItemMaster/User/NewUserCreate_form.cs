@@ -278,7 +278,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User
 
         /// <summary>
         /// Runs a save step off the UI thread with Escape pointed at a dummy button, so the form
-        /// cannot be closed halfway; the buttons come back when the step returns.
+        /// cannot be closed halfway; the buttons come back when the step returns or throws.
         /// </summary>
         private async Task<bool> RunSaveStep(Func<bool> step, params Button[] buttons)
         {
@@ -286,11 +286,18 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User
             CancelButton = new Button() { DialogResult = DialogResult.None };
             foreach (Button b in buttons) b.Enabled = false;
 
-            bool done = await Task.Run(step);
+            bool done;
+            try
+            {
+            done = await Task.Run(step);
+            }
+            finally
+            {
 
             foreach (Button b in buttons) b.Enabled = true;
             CancelButton = cancelbuttoncurrent;
             CancelButton.DialogResult = DialogResult.None;
+            }
             return done;
         }
 

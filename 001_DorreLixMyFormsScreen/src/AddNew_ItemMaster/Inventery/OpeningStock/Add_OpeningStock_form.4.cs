@@ -520,6 +520,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
                 // The activity log entry and the insert run off the UI thread. After the await,
                 // execution returns to the UI thread, so the controls below can be touched
                 // directly.
+                try
+                {
                 await Task.Run(() =>
                 {
                     // Insert User Activity Log
@@ -527,6 +529,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
 
                     Isinsert = OpeningStock_Service.Insert(listdata);
                 });
+                }
+                finally
+                {
 
                 // Returing State Change
                 BtnSave.Enabled = true;
@@ -534,6 +539,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
 
                 CancelButton = cancelbuttoncurrent;
                 CancelButton.DialogResult = DialogResult.None;
+                }
 
                 // Inserted
                 if (Isinsert)
@@ -630,6 +636,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
                 // Database Inserting
                 bool Isupdate = false;
 
+                try
+                {
                 await Task.Run(() =>
                 {
                     // Insert User Activity Log
@@ -639,6 +647,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
                     // row.
                     Isupdate = OpeningStock_Service.Update(UpdateMainRecord.ID, maindata);
                 });
+                }
+                finally
+                {
 
                 // Returing State Change
                 BtnUpdate.Enabled = true;
@@ -646,6 +657,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
 
                 CancelButton = cancelbuttoncurrent;
                 CancelButton.DialogResult = DialogResult.None;
+                }
 
                 // Updated
                 if (Isupdate)
@@ -731,6 +743,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
                 // Database Inserting
                 bool Isdelete = false;
 
+                try
+                {
                 await Task.Run(() =>
                 {
                     // Insert User Activity Log
@@ -739,6 +753,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
                     // The stored record, not the grid row, is passed for deletion.
                     Isdelete = OpeningStock_Service.Delete(UpdateMainRecord);
                 });
+                }
+                finally
+                {
 
                 // Returing State Change
                 BtnUpdate.Enabled = true;
@@ -746,6 +763,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.OpeningStock
 
                 CancelButton = cancelbuttoncurrent;
                 CancelButton.DialogResult = DialogResult.None;
+                }
 
                 // Delete
                 if (Isdelete)

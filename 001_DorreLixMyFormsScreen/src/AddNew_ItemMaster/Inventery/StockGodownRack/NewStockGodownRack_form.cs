@@ -361,11 +361,16 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack
                 // Runs off the UI thread. The activity log is written before the insert, so a Save
                 // entry is recorded even when the insert fails. Isinsert is read only after the
                 // await.
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, (int)AllTablesNameEnum.StockGodownRack, UsersCompanyFormsActivity_EnumValues.Save);
                     Isinsert = StockGodownRack_Service.Insert(getdata);
                 });
+                }
+                finally
+                {
 
                 #endregion --- Insert.. ---
 
@@ -386,6 +391,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack
                 // The restored button keeps DialogResult.None, so Escape still goes through
                 // CloseFunction's confirmation and never closes the form directly.
                 CancelButton.DialogResult = DialogResult.None;
+                }
 
                 #endregion --- DialogResult Cancel Can Active.. --
 
@@ -454,12 +460,17 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack
                 #region Update..
 
                 bool Isupdate = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, (int)AllTablesNameEnum.StockGodownRack, UsersCompanyFormsActivity_EnumValues.Update);
                     // Updates by the original ID, using the edited values from the form.
                     Isupdate = StockGodownRack_Service.Update(this.UpdateMainRecord.ID, getdata);
                 });
+                }
+                finally
+                {
 
                 #endregion --- Update.. ---
 
@@ -477,6 +488,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack
 
                 CancelButton = cancelbuttoncurrent;
                 CancelButton.DialogResult = DialogResult.None;
+                }
 
                 #endregion --- DialogResult Cancel Can Active.. --
 
@@ -556,6 +568,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack
                     #region Delete..
 
                     bool Isdelete = false;
+                    try
+                    {
                     await Task.Run(() =>
                     {
                         // The Delete activity is logged before the delete itself, so it is
@@ -563,6 +577,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack
                         UsersCompanyFormsActivity_Service.Insert(this.Name, (int)AllTablesNameEnum.StockGodownRack, UsersCompanyFormsActivity_EnumValues.Delete);
                         Isdelete = StockGodownRack_Service.Delete(this.UpdateMainRecord);
                     });
+                    }
+                    finally
+                    {
 
                     #endregion --- Delete.. ---
 
@@ -579,6 +596,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGodownRack
 
                     CancelButton = cancelbuttoncurrent;
                     CancelButton.DialogResult = DialogResult.None;
+                    }
 
                     #endregion --- DialogResult Cancel Can Active.. --
 

@@ -485,6 +485,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGroup
                 bool Isinsert = false;
                 // The activity log and the insert run off the UI thread; the captured getdata
                 // keeps later edits on screen out of the saved record.
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name
@@ -493,14 +495,17 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGroup
 
                     Isinsert = StockGroup_Service.Insert(getdata);
                 });
+                }
+                finally
+                {
 
-                // The buttons and cancel key are restored only when the awaited work returns
-                // normally. If it throws, the catch below shows the message and the buttons stay
-                // disabled.
+                // The buttons and cancel key are restored whether the awaited work returns
+                // normally or throws; if it throws, the catch below then shows the message.
                 BtnSave.Enabled = true;
                 BtnClear.Enabled = true;
                 this.CancelButton = cancelbuttoncurrent;
                 this.CancelButton.DialogResult = DialogResult.None;
+                }
 
 
                 if (Isinsert == true)
@@ -566,6 +571,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGroup
                 this.BtnDelete.Enabled = false;
 
                 bool Isupdate = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name
@@ -574,11 +581,15 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGroup
 
                     Isupdate = StockGroup_Service.Update(this.UpdateMainRecord.ID, getdata);
                 });
+                }
+                finally
+                {
 
                 this.BtnUpdate.Enabled = true;
                 this.BtnDelete.Enabled = true;
                 this.CancelButton = cancelbuttoncurrent;
                 this.CancelButton.DialogResult = DialogResult.None;
+                }
 
 
                 if (Isupdate == true)
@@ -658,6 +669,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGroup
                 this.BtnDelete.Enabled = false;
 
                 bool Isdelete = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name
@@ -666,11 +679,15 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGroup
 
                     Isdelete = StockGroup_Service.Delete(this.UpdateMainRecord);
                 });
+                }
+                finally
+                {
 
                 this.BtnUpdate.Enabled = true;
                 this.BtnDelete.Enabled = true;
                 this.CancelButton = cancelbuttoncurrent;
                 this.CancelButton.DialogResult = DialogResult.None;
+                }
 
 
                 if (Isdelete == true)

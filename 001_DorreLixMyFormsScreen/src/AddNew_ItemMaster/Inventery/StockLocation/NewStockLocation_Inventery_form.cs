@@ -466,11 +466,16 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockLocation
                 bool Isinsert = false;
                 // The log write and the insert run off the UI thread so the form stays responsive.
                 // Isinsert is captured by the lambda and only read after the await completes.
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.StockGodown_Table.GetHashCode(), UsersCompanyFormsActivity_EnumValues.InsertRecordStart);
                     Isinsert = StockGodown_Service.Insert(getdata);
                 });
+                }
+                finally
+                {
 
 
                 BtnSave.Enabled = true;
@@ -479,6 +484,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockLocation
                 // This runs on the restored CancelButton, which is BtnClose unless reassigned.
                 // Setting None keeps Esc from closing a modal form through DialogResult.
                 this.CancelButton.DialogResult = DialogResult.None;
+                }
                 if (Isinsert)
                 {
                     // After a successful insert the form stays open and is cleared for the next
@@ -542,17 +548,23 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockLocation
 
 
                 bool Isupdate = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.StockGodown_Table.GetHashCode(), UsersCompanyFormsActivity_EnumValues.UpdateRecordStart);
                     Isupdate = StockGodown_Service.Update(UpdateMainRecord.ID, getdata);
                 });
+                }
+                finally
+                {
 
 
                 BtnUpdate.Enabled = true;
                 BtnDelete.Enabled = true;
                 this.CancelButton = cancelbuttoncurrent;
                 this.CancelButton.DialogResult = DialogResult.None;
+                }
                 if (Isupdate)
                 {
                     UI_UtilityMethods_Erp.ShowNotification(NotifiValueEnum.Update);
@@ -622,17 +634,23 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockLocation
 
 
                 bool Isdelete = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.StockGodown_Table.GetHashCode(), UsersCompanyFormsActivity_EnumValues.DeleteRecordStart);
                     Isdelete = StockGodown_Service.Delete(UpdateMainRecord);
                 });
+                }
+                finally
+                {
 
 
                 BtnUpdate.Enabled = true;
                 BtnDelete.Enabled = true;
                 this.CancelButton = cancelbuttoncurrent;
                 this.CancelButton.DialogResult = DialogResult.None;
+                }
                 if (Isdelete)
                 {
                     UI_UtilityMethods_Erp.ShowNotification(NotifiValueEnum.Delete);

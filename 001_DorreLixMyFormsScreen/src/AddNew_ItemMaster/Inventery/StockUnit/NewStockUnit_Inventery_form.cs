@@ -518,11 +518,16 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockUnit
                     // Both the activity log entry and the insert run on a worker thread. The
                     // closure only touches this.Name and the captured getdata, and all control
                     // work waits until after the await.
+                    try
+                    {
                     await Task.Run(() =>
                     {
                         UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.tbl_StockUnit.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Insert);
                         Isinsert = StockUnit_Service.Insert(getdata);
                     });
+                    }
+                    finally
+                    {
 
                     BtnSave.Enabled = true;
                     BtnClear.Enabled = true;
@@ -531,6 +536,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockUnit
                     // replaces the Cancel that the designer gave BtnClose. From then on, Escape
                     // goes through BtnClose_Click and its close confirmation.
                     this.CancelButton.DialogResult = DialogResult.None;
+                    }
 
                     // The form is cleared only after a successful insert, so the user can enter
                     // another unit. If the insert fails, the values stay in place and nothing is
@@ -609,16 +615,22 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockUnit
                     BtnDelete.Enabled = false;
                     bool Isupdate = false;
 
+                    try
+                    {
                     await Task.Run(() =>
                     {
                         UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.tbl_StockUnit.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Update);
                         Isupdate = StockUnit_Service.Update(UpdateMainRecord.ID, getdata);
                     });
+                    }
+                    finally
+                    {
 
                     BtnUpdate.Enabled = true;
                     BtnDelete.Enabled = true;
                     this.CancelButton = cancelbuttoncurrent;
                     this.CancelButton.DialogResult = DialogResult.None;
+                    }
 
                     if (Isupdate)
                     {
@@ -703,16 +715,22 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockUnit
 
                     bool Isdelete = false;
 
+                    try
+                    {
                     await Task.Run(() =>
                     {
                         UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.tbl_StockUnit.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Delete);
                         Isdelete = StockUnit_Service.Delete(UpdateMainRecord);
                     });
+                    }
+                    finally
+                    {
 
                     BtnUpdate.Enabled = true;
                     BtnDelete.Enabled = true;
                     this.CancelButton = cancelbuttoncurrent;
                     this.CancelButton.DialogResult = DialogResult.None;
+                    }
 
                     if (Isdelete)
                     {
