@@ -590,6 +590,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
         {
             try
             {
+                if (DTView_List.CurrentCell == null) return;
                 int colindex = DTView_List.CurrentCell.ColumnIndex;
                 if (colindex == ClmDebitAmount.Index || colindex == ClmCreditAmount.Index)
                 {
