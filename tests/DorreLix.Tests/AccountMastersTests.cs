@@ -279,6 +279,30 @@ namespace DorreLix.Tests
             Assert.Equal(differenceBefore + 7500, Ledger_Service.GetBalanceDifference());
         }
 
+        /// <summary>
+        /// A search on the opening amounts list that matches no ledger leaves the list empty, and
+        /// the totals row then counts no ledgers and sums to zero.
+        /// </summary>
+        [Fact]
+        public void OpeningAmountsList_SearchWithNoMatchShowsZeroTotals()
+        {
+            using (var form = new LedgersOpeningAmountsUpdate_form())
+            using (new DialogAnswerer())
+            {
+                form.Show();
+                Application.DoEvents();
+                var grid = (DataGridView)typeof(LedgersOpeningAmountsUpdate_form).GetField("DTView_List", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                var totals = (DataGridView)typeof(LedgersOpeningAmountsUpdate_form).GetField("DtView_Total", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                ((TextBox)form.Controls.Find("TxtSearch", true).Single()).Text = "no such ledger";
+                typeof(LedgersOpeningAmountsUpdate_form).GetMethod("SearchData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                Application.DoEvents();
+
+                Assert.Equal(0, grid.RowCount);
+                Assert.Equal("Total Ledgers : 0", totals.Rows[0].Cells[grid.Columns["ClmLedgerName"].Index].Value);
+                Assert.Equal("0.00", totals.Rows[0].Cells[grid.Columns["ClmDebitAmount"].Index].Value);
+            }
+        }
+
         [Fact]
         public void StockLedgers_AreListedApartFromTheOtherLedgers()
         {
