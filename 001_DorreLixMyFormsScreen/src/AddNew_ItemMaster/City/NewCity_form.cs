@@ -832,7 +832,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
                 if (LogginInformation.District_Permit.SavePermit)
                 {
                     OpenForms_inTabControl.ShowDialog_WithChanges(new NewDistrict_form() { IsNewRecord = true });
-                    LoadStateList();
+                    LoadDistrictList_inComboBox();
                 }
                 else
                 {
@@ -847,7 +847,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
 
         private void ReloadDistrict_ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            LoadStateList();
+            LoadDistrictList_inComboBox();
         }
 
         private void ReloadStates_toolStripMenuItem1_Click(object sender, EventArgs e)
