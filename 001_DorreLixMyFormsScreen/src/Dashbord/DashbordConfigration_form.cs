@@ -125,7 +125,7 @@ namespace DorreLix.MyFormsScreen.Dashbord
                     // Form 107 keys these rows, the same number UI_DashbordMainForm reads them
                     // under. Questions 13 and 14 have no public getter or setter, so nothing here
                     // can show or change them; they stay at their default (false).
-                    int ScreenTypeID = 107;
+                    int ScreenTypeID = (int)AllTablesNameEnum.Configration_DashbordMainform;
                     List<ConfigrationsSettings_D> ListConfigrationSettings = new List<ConfigrationsSettings_D>
                     {
                         ConfigrationSettings_Service.GetUpdateData(ScreenTypeID, (int)UI_Settings.UI_DashbordMainForm.ConfigrationEnum.SoundPlay_ON_Notification1, "", Value_SoundPlay_ON_Notification1, 0, 0, "", 0),

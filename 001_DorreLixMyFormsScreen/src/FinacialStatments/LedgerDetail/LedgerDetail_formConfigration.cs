@@ -81,7 +81,7 @@ namespace DorreLix.MyFormsScreen.FinacialStatments.LedgerDetail
                 if (LogginInformation.IsUserConfigurationSettingsSave())
                 {
                     // Form 108 keys these rows, the same number UI_LedgerDetailStatementForm reads them under.
-                    int ScreenTypeID = 108;
+                    int ScreenTypeID = (int)AllTablesNameEnum.Configration_LedgerDetailform;
                     List<ConfigrationsSettings_D> ListConfigrationSettings = new List<ConfigrationsSettings_D>
                     {
                         ConfigrationSettings_Service.GetUpdateData(ScreenTypeID, (int)UI_Settings.UI_LedgerDetailStatementForm.ConfigrationEnum.ShowCalculator1, "", Value_ShowCalculator1, 0, 0, "", 0),

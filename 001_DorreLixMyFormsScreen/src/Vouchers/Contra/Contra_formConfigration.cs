@@ -117,7 +117,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Contra
                 {
                     // Form id and item numbers 1 and 2 key the stored rows; reading them back must
                     // use the same id and order, 1 for tab stop and 2 for date reset.
-                    int formId = 119;
+                    int formId = (int)AllTablesNameEnum.Configration_ContraVoucherAddNew;
                     List<ConfigrationsSettings_D> list = new List<ConfigrationsSettings_D>
                     {
                         ConfigrationSettings_Service.GetUpdateData(formId, 1, "", iSTabStop, 0, 0m, "", 0),

@@ -100,7 +100,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.InterstCalculater
                 if (LogginInformation.IsUserConfigurationSettingsSave())
                 {
                     // Form 115 keys these rows, the same number UI_InterstCalculatorform reads them under.
-                    int ScreenTypeID = 115;
+                    int ScreenTypeID = (int)AllTablesNameEnum.Configration_InterstCalculatorform;
                     List<ConfigrationsSettings_D> ListConfigrationSettings = new List<ConfigrationsSettings_D>
                     {
                         ConfigrationSettings_Service.GetUpdateData(ScreenTypeID, (int)UI_Settings.UI_InterstCalculatorform.ConfigrationEnum.SetVoucherName1, "", false, 0, 0, UI_Settings.UI_InterstCalculatorform.GetVoucherName(), 0),

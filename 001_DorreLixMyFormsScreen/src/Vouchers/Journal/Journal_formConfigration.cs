@@ -155,7 +155,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Journal
                     // The same conf_type is used both to tag each row and to choose where
                     // InsertAsync writes. The second argument (1, 2) separates the two settings
                     // within this type.
-                    int conf_type = 116;
+                    int conf_type = (int)AllTablesNameEnum.Configration_JournalVoucherAddNew;
                     System.Collections.Generic.List<BusinessLogic_Library.GarleDex.ConfigrationsSettings_D> listSettings
                         = new System.Collections.Generic.List<BusinessLogic_Library.GarleDex.ConfigrationsSettings_D>
                     {

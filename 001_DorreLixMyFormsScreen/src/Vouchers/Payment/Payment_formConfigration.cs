@@ -74,7 +74,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Payment
                 {
                     // Screen type 117 keys these rows; the two rows use setting numbers 1 and 2,
                     // one per combo box, and the same key is passed to InsertAsync.
-                    int ScreenTypeID = 117;
+                    int ScreenTypeID = (int)AllTablesNameEnum.Configration_PaymentVoucherAddNew;
                     List<BusinessLogic_Library.GarleDex.ConfigrationsSettings_D> ListConfigrationSettings = new
                         List<BusinessLogic_Library.GarleDex.ConfigrationsSettings_D> {
                         BusinessLogic_Library.GarleDex.ConfigrationSettings_Service.GetUpdateData(ScreenTypeID, 1, "", IsTabStop_OnDate, 0, 0, "", 0),

@@ -177,7 +177,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                 if (LogginInformation.IsUserConfigurationSettingsSave())
                 {
                     // Form 121 keys these rows, the same number UI_PurchaseVoc_AddNew reads them under.
-                    int ScreenTypeID = 121;
+                    int ScreenTypeID = (int)AllTablesNameEnum.Configration_PurchaseVoc_AddNew;
                     List<ConfigrationsSettings_D> ListConfigrationSettings = new List<ConfigrationsSettings_D>
                     {
                         ConfigrationSettings_Service.GetUpdateData(ScreenTypeID, (int)UI_Settings.UI_PurchaseVoc_AddNew.ConfigrationEnum.Provide_ReceiptDetail1, "", Value_Provide_ReceiptDetail1, 0, 0, "", 0),

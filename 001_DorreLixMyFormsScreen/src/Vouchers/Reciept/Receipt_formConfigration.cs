@@ -106,7 +106,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Reciept
                 if (BusinessLogic_Library.Utility.LogginInformation.IsUserConfigurationSettingsSave())
                 {
                     ////Save Values Into Server For this User
-                    int FormId = 118;
+                    int FormId = (int)AllTablesNameEnum.Configration_ReceiptVoucherAddNew;
 
                     
                     // Each row is keyed by the form id plus a setting number: 1 is the date tab

@@ -177,7 +177,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
                 if (LogginInformation.IsUserConfigurationSettingsSave())
                 {
                     // Form 120 keys these rows, the same number UI_SaleVoc_AddNew reads them under.
-                    int ScreenTypeID = 120;
+                    int ScreenTypeID = (int)AllTablesNameEnum.Configration_SaleVoc_AddNew;
                     List<ConfigrationsSettings_D> ListConfigrationSettings = new List<ConfigrationsSettings_D>
                     {
                         ConfigrationSettings_Service.GetUpdateData(ScreenTypeID, (int)UI_Settings.UI_SaleVoc_AddNew.ConfigrationEnum.Provide_DispatchDetail1, "", Value_Provide_DispatchDetail1, 0, 0, "", 0),

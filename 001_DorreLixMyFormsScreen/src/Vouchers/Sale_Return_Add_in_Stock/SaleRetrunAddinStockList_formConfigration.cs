@@ -88,7 +88,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
                 if (LogginInformation.IsUserConfigurationSettingsSave())
                 {
                     // Form 126 keys these rows, the same number UI_SaleRetrunItemAddinStock_ListView reads them under.
-                    int ScreenTypeID = 126;
+                    int ScreenTypeID = (int)AllTablesNameEnum.Configration_SaleReturnItemsAddinStockListView;
                     List<ConfigrationsSettings_D> ListConfigrationSettings = new List<ConfigrationsSettings_D>
                     {
                         ConfigrationSettings_Service.GetUpdateData(ScreenTypeID, (int)UI_Settings.UI_SaleRetrunItemAddinStock_ListView.ConfigrationEnum.ShowStockGroup1, "", Value_ShowStockGroup1, 0, 0, "", 0),

@@ -121,7 +121,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
                 if (LogginInformation.IsUserConfigurationSettingsSave())
                 {
                     // Form 125 keys these rows, the same number UI_SaleReturnItemsAddinStock reads them under.
-                    int ScreenTypeID = 125;
+                    int ScreenTypeID = (int)AllTablesNameEnum.Configration_SaleReturnItemsAddinStock;
                     List<ConfigrationsSettings_D> ListConfigrationSettings = new List<ConfigrationsSettings_D>
                     {
                         ConfigrationSettings_Service.GetUpdateData(ScreenTypeID, (int)UI_Settings.UI_SaleReturnItemsAddinStock.ConfigrationEnum.VoucherName, "", false, 0, 0, UI_Settings.UI_SaleReturnItemsAddinStock.GetVoucherName(), 0),

@@ -49,7 +49,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
                 // runs on a thread-pool thread.
                 await Task.Run(() =>
                 {
-                    foreach (var item in ConfigrationSettings_Service.GetConfigrationFormDataAsync(114))
+                    foreach (var item in ConfigrationSettings_Service.GetConfigrationFormDataAsync((int)AllTablesNameEnum.Configration_ClosingStockAdd))
                     {
                         switch ((ConfigrationEnum)item.QuestionEnumID)
                         {
@@ -79,7 +79,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
                 Hello1 = false;
 
                 // This must match the form ID read in UpdateConfigrationValues.
-                int vID = 114;
+                int vID = (int)AllTablesNameEnum.Configration_ClosingStockAdd;
                 var dataToUpdate = new List<ConfigrationsSettings_D>
                 {
                       ConfigrationSettings_Service.GetUpdateData(vID, (int)ConfigrationEnum.Hello1, "", false, 0, 0, "", 0)

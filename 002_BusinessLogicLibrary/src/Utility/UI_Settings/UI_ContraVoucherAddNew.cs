@@ -20,7 +20,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
             {
                 await Task.Run(() =>
                 {
-                    var records = ConfigrationSettings_Service.GetConfigrationFormDataAsync(119);
+                    var records = ConfigrationSettings_Service.GetConfigrationFormDataAsync((int)AllTablesNameEnum.Configration_ContraVoucherAddNew);
                     foreach (var row in records)
                     {
                         var questionEnumID = (ConfigrationEnum)row.QuestionEnumID;

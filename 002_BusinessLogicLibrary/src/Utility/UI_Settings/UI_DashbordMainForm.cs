@@ -65,7 +65,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
         /// Key under which every row in this class is read and written. Changing it orphans rows
         /// already stored under the old key, and the class falls back to its built-in defaults.
         /// </summary>
-        private const int FormID_Default = 107;
+        private const int FormID_Default = (int)AllTablesNameEnum.Configration_DashbordMainform;
 
         private const bool SoundPlayNotification_Default = true;
 

@@ -94,7 +94,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
         {
             try
             {
-                var data = ConfigrationSettings_Service.GetConfigrationFormDataAsync(115);
+                var data = ConfigrationSettings_Service.GetConfigrationFormDataAsync((int)AllTablesNameEnum.Configration_InterstCalculatorform);
 
                 foreach (var settingsD in data)
                 {
@@ -149,7 +149,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
                 WarningMessageOnInterestRateZero = WarningMessageOnInterestRateZero_Const;
                 ShowCalculator = ShowCalculator_Const;
 
-                int FormID = 115;
+                int FormID = (int)AllTablesNameEnum.Configration_InterstCalculatorform;
                 // For the three name rows the boolean is false and the text is carried in the
                 // seventh argument, matching the answer fields the loader reads.
                 var configrationsSettings = new System.Collections.Generic.List<ConfigrationsSettings_D>()

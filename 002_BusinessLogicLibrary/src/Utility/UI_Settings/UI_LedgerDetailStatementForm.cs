@@ -53,7 +53,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
             {
                 // The fetch runs on the calling thread before the Task.Run below, so only the loop
                 // that applies the answers runs on the thread pool.
-                List<ConfigrationsSettings_D> data = ConfigrationSettings_Service.GetConfigrationFormDataAsync(108);
+                List<ConfigrationsSettings_D> data = ConfigrationSettings_Service.GetConfigrationFormDataAsync((int)AllTablesNameEnum.Configration_LedgerDetailform);
 
                 await Task.Run(() =>
                 {
@@ -102,7 +102,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
 
                 // Must stay equal to the ID read in UpdateConfigrationValues, or a reset would
                 // save rows that the load never reads back.
-                int FormID = 108;
+                int FormID = (int)AllTablesNameEnum.Configration_LedgerDetailform;
                 List<ConfigrationsSettings_D> configrationsSettings = new List<ConfigrationsSettings_D>()
                 {
                    ConfigrationSettings_Service.GetUpdateData(FormID, (int)ConfigrationEnum.ShowCalculator1, "", Show_CalculatorBox_Const, 0, decimal.Zero, "", 0),

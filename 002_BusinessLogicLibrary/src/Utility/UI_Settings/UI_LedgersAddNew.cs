@@ -98,7 +98,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
                 {
                     // Form 113 must match vID in ResetDefaultValues. The loop runs on a
                     // thread-pool thread, and an empty result leaves every value unchanged.
-                    foreach (var item in ConfigrationSettings_Service.GetConfigrationFormDataAsync(113))
+                    foreach (var item in ConfigrationSettings_Service.GetConfigrationFormDataAsync((int)AllTablesNameEnum.Configration_LedgersAddNew))
                     {
                         // Unknown IDs are ignored. When IDs repeat, the last row read wins.
                         switch ((ConfigrationEnum)item.QuestionEnumID)
@@ -141,7 +141,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
                 ResetAcGroup = ResetAcGroup_Const;
                 DefaultGroupPKeyValue = DefaultGroupPKeyValue_Const;
 
-                int vID = 113; // Voucher ID for Ledger Add New
+                int vID = (int)AllTablesNameEnum.Configration_LedgersAddNew; // Voucher ID for Ledger Add New
 
                 // The three entries line up with the three enum members. Each is saved under form
                 // 113 with its own QuestionEnumID.

@@ -89,7 +89,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
                     // 112 must match vID in ResetDefaultValues; otherwise reset would save to a
                     // form this method never reads. If no rows come back, every option keeps its
                     // current value.
-                    foreach (var item in ConfigrationSettings_Service.GetConfigrationFormDataAsync(112))
+                    foreach (var item in ConfigrationSettings_Service.GetConfigrationFormDataAsync((int)AllTablesNameEnum.Configration_OpeningStockItem_ListView))
                     {
                         // An ID with no matching case is skipped and changes nothing. If an ID
                         // repeats, the last row read wins.
@@ -155,7 +155,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
                 ShowExtraDetails = ShowExtraDetails_Default;
 
                 // Prepare data for update
-                int vID = 112; // Voucher ID
+                int vID = (int)AllTablesNameEnum.Configration_OpeningStockItem_ListView; // Voucher ID
 
                 // There is one entry per enum member, each carrying its _Default constant. An
                 // option left out here would keep its old stored answer and be read back on the

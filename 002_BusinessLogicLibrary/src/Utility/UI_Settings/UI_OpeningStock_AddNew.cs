@@ -75,7 +75,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
                 {
                     // 111 must equal vID in ResetDefaultValues. If no rows are returned, every
                     // value stays as it was.
-                    foreach (var item in ConfigrationSettings_Service.GetConfigrationFormDataAsync(111))
+                    foreach (var item in ConfigrationSettings_Service.GetConfigrationFormDataAsync((int)AllTablesNameEnum.Configration_OpeningStock_AddNew))
                     {
                         // IDs without a case are skipped, and a repeated ID leaves the last row's
                         // answer.
@@ -145,7 +145,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
                 Show_BarcodeInStarting = true;
 
                 // This must match the form ID read in UpdateConfigrationValues.
-                int vID = 111;
+                int vID = (int)AllTablesNameEnum.Configration_OpeningStock_AddNew;
                 // This holds one entry per enum member, each carrying its _Default constant.
                 var dataToUpdate = new List<ConfigrationsSettings_D>
                 {

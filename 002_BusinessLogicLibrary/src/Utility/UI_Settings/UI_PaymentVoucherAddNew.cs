@@ -19,7 +19,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
             {
                 await Task.Run(() =>
                 {
-                    var records = ConfigrationSettings_Service.GetConfigrationFormDataAsync(117);
+                    var records = ConfigrationSettings_Service.GetConfigrationFormDataAsync((int)AllTablesNameEnum.Configration_PaymentVoucherAddNew);
                     foreach (var row in records)
                     {
                         var questionEnumID = (ConfigrationEnum)row.QuestionEnumID;

@@ -75,7 +75,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
             {
                 await Task.Run(() =>
                 {
-                    List<ConfigrationsSettings_D> FD_ = ConfigrationSettings_Service.GetConfigrationFormDataAsync(123);
+                    List<ConfigrationsSettings_D> FD_ = ConfigrationSettings_Service.GetConfigrationFormDataAsync((int)AllTablesNameEnum.Configration_PurchaseReturn_AddNew);
 
                     foreach (ConfigrationsSettings_D configration in FD_)
                     {

@@ -34,7 +34,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
 
                 await Task.Run(() =>
                 {
-                    List<ConfigrationsSettings_D> data = ConfigrationSettings_Service.GetConfigrationFormDataAsync(118);
+                    List<ConfigrationsSettings_D> data = ConfigrationSettings_Service.GetConfigrationFormDataAsync((int)AllTablesNameEnum.Configration_ReceiptVoucherAddNew);
 
                     foreach (ConfigrationsSettings_D settingsD in data)
                     {
@@ -69,7 +69,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
                 TabStop_OnDateTime = TabStop_DateTime_Const;
                 ResetAutomatically_DateTime = ResetAutomatically_DateTime_Const;
 
-                int FormID = 118;
+                int FormID = (int)AllTablesNameEnum.Configration_ReceiptVoucherAddNew;
                 List<ConfigrationsSettings_D> configrationsSettings = new List<ConfigrationsSettings_D>()
                 {
                    ConfigrationSettings_Service.GetUpdateData(FormID, (int)ConfigrationEnum.TabStopDateTime, "", TabStop_DateTime_Const, 0, decimal.Zero, "", 0),

@@ -150,7 +150,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
                 {
                     // 125 is this screen's module id. ResetDefaultValues writes under the same id
                     // and must stay in step with it.
-                    List<ConfigrationsSettings_D> FD_ = ConfigrationSettings_Service.GetConfigrationFormDataAsync(125);
+                    List<ConfigrationsSettings_D> FD_ = ConfigrationSettings_Service.GetConfigrationFormDataAsync((int)AllTablesNameEnum.Configration_SaleReturnItemsAddinStock);
 
                     foreach (ConfigrationsSettings_D configration in FD_)
                     {

@@ -182,7 +182,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
                 {
                     // Options with no stored row keep their current value rather than going back
                     // to the default.
-                    List<ConfigrationsSettings_D> configretion_Data = ConfigrationSettings_Service.GetConfigrationFormDataAsync(120);
+                    List<ConfigrationsSettings_D> configretion_Data = ConfigrationSettings_Service.GetConfigrationFormDataAsync((int)AllTablesNameEnum.Configration_SaleVoc_AddNew);
 
                     foreach (ConfigrationsSettings_D item in configretion_Data)
                     {

@@ -154,7 +154,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
                 {
                     // Form id 121 must stay the same as the one used in ResetDefaultValues, or a
                     // reset and a load would act on different records.
-                    var list = ConfigrationSettings_Service.GetConfigrationFormDataAsync(121);
+                    var list = ConfigrationSettings_Service.GetConfigrationFormDataAsync((int)AllTablesNameEnum.Configration_PurchaseVoc_AddNew);
                     // An answer whose QuestionEnumID has no case matches nothing in the switch and
                     // is skipped, so that option keeps its current value. If the list is empty,
                     // every option keeps its current value.
@@ -727,7 +727,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
                 await Task.Run(() => 
                 {
                     // Form id 122 must match the one used in ResetDefaultValues.
-                    var list = ConfigrationSettings_Service.GetConfigrationFormDataAsync(122);
+                    var list = ConfigrationSettings_Service.GetConfigrationFormDataAsync((int)AllTablesNameEnum.Configration_SaleReturn_AddNew);
                     foreach (ConfigrationsSettings_D data in list)
                     {
                         switch ((ConfigrationEnum)data.QuestionEnumID)

@@ -24,7 +24,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
                 // until this completes.
                 await Task.Run(() =>
                 {
-                    var records = ConfigrationSettings_Service.GetConfigrationFormDataAsync(109);
+                    var records = ConfigrationSettings_Service.GetConfigrationFormDataAsync((int)AllTablesNameEnum.Configration_StockItem_AddNew);
                     foreach (var row in records)
                     {
                         // The cast never fails for an out-of-range ID; it just yields a value no

@@ -87,7 +87,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
                 {
                     // 110 must match vID in ResetDefaultValues. An empty result leaves all options
                     // unchanged.
-                    foreach (var item in ConfigrationSettings_Service.GetConfigrationFormDataAsync(110))
+                    foreach (var item in ConfigrationSettings_Service.GetConfigrationFormDataAsync((int)AllTablesNameEnum.Configration_StockItem_ListView))
                     {
                         // IDs with no case are ignored, and when an ID repeats, the last row read
                         // decides the value.
@@ -155,7 +155,7 @@ namespace BusinessLogic_Library.Utility.UI_Settings
                 ShowExtraDetails = ShowExtraDetails_Default;
 
                 // Prepare data for update
-                int vID = 110; // Voucher ID
+                int vID = (int)AllTablesNameEnum.Configration_StockItem_ListView; // Voucher ID
 
                 // This holds one entry per enum member. Any option left out would keep its old
                 // stored answer on the next load.
