@@ -6,264 +6,210 @@ using System.Windows.Forms;
 namespace BusinessLogic_Library.Utility.MyUIinputBoxesAndDesigns
 {
     /// <summary>
-    /// Modal text prompt with an optional placeholder and masked password entry. Gray fore color is
-    /// the only marker that the box holds the placeholder rather than user text.
+    /// Builds a URL either from protocol, domain and extension parts or from a typed full URL.
+    /// Picking a saved URL refills those fields.
     /// </summary>
-    public class MyPromptBox : Form
+    public class UrlInputBox : Form
     {
-        private readonly TextBox inputBox;
-        private readonly TextBox dummyinputBox;
+        private readonly ComboBox cmbProtocol;
+        private readonly TextBox txtDomain;
+        private readonly ComboBox cmbExtension;
         private readonly Button okButton;
         private readonly Button cancelButton;
-        private readonly string placeholderText;
-        private readonly bool isPasswordMode;
+        private readonly Button btnDelete;
+        private readonly Button btnReload;
+        private readonly ComboBox cmbExistingUrls;
+        private readonly CheckBox manualFullUrlCheckBox;
+        private readonly TextBox manualFullUrlTextBox;
 
+        // Properties to collect URL components
+        public string FullUrl { get; private set; } = "";
         /// <summary>
-        /// Returns the user's input, or empty string if placeholder is still showing.
+        /// Holds the items from the last successful read and is emptied when a read fails.
         /// </summary>
-        public string InputText => inputBox.ForeColor == System.Drawing.Color.Gray ? "" : inputBox.Text;
+        private List<string> savedUrls = new List<string>();
 
-        public MyPromptBox(string title, string labelText,
-                               bool isPassword = false, string placeholder = "")
+        public UrlInputBox(string title = "Enter Website URL")
         {
             Text = title;
-            Width = 340;
-            Height = 160;
+            Width = 480;
+            Height = 360;
             StartPosition = FormStartPosition.CenterParent;
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = false;
             MinimizeBox = false;
-            // Clicking the form background moves focus to the hidden box, so the input box loses
-            // focus and its placeholder can come back.
-            this.Click += (s, e) =>
+            ShowInTaskbar = false;
+
+            // Label + ComboBox + Buttons (Reload, Delete)
+            Label lblExistingUrls = new Label()
             {
-                dummyinputBox.Select();
-                dummyinputBox.Focus();
-            };
-            Label label = new Label()
-            {
-                Text = labelText,
+                Text = "Select existing or add new:",
                 Left = 10,
-                Top = 15,
-                Width = 280,
-                AutoSize = true
+                Top = 10,
+                Width = 440
             };
 
-            inputBox = new TextBox()
+            // DropDownList style, so saved URLs can be picked but not edited here.
+            cmbExistingUrls = new ComboBox()
             {
                 Left = 10,
-                Top = 40,
-                Width = 280,
-                TabIndex = 1,
-                BorderStyle = BorderStyle.FixedSingle
+                Top = 35,
+                Width = 440,
+                DropDownStyle = ComboBoxStyle.DropDownList
             };
-            // Zero-size, read-only box with TabIndex 0. It takes the first focus when the dialog
-            // opens, so the placeholder is not cleared before the user clicks into the input.
-            dummyinputBox = new TextBox()
+            cmbExistingUrls.SelectedIndexChanged += CmbExistingUrls_SelectedIndexChanged;
+
+            btnDelete = new Button()
             {
-                Left = 0,
-                Top = 0,
-                Width = 0,
-                Height = 0,
-                ReadOnly = true,
-                TabStop = false,
-                TabIndex = 0,
-                Size = new System.Drawing.Size(0, 0)
+                Text = "Delete",
+                Left = 10,
+                Top = 70,
+                Width = 100,
+                Height = 30,
+                TabIndex = 1
             };
+            btnDelete.Click += BtnDelete_Click;
+
+            btnReload = new Button()
+            {
+                Text = "Reload",
+                Left = 120,
+                Top = 70,
+                Width = 100,
+                Height = 30,
+                TabIndex = 2
+            };
+            btnReload.Click += BtnReload_Click;
+
+            // Label + ComboBoxes for URL parts
+            Label lblManualInput = new Label()
+            {
+                Text = "Manually enter URL parts:",
+                Left = 10,
+                Top = 110,
+                Width = 440
+            };
+
+            cmbProtocol = new ComboBox()
+            {
+                Left = 10,
+                Top = 135,
+                Width = 80,
+                DropDownStyle = ComboBoxStyle.DropDownList,
+                TabIndex = 3
+            };
+            // These strings must match Uri.Scheme values, because picking a saved URL assigns
+            // uri.Scheme to SelectedItem.
+            cmbProtocol.Items.AddRange(new string[] { "http", "https" });
+            cmbProtocol.SelectedIndex = 1; // default https
+
+            txtDomain = new TextBox()
+            {
+                Left = 100,
+                Top = 135,
+                Width = 180,
+                TabIndex = 4,
+                BorderStyle=BorderStyle.FixedSingle
+            };
+
+            cmbExtension = new ComboBox()
+            {
+                Left = 290,
+                Top = 135,
+                Width = 160,
+                DropDownStyle = ComboBoxStyle.DropDownList,
+                TabIndex = 5
+            };
+            // "(custom)" adds no suffix, so the domain box must then hold the whole host, e.g.
+            // "example.co.uk". Entries keep the leading dot because a split suffix is looked up as
+            // "." plus its last label.
+            cmbExtension.Items.AddRange(new string[]
+            {
+                ".com", ".in", ".org", ".net", ".gov", ".edu", ".co",
+                ".io", ".info", ".biz", ".us", ".uk", ".ca", ".au", ".de",
+                ".jp", ".fr", ".eu", ".cn", ".xyz", ".online", "(custom)"
+            });
+            cmbExtension.SelectedIndex = 0; // default
+
+            manualFullUrlCheckBox = new CheckBox()
+            {
+                Text = "Enter full URL Manually",
+                Left = 10,
+                Top = 180,
+                Width = 440,
+                TabIndex = 6
+            };
+            manualFullUrlCheckBox.CheckedChanged += ManualFullUrlCheckBox_CheckedChanged;
+
+            // Enabled only while the full-URL check box is ticked.
+            manualFullUrlTextBox = new TextBox()
+            {
+                Left = 10,
+                Top = 210,
+                Width = 440,
+                TabIndex = 7,
+                BorderStyle = BorderStyle.FixedSingle,
+                Enabled = false
+            };
+
+            // OK and Cancel buttons — bottom right
             okButton = new Button()
             {
                 Text = "OK",
-                Left = 120,
+                Left = 260,
                 Width = 80,
-                Top = 80,
+                Top = 280,
                 DialogResult = DialogResult.OK,
-                TabIndex = 2
+                TabIndex = 8
             };
+            okButton.Click += OkButton_Click;
 
             cancelButton = new Button()
             {
                 Text = "Cancel",
-                Left = 210,
+                Left = 360,
                 Width = 80,
-                Top = 80,
-                TabIndex = 3,
-                DialogResult = DialogResult.Cancel
+                Top = 280,
+                DialogResult = DialogResult.Cancel,
+                TabIndex = 9
             };
 
-            Controls.Add(label);
-            Controls.Add(inputBox);
-            Controls.Add(dummyinputBox);
+            // Add all controls
+            Controls.Add(lblExistingUrls);
+            Controls.Add(cmbExistingUrls);
+            Controls.Add(btnDelete);
+            Controls.Add(btnReload);
+            Controls.Add(lblManualInput);
+            Controls.Add(cmbProtocol);
+            Controls.Add(txtDomain);
+            Controls.Add(cmbExtension);
+            Controls.Add(manualFullUrlCheckBox);
+            Controls.Add(manualFullUrlTextBox);
             Controls.Add(okButton);
             Controls.Add(cancelButton);
+
             AcceptButton = okButton;
             CancelButton = cancelButton;
 
-            // These fields must be set before SetupPlaceholder and UpdateOkButtonState below,
-            // which read them.
-            placeholderText = placeholder;
-            isPasswordMode = isPassword;
+            cmbProtocol.Focus();
 
-            // Setup events
-            inputBox.GotFocus += RemovePlaceholder;
-            inputBox.LostFocus += SetPlaceholder;
-            inputBox.TextChanged += (s, e) => UpdateOkButtonState();
-
-            SetupPlaceholder();
-            // OK always starts disabled, because either the gray placeholder is showing or the
-            // text is empty.
-            UpdateOkButtonState(); // Initial state
-        }
-
-        /// <summary>
-        /// OK is enabled only for non-blank user text. Gray placeholder text never counts.
-        /// </summary>
-        private void UpdateOkButtonState()
-        {
-            // If placeholder is showing (gray text), disable OK
-            if (inputBox.ForeColor == System.Drawing.Color.Gray)
-            {
-                okButton.Enabled = false;
-                return;
-            }
-
-            // Otherwise, enable OK only if text is not empty/whitespace
-            okButton.Enabled = !string.IsNullOrWhiteSpace(inputBox.Text);
-        }
-        private void SetupPlaceholder()
-        {
-            if (!string.IsNullOrEmpty(placeholderText))
-            {
-                inputBox.Text = placeholderText;
-                inputBox.ForeColor = System.Drawing.Color.Gray;
-
-                if (!isPasswordMode)
-                {
-                    inputBox.UseSystemPasswordChar = false;
-                }
-            }
-            else
-            {
-                inputBox.UseSystemPasswordChar = isPasswordMode;
-            }
-        }
-
-        /// <summary>
-        /// Runs on every focus gain but clears only a gray placeholder, so typed text survives
-        /// refocusing. Masking is switched on here, after the placeholder is gone, so the
-        /// placeholder itself is not masked.
-        /// </summary>
-        private void RemovePlaceholder(object sender, EventArgs e)
-        {
-            if (inputBox.ForeColor == System.Drawing.Color.Gray)
-            {
-                inputBox.Text = "";
-                inputBox.ForeColor = System.Drawing.Color.Black;
-                inputBox.UseSystemPasswordChar = isPasswordMode;
-            }
-        }
-
-        /// <summary>
-        /// In password mode the placeholder is never restored, so an emptied password box stays
-        /// blank. Whitespace-only text is replaced by the placeholder in the other mode.
-        /// </summary>
-        private void SetPlaceholder(object sender, EventArgs e)
-        {
-            if (string.IsNullOrWhiteSpace(inputBox.Text) &&
-                !string.IsNullOrWhiteSpace(placeholderText) &&
-                !isPasswordMode)
-            {
-                inputBox.UseSystemPasswordChar = false;
-                inputBox.Text = placeholderText;
-                inputBox.ForeColor = System.Drawing.Color.Gray;
-            }
-
-            UpdateOkButtonState(); // Update state when focus leaves
-        }
-
-        /// <summary>
-        /// Returns the typed text untrimmed on OK. It returns "" on Cancel or close, and because OK
-        /// needs non-blank text, "" means the prompt was dismissed.
-        /// </summary>
-        public static string Show(string title, string label,
-                                      bool isPassword = false, string placeholder = "")
-        {
-            using (var prompt = new MyPromptBox(title, label, isPassword, placeholder))
-            {
-                var result = prompt.ShowDialog();
-                return result == DialogResult.OK ? prompt.InputText : string.Empty;
-            }
-        }
-    }
-    public partial class MyUrlInputBox : Form
-    {
-        // Properties to collect URL components
-        public string FullUrl { get; private set; } = "";
-
-        /// <summary>
-        /// Saved-URL picker with a free-text box. The chosen URL is checked, stored in history and
-        /// opened before the dialog closes.
-        /// </summary>
-        public MyUrlInputBox(System.Drawing.Color backcolor, System.Drawing.Color forecolor)
-        {
-            InitializeComponent();
-            this.BackColor = backcolor;
-            this.ForeColor = forecolor;
-
-        }
-
-        public static string Show(System.Drawing.Color backcolor, System.Drawing.Color forecolor)
-        {
-            using (var prompt = new MyUrlInputBox(backcolor, forecolor))
-            {
-                var result = prompt.ShowDialog();
-                return result == DialogResult.OK ? prompt.FullUrl : string.Empty;
-            }
-        }
-
-        private void MyUrlInputBox_Load(object sender, EventArgs e)
-        {
+            // Load saved URLs
             LoadSavedUrls();
-
-            // OK closes the dialog only because of this assignment. BtnOK_Click can still keep the
-            // dialog open by resetting the form's DialogResult to None.
-            BtnOK.DialogResult = DialogResult.OK;
-            BtnCancel.DialogResult = DialogResult.Cancel;
-
-            CmbReloadUrlData.Focus();
         }
-        /// <summary>
-        /// The read happens before Clear, so if ReadAll_Urls throws, the list keeps its previous
-        /// items.
-        /// </summary>
+
         private void LoadSavedUrls()
         {
             try
             {
-                var urls = UserUrlManager.ReadAll_Urls();
-                CmbReloadUrlData.Items.Clear();
-                CmbReloadUrlData.Items.AddRange(urls.ToArray());
+                savedUrls = UserUrlManager.ReadAll_Urls();
+                cmbExistingUrls.Items.Clear();
+                cmbExistingUrls.Items.AddRange(savedUrls.ToArray());
             }
-            catch (Exception ex)
+            catch
             {
-                UsersUISettings_BAL.ExceptionMessage(ex.Message);
-            }
-        }
-        private void CmbReloadUrlData_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            // The pattern skips a null item, for example when nothing is selected.
-            if (CmbReloadUrlData.SelectedItem is string selectedUrl)
-            {
-                try
-                {
-                    if (!string.IsNullOrWhiteSpace(selectedUrl))
-                    {
-                        TxtManualUrlBox.Text = selectedUrl;
-                    }
-                }
-                catch (Exception ex)
-                {
-                    UsersUISettings_BAL.ExceptionMessage(ex.Message);
-                }
+                // ReadAll_Urls runs before Clear, so if it throws, the combo keeps its previous
+                // items while savedUrls becomes empty.
+                savedUrls = new List<string>();
             }
         }
 
@@ -275,32 +221,151 @@ namespace BusinessLogic_Library.Utility.MyUIinputBoxesAndDesigns
 
         private void BtnDelete_Click(object sender, EventArgs e)
         {
-            try
+            string selectedUrl = cmbExistingUrls.SelectedItem as string;
+            if (selectedUrl != null)
             {
-                string selectedUrl = CmbReloadUrlData.SelectedItem as string;
-                if (selectedUrl != null)
+                var confirm = MessageBox.Show($"Are you sure you want to delete:\n\n{selectedUrl}?",
+                                              "Confirm Delete",
+                                              MessageBoxButtons.YesNo,
+                                              MessageBoxIcon.Warning);
+                if (confirm == DialogResult.Yes)
                 {
-                    var confirm = MessageBox.Show($"Are you sure you want to delete:\n\n{selectedUrl}?",
-                                                  "Confirm Delete",
-                                                  MessageBoxButtons.YesNo,
-                                                  MessageBoxIcon.Warning);
-                    if (confirm == DialogResult.Yes)
-                    {
-                        // The list is re-read after deleting so it matches the store. ReadAll_Urls
-                        // adds the built-in default address back whenever it is absent, so that
-                        // entry always reappears.
-                        UserUrlManager.Delete_Url(selectedUrl);
-                        LoadSavedUrls();
-                        TxtManualUrlBox.Clear();
-                        TxtManualUrlBox.Focus();
+                    UserUrlManager.Delete_Url(selectedUrl);
+                    // Re-read after deleting. The built-in default address is added back by
+                    // ReadAll_Urls every time.
+                    LoadSavedUrls();
+                    MessageBox.Show("URL deleted successfully.", "Deleted", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+            else
+            {
+                MessageBox.Show("Please select a URL to delete.", "No Selection", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
 
-                        MessageBox.Show("URL deleted successfully.", "Deleted", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        private void CmbExistingUrls_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string selectedUrl = cmbExistingUrls.SelectedItem as string;
+            if (selectedUrl != null)
+            {
+                try
+                {
+                    Uri uri = new Uri(selectedUrl);
+                    cmbProtocol.SelectedItem = uri.Scheme;
+                    string host = uri.Host.Replace("www.", "");
+
+                    if ((!string.IsNullOrWhiteSpace(uri.AbsolutePath) && uri.AbsolutePath != "/")
+                        || !uri.IsDefaultPort || !string.IsNullOrEmpty(uri.Query) || !string.IsNullOrEmpty(uri.Fragment))
+                    {
+                        // Ticking the box fires CheckedChanged, which disables this combo and the
+                        // part fields.
+                        manualFullUrlCheckBox.Checked = true;
+                        manualFullUrlTextBox.Text = selectedUrl;
+                    }
+                    else
+                    {
+                        manualFullUrlCheckBox.Checked = false;
+                        string[] domainParts = host.Split('.');
+                        if (domainParts.Length >= 2)
+                        {
+                            txtDomain.Text = string.Join(".", domainParts.Take(domainParts.Length - 1));
+                            string ext = "." + domainParts.Last();
+                            if (cmbExtension.Items.Contains(ext))
+                                cmbExtension.SelectedItem = ext;
+                            else
+                                cmbExtension.SelectedItem = "(custom)";
+                        }
+                        else
+                        {
+                            // A host with no dot, e.g. "localhost", goes whole into the domain
+                            // box. "(custom)" is selected so that no suffix is appended.
+                            txtDomain.Text = host;
+                            cmbExtension.SelectedItem = "(custom)";
+                        }
                     }
                 }
-                else
+                catch
                 {
-                    MessageBox.Show("Please select a URL to delete.", "No Selection", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    // ignore invalid selection
                 }
+            }
+        }
+
+        /// <summary>
+        /// Exactly one input mode is active at a time: either the full-URL box, or the parts
+        /// together with the saved list and its buttons.
+        /// </summary>
+        private void ManualFullUrlCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            manualFullUrlTextBox.Enabled = manualFullUrlCheckBox.Checked;
+            cmbProtocol.Enabled = !manualFullUrlCheckBox.Checked;
+            txtDomain.Enabled = !manualFullUrlCheckBox.Checked;
+            cmbExtension.Enabled = !manualFullUrlCheckBox.Checked;
+            cmbExistingUrls.Enabled = !manualFullUrlCheckBox.Checked; // <-- disable combo too
+            btnReload.Enabled = !manualFullUrlCheckBox.Checked;
+            btnDelete.Enabled = !manualFullUrlCheckBox.Checked;
+            if (manualFullUrlCheckBox.Checked)
+            {
+                manualFullUrlTextBox.Focus();
+                manualFullUrlTextBox.SelectAll();
+            }
+            else
+            {
+                txtDomain.Focus();
+                txtDomain.SelectAll();
+            }
+        }
+
+        /// <summary>
+        /// When this runs, the button has already set the form's DialogResult to OK. Setting None
+        /// keeps the dialog open on bad input.
+        /// </summary>
+        private void OkButton_Click(object sender, EventArgs e)
+        {
+            string fullUrl;
+            if (manualFullUrlCheckBox.Checked)
+            {
+                fullUrl = manualFullUrlTextBox.Text.Trim();
+            }
+            else
+            {
+                // Manual generation
+                string protocol = cmbProtocol.SelectedItem?.ToString() ?? "https";
+                string domain = txtDomain.Text.Trim();
+                string extension = cmbExtension.SelectedItem?.ToString();
+
+                if (extension == "(custom)")
+                    extension = "";
+
+                if (string.IsNullOrWhiteSpace(domain))
+                {
+                    MessageBox.Show("Please enter a valid domain name.", "Invalid Input", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    txtDomain.Focus();
+                    this.DialogResult = DialogResult.None;
+                    return;
+                }
+
+                fullUrl = $"{protocol}://{domain}{extension}";
+            }
+
+            // Both input modes go through the same http/https check.
+            if (!IsValidUrl(fullUrl))
+            {
+                MessageBox.Show("The URL format is invalid. Please check and try again.",
+                                "Invalid URL", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                this.DialogResult = DialogResult.None;
+                return;
+            }
+
+            // The URL is saved before launching, so history keeps it even if opening the browser
+            // fails. The dialog still closes with OK.
+            FullUrl = fullUrl;
+            // Save to shared JSON
+            UserUrlManager.Save_Url(FullUrl);
+
+            try
+            {
+                UtilityMethods_BAL.StartAnyProcess(FullUrl); // ✅ Use the shared method
             }
             catch (Exception ex)
             {
@@ -314,51 +379,16 @@ namespace BusinessLogic_Library.Utility.MyUIinputBoxesAndDesigns
                    && (uriResult.Scheme == Uri.UriSchemeHttp || uriResult.Scheme == Uri.UriSchemeHttps);
         }
 
-
         /// <summary>
-        /// When this runs, the button has already set the form's DialogResult to OK. Setting None
-        /// below keeps the dialog open so the user can correct the input.
+        /// Returns the built URL on OK, or "" when the dialog is cancelled or closed.
         /// </summary>
-        private void BtnOK_Click(object sender, EventArgs e)
+        public static string Show(string title = "Enter or Select Website URL")
         {
-            string fullUrl;
-
-            fullUrl = TxtManualUrlBox.Text.Trim();
-            if (string.IsNullOrWhiteSpace(fullUrl))
+            using (var prompt = new UrlInputBox(title))
             {
-                MessageBox.Show("Blank URL. Please check and try again.",
-                                "Invalid URL", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                this.DialogResult = DialogResult.None;
-                return;
+                var result = prompt.ShowDialog();
+                return result == DialogResult.OK ? prompt.FullUrl : string.Empty;
             }
-            if (!IsValidUrl(fullUrl))
-            {
-                MessageBox.Show("The URL format is invalid. Please check and try again.",
-                                "Invalid URL", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                this.DialogResult = DialogResult.None;
-                return;
-            }
-
-            // The URL is saved before launching, so it stays in history even if the browser fails
-            // to start. A launch failure is reported, but the dialog still closes with OK.
-            FullUrl = fullUrl;
-            // Save to shared JSON
-            UserUrlManager.Save_Url(fullUrl);
-
-            try
-            {
-                UtilityMethods_BAL.StartAnyProcess(fullUrl); // ✅ Use the shared method
-            }
-            catch (Exception ex)
-            {
-                UsersUISettings_BAL.ExceptionMessage(ex.Message);
-            }
-        }
-
-        private void BtnCancel_Click(object sender, EventArgs e)
-        {
-            // No extra logic — closes the form automatically
         }
     }
-
 }
