@@ -31,8 +31,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.AcGroupforLedger
 
         /// <summary>
         /// Buttons and grid stay disabled while the list and autocomplete are rebuilt; if an
-        /// exception is thrown they are not re-enabled here and remain off until a later call
-        /// succeeds.
+        /// exception is thrown the catch enables them again before the message.
         /// </summary>
         private void LoadDatafromDatabase()
         {
@@ -70,6 +69,11 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.AcGroupforLedger
             }
             catch (Exception ex)
             {
+                BtnSearch.Enabled = true;
+                BtnReload.Enabled = true;
+                BtnNewCreate.Enabled = true;
+                BtnPrint.Enabled = true;
+                DTView_List.Enabled = true;
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
@@ -379,6 +383,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.AcGroupforLedger
             }
             catch (Exception ex)
             {
+                BtnSearch.Enabled = true;
+                BtnReload.Enabled = true;
+                BtnNewCreate.Enabled = true;
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }

@@ -171,8 +171,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
             try
             {
                 // Buttons and the grid stay disabled while the data loads. If an exception is
-                // thrown they are not re-enabled and the cursor is not reset, because the catch
-                // only shows the message.
+                // thrown the catch enables them again before the message, but the cursor is not
+                // reset.
                 Cursor.Current = Cursors.WaitCursor;
                 BtnSearch.Enabled = false;
                 BtnReload.Enabled = false;
@@ -203,6 +203,11 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
             }
             catch (Exception exMassage)
             {
+                BtnSearch.Enabled = true;
+                BtnReload.Enabled = true;
+                BtnNewCreate.Enabled = true;
+                BtnPrint.Enabled = true;
+                DTView_List.Enabled = true;
                 UsersUISettings_BAL.ExceptionMessage(exMassage);
             }
         }
@@ -507,7 +512,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
                 Cursor.Current = Cursors.WaitCursor;
 
                 // BtnPrint and the grid are not disabled here, unlike in LoadDatafromDatabase. On
-                // an exception the three buttons stay disabled.
+                // an exception the catch enables the three buttons again.
                 BtnSearch.Enabled = false;
                 BtnReload.Enabled = false;
                 BtnNewCreate.Enabled = false;
@@ -533,6 +538,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.City
             }
             catch (Exception Ex)
             {
+                BtnSearch.Enabled = true;
+                BtnReload.Enabled = true;
+                BtnNewCreate.Enabled = true;
                 Cursor.Current = Cursors.Default;
                 MessageBox.Show(Ex.Message);
             }

@@ -270,8 +270,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.District
             try
             {
                 // Buttons and the grid are disabled while the list is rebuilt so a second click
-                // cannot start another load or edit midway. If an exception is thrown they stay
-                // disabled, because re-enabling happens only at the end of the try block.
+                // cannot start another load or edit midway. If an exception is thrown the catch
+                // enables them again before the message.
                 Cursor.Current = Cursors.WaitCursor;
 
                 BtnSearch.Enabled = false;
@@ -309,6 +309,11 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.District
             }
             catch (Exception ex)
             {
+                BtnSearch.Enabled = true;
+                BtnReload.Enabled = true;
+                BtnNewCreate.Enabled = true;
+                BtnPrint.Enabled = true;
+                DTView_List.Enabled = true;
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
@@ -646,6 +651,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.District
             }
             catch (Exception ex)
             {
+                BtnSearch.Enabled = true;
+                BtnReload.Enabled = true;
+                BtnNewCreate.Enabled = true;
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }

@@ -118,8 +118,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
         /// <summary>
         /// Reloads every ledger from the service and refills the grid. Search text and group filter
         /// are cleared first so the grid and filters start out consistent. The buttons and grid
-        /// stay disabled while loading. If an exception is raised, they stay disabled until the
-        /// next successful load.
+        /// stay disabled while loading. If an exception is raised, the catch enables them again
+        /// before the message.
         /// </summary>
         private void LoadDatafromDatabase()
         {
@@ -158,6 +158,11 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
             }
             catch (Exception ex)
             {
+                BtnSearch.Enabled = true;
+                BtnReload.Enabled = true;
+                BtnNewCreate.Enabled = true;
+                BtnPrint.Enabled = true;
+                DTView_List.Enabled = true;
                 ex.ExceptionMessage();
             }
         }
@@ -586,6 +591,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
             }
             catch (Exception ex)
             {
+                BtnSearch.Enabled = true;
+                BtnReload.Enabled = true;
+                BtnNewCreate.Enabled = true;
                 ex.ExceptionMessage();
             }
         }

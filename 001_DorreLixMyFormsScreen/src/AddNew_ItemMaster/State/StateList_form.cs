@@ -169,8 +169,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.State
             try
             {
                 // Buttons and the grid stay disabled while the data loads. If an exception is
-                // thrown they are not re-enabled and the cursor is not reset, because the catch
-                // only shows the message.
+                // thrown the catch enables them again before the message, but the cursor is not
+                // reset.
                 Cursor.Current = Cursors.WaitCursor;
                 BtnSearch.Enabled = false;
                 BtnReload.Enabled = false;
@@ -201,6 +201,11 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.State
             }
             catch (Exception exMassage)
             {
+                BtnSearch.Enabled = true;
+                BtnReload.Enabled = true;
+                BtnNewCreate.Enabled = true;
+                BtnPrint.Enabled = true;
+                DTView_List.Enabled = true;
                 UsersUISettings_BAL.ExceptionMessage(exMassage);
             }
         }
@@ -501,7 +506,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.State
                 Cursor.Current = Cursors.WaitCursor;
 
                 // BtnPrint and the grid are not disabled here, unlike in LoadDatafromDatabase. On
-                // an exception the three buttons stay disabled.
+                // an exception the catch enables the three buttons again.
                 BtnSearch.Enabled = false;
                 BtnReload.Enabled = false;
                 BtnNewCreate.Enabled = false;
@@ -527,6 +532,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.State
             }
             catch (Exception Ex)
             {
+                BtnSearch.Enabled = true;
+                BtnReload.Enabled = true;
+                BtnNewCreate.Enabled = true;
                 Cursor.Current = Cursors.Default;
                 MessageBox.Show(Ex.Message);
             }

@@ -79,6 +79,11 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGroup
             }
             catch (Exception ex)
             {
+                BtnSearch.Enabled = true;
+                BtnReload.Enabled = true;
+                BtnNewCreate.Enabled = true;
+                BtnPrint.Enabled = true;
+                DTView_List.Enabled = true;
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
@@ -420,6 +425,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockGroup
 
             catch (Exception ex)
             {
+                BtnSearch.Enabled = true;
+                BtnReload.Enabled = true;
+                BtnNewCreate.Enabled = true;
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }

@@ -90,6 +90,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockItem
             }
             catch (Exception ex)
             {
+                ButtonFormControls_Enabled();
                 Cursor.Current = Cursors.Default;
                 MessageBox.Show(ex.Message);
             }
@@ -487,6 +488,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockItem
             }
             catch (Exception ex)
             {
+                ButtonFormControls_Enabled();
                 Cursor.Current = Cursors.Default;
                 MessageBox.Show(ex.Message);
             }

@@ -225,7 +225,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockItemColor
                 Cursor.Current = Cursors.WaitCursor;
 
                 // Buttons and the grid stay disabled while loading so a second click cannot start
-                // another load. If an exception is thrown they are not enabled again.
+                // another load. If an exception is thrown the catch enables them again.
                 BtnSearch.Enabled = false;
                 BtnReload.Enabled = false;
                 BtnNewCreate.Enabled = false;
@@ -259,6 +259,11 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockItemColor
             }
             catch (Exception ex)
             {
+                BtnSearch.Enabled = true;
+                BtnReload.Enabled = true;
+                BtnNewCreate.Enabled = true;
+                BtnPrint.Enabled = true;
+                DTView_List.Enabled = true;
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }
             finally
@@ -468,6 +473,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockItemColor
             }
             catch (Exception ex)
             {
+                BtnSearch.Enabled = true;
+                BtnReload.Enabled = true;
+                BtnNewCreate.Enabled = true;
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }

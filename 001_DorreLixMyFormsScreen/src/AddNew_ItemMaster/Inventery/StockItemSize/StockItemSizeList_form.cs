@@ -276,6 +276,11 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockItemSize
             }
             catch (Exception ex)
             {
+                BtnSearch.Enabled = true;
+                BtnReload.Enabled = true;
+                BtnNewCreate.Enabled = true;
+                BtnPrint.Enabled = true;
+                DTView_List.Enabled = true;
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
@@ -432,6 +437,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockItemSize
             }
             catch (Exception ex)
             {
+                BtnSearch.Enabled = true;
+                BtnReload.Enabled = true;
+                BtnNewCreate.Enabled = true;
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }

@@ -197,6 +197,11 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockLocation
             }
             catch (Exception ex)
             {
+                BtnSearch.Enabled = true;
+                BtnReload.Enabled = true;
+                BtnNewCreate.Enabled = true;
+                BtnPrint.Enabled = true;
+                DTView_List.Enabled = true;
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }
 
@@ -466,6 +471,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockLocation
             }
             catch (Exception ex)
             {
+                BtnSearch.Enabled = true;
+                BtnReload.Enabled = true;
+                BtnNewCreate.Enabled = true;
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }

@@ -126,12 +126,13 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
 				}
 				TxtSearch.AutoCompleteCustomSource = autoCompleteStringCollection;
 				AssignData_dataGridViewList(userPostList);
-				// Buttons are enabled only on success. If the read throws, the catch shows the
-				// error and the grid and buttons stay disabled until a later successful load.
+				// Buttons are enabled here, or by the catch, which also shows the error, if the
+				// read throws.
 				ButtonsEnabled();
 			}
 			catch (Exception e)
 			{
+				ButtonsEnabled();
 				UsersUISettings_BAL.ExceptionMessage(e);
 			}
 		}
@@ -451,6 +452,9 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
 			}
 			catch (Exception e)
 			{
+				BtnSearch.Enabled = true;
+				BtnReload.Enabled = true;
+				BtnNewCreate.Enabled = true;
 				UsersUISettings_BAL.ExceptionMessage(e);
 			}
 		}
