@@ -841,6 +841,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
                 // getdata. The worker must not read controls, because WinForms controls may only
                 // be touched from the thread that created them.
                 bool Isinsert = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     //Create (New record create) History table data.
@@ -850,18 +852,21 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
                     Isinsert = Ledger_Service.Insert(getdata);
 
                 });
-
-                #region --Enable button--
-                // Buttons are re-enabled whether or not the insert succeeded, so the user can
-                // retry after a failed save.
-                BtnSave.Enabled = true;
-                BtnClear.Enabled = true;
-                #endregion
-                // This restores the saved cancel button. Its DialogResult is then forced to None
-                // so that pressing Escape still goes through the click handler and its close
-                // confirmation, instead of ending the form on its own.
-                this.CancelButton = currentcancelbutton;
-                CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    #region --Enable button--
+                    // Buttons are re-enabled whether or not the insert succeeded, so the user can
+                    // retry after a failed save.
+                    BtnSave.Enabled = true;
+                    BtnClear.Enabled = true;
+                    #endregion
+                    // This restores the saved cancel button. Its DialogResult is then forced to None
+                    // so that pressing Escape still goes through the click handler and its close
+                    // confirmation, instead of ending the form on its own.
+                    this.CancelButton = currentcancelbutton;
+                    CancelButton.DialogResult = DialogResult.None;
+                }
 
                 #region --If Insert successfully--
                 // The form is reset only on success. On failure the entered values stay, so the
@@ -948,6 +953,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
 
                 // The update runs off the UI thread, the same way as the insert. Update and Delete
                 // stay disabled until it returns.
+                try
+                {
                 await Task.Run(() =>
                 {
                     //Create (New record create) History table data.
@@ -956,14 +963,17 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
 
                     Isupdate = Ledger_Service.Update(UpdateMainRecord.ID, getdata);
                 });
+                }
+                finally
+                {
+                    #region --Enable button--
+                    BtnUpdate.Enabled = true;
+                    BtnDelete.Enabled = true;
+                    #endregion
 
-                #region --Enable button--
-                BtnUpdate.Enabled = true;
-                BtnDelete.Enabled = true;
-                #endregion
-
-                CancelButton = currentcancelbutton;
-                CancelButton.DialogResult = DialogResult.None;
+                    CancelButton = currentcancelbutton;
+                    CancelButton.DialogResult = DialogResult.None;
+                }
 
                 #region --If Updation Done---
                 // On a successful update the form closes. The caller gets no record back and has
@@ -1055,6 +1065,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
 
                 bool Isdelete = false;
 
+                try
+                {
                 await Task.Run(() =>
                 {
                     //Create (New record create) History table data.
@@ -1063,15 +1075,18 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
 
                     Isdelete = Ledger_Service.Delete(UpdateMainRecord);
                 });
+                }
+                finally
+                {
+                    #region --Enable button--
 
-                #region --Enable button--
+                    BtnUpdate.Enabled = true;
+                    BtnDelete.Enabled = true;
+                    #endregion
 
-                BtnUpdate.Enabled = true;
-                BtnDelete.Enabled = true;
-                #endregion
-
-                this.CancelButton = currentcancelbutton;
-                CancelButton.DialogResult = DialogResult.None;
+                    this.CancelButton = currentcancelbutton;
+                    CancelButton.DialogResult = DialogResult.None;
+                }
 
                 #region --If Delete successfully--
                 if (Isdelete)

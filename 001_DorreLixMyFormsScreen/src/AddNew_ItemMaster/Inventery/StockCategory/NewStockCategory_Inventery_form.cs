@@ -421,18 +421,24 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockCategory
                 // The activity log and the insert run off the UI thread so the form stays
                 // responsive. Isinsert is captured by the lambda and read only after the await has
                 // finished, so there is no concurrent access to it.
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.StockCategory.GetHashCode(), UsersCompanyFormsActivity_EnumValues.TryToInsert);
                     Isinsert = StockCategory_Service.Insert(data);
                 });
-                BtnSave.Enabled = true;
-                BtnClear.Enabled = true;
-                this.CancelButton = currentsetting;
-                // The designer sets BtnClose.DialogResult to Cancel, and SetStartingPositions
-                // already clears it to None. Resetting it here keeps that rule in place after the
-                // swap.
-                currentsetting.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    BtnSave.Enabled = true;
+                    BtnClear.Enabled = true;
+                    this.CancelButton = currentsetting;
+                    // The designer sets BtnClose.DialogResult to Cancel, and SetStartingPositions
+                    // already clears it to None. Resetting it here keeps that rule in place after the
+                    // swap.
+                    currentsetting.DialogResult = DialogResult.None;
+                }
                 // On a failed insert the form keeps the user's input so it can be corrected and
                 // saved again. On success the fields are cleared so another category can be
                 // entered.
@@ -488,15 +494,21 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockCategory
                 BtnUpdate.Enabled = false;
                 BtnDelete.Enabled = false;
                 bool Isupdate = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.StockCategory.GetHashCode(), UsersCompanyFormsActivity_EnumValues.TryToUpdate);
                     Isupdate = StockCategory_Service.Update(UpdateMainRecord.ID, data);
                 });
-                BtnUpdate.Enabled = true;
-                BtnDelete.Enabled = true;
-                this.CancelButton = currentsetting;
-                currentsetting.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    BtnUpdate.Enabled = true;
+                    BtnDelete.Enabled = true;
+                    this.CancelButton = currentsetting;
+                    currentsetting.DialogResult = DialogResult.None;
+                }
                 if (Isupdate)
                 {
                     UI_UtilityMethods_Erp.ShowNotification(NotifiValueEnum.Update);
@@ -568,15 +580,21 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockCategory
                 BtnUpdate.Enabled = false;
                 BtnDelete.Enabled = false;
                 bool Isdelete = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.StockCategory.GetHashCode(), UsersCompanyFormsActivity_EnumValues.TryToDelete);
                     Isdelete = StockCategory_Service.Delete(UpdateMainRecord);
                 });
-                BtnUpdate.Enabled = true;
-                BtnDelete.Enabled = true;
-                this.CancelButton = currentsetting;
-                currentsetting.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    BtnUpdate.Enabled = true;
+                    BtnDelete.Enabled = true;
+                    this.CancelButton = currentsetting;
+                    currentsetting.DialogResult = DialogResult.None;
+                }
                 if (Isdelete)
                 {
                     UI_UtilityMethods_Erp.ShowNotification(NotifiValueEnum.Delete);
