@@ -1074,7 +1074,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Contra
                 // While the save runs in the background, Escape is routed to a throwaway button
                 // whose DialogResult is None, so pressing it cannot close the form or end a dialog
                 // mid-save. The real cancel button is kept here and put back once the await
-                // returns.
+                // returns or throws.
                 System.Windows.Forms.IButtonControl cancelbuttoncurrent = this.CancelButton;
                 this.CancelButton = new System.Windows.Forms.Button { DialogResult = System.Windows.Forms.DialogResult.None };
 
@@ -1087,20 +1087,25 @@ namespace DorreLix.MyFormsScreen.Vouchers.Contra
                 // values gathered above, so no control is read from the worker thread. Save and
                 // Clear stay disabled until the task finishes, which blocks a second click from
                 // inserting the same voucher twice.
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, (int)AllTablesNameEnum.ContraVoucher,
                         UsersCompanyFormsActivity_EnumValues.Save);
                     Isinsert = ContraVocMain_Service.Insert(getdata, getdatalist);
                 });
-
-                BtnSave.Enabled = true;
-                BtnClear.Enabled = true;
-                this.CancelButton = cancelbuttoncurrent;
-                // The designer gives BtnClose a DialogResult of Cancel. Setting None again after
-                // restoring it keeps Escape and the close button from ending a modal show with
-                // Cancel; closing goes through CloseFunction and its confirmation instead.
-                this.CancelButton.DialogResult = System.Windows.Forms.DialogResult.None;
+                }
+                finally
+                {
+                    BtnSave.Enabled = true;
+                    BtnClear.Enabled = true;
+                    this.CancelButton = cancelbuttoncurrent;
+                    // The designer gives BtnClose a DialogResult of Cancel. Setting None again after
+                    // restoring it keeps Escape and the close button from ending a modal show with
+                    // Cancel; closing goes through CloseFunction and its confirmation instead.
+                    this.CancelButton.DialogResult = System.Windows.Forms.DialogResult.None;
+                }
 
                 // This runs whether the insert succeeded or not. On success the label moves to the
                 // next free number; in update mode the voucher keeps its own number.
@@ -1172,17 +1177,22 @@ namespace DorreLix.MyFormsScreen.Vouchers.Contra
 
                 // The update is keyed on the loaded record's ID, not on anything the user edited,
                 // so the row being replaced is always the one the form was opened with.
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, (int)AllTablesNameEnum.ContraVoucher,
                         UsersCompanyFormsActivity_EnumValues.Update);
                     Isupdate = ContraVocMain_Service.Update(UpdateMainRecord.ID, getdata, getdatalist);
                 });
-
-                BtnUpdate.Enabled = true;
-                BtnDelete.Enabled = true;
-                this.CancelButton = cancelbuttoncurrent;
-                this.CancelButton.DialogResult = System.Windows.Forms.DialogResult.None;
+                }
+                finally
+                {
+                    BtnUpdate.Enabled = true;
+                    BtnDelete.Enabled = true;
+                    this.CancelButton = cancelbuttoncurrent;
+                    this.CancelButton.DialogResult = System.Windows.Forms.DialogResult.None;
+                }
 
                 if (Isupdate)
                 {
@@ -1256,17 +1266,22 @@ namespace DorreLix.MyFormsScreen.Vouchers.Contra
                 BtnDelete.Enabled = false;
                 bool Isdelete = false;
 
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, (int)AllTablesNameEnum.ContraVoucher,
                         UsersCompanyFormsActivity_EnumValues.Delete);
                     Isdelete = ContraVocMain_Service.Delete(UpdateMainRecord);
                 });
-
-                BtnUpdate.Enabled = true;
-                BtnDelete.Enabled = true;
-                this.CancelButton = cancelbuttoncurrent;
-                this.CancelButton.DialogResult = System.Windows.Forms.DialogResult.None;
+                }
+                finally
+                {
+                    BtnUpdate.Enabled = true;
+                    BtnDelete.Enabled = true;
+                    this.CancelButton = cancelbuttoncurrent;
+                    this.CancelButton.DialogResult = System.Windows.Forms.DialogResult.None;
+                }
 
                 if (Isdelete)
                 {
