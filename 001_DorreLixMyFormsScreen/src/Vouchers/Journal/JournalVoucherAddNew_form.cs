@@ -1132,7 +1132,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Journal
                 this.BtnClose.DialogResult = DialogResult.None;
                 var cancelbutton1 = this.CancelButton;
                 // A dummy cancel button stops Escape from closing the form while the save runs;
-                // the original one is restored after the print prompt.
+                // the original one is restored once the save returns or throws.
                 this.CancelButton = new Button() { DialogResult = DialogResult.None };
 
                 this.BtnSave.Enabled = false;
@@ -1142,16 +1142,22 @@ namespace DorreLix.MyFormsScreen.Vouchers.Journal
 
                 // The activity log and the insert run on a worker thread; an exception there is
                 // raised at the await and reaches the catch below.
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.JournalVoucher.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Save);
                     JournalVocMain_Service.Insert(getdata, getdatalist);
                 });
-
-                this.BtnSave.Enabled = true;
-                this.BtnClear.Enabled = true;
-                this.progressBar1.Visible = false;
-                this.LblProgress.Visible = false;
+                }
+                finally
+                {
+                    this.BtnSave.Enabled = true;
+                    this.BtnClear.Enabled = true;
+                    this.progressBar1.Visible = false;
+                    this.LblProgress.Visible = false;
+                    this.CancelButton = cancelbutton1;
+                }
 
                 // Fetches the next voucher number for the next entry.
                 GetVoucherNo();
@@ -1170,7 +1176,6 @@ namespace DorreLix.MyFormsScreen.Vouchers.Journal
                     }
                 }
 
-                this.CancelButton = cancelbutton1;
                 if (Showinsertmessage)
                 {
                     UI_UtilityMethods_Erp.ShowNotification(NotifiValueEnum.Save);
@@ -1240,22 +1245,27 @@ namespace DorreLix.MyFormsScreen.Vouchers.Journal
                 this.progressBar1.Visible = true;
                 this.LblProgress.Visible = true;
 
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.JournalVoucher.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Update);
                     Isupdate = JournalVocMain_Service.Update(UpdateMainRecord.ID, getdata, getdatalist);
                 });
+                }
+                finally
+                {
+                    // BtnAdd is not enabled again here; on success the form closes anyway.
+                    this.BtnUpdate.Enabled = true;
+                    this.BtnDelete.Enabled = true;
 
-                // BtnAdd is not enabled again here; on success the form closes anyway.
-                this.BtnUpdate.Enabled = true;
-                this.BtnDelete.Enabled = true;
+                    DTView_List.Enabled = true;
+                    this.progressBar1.Visible = false;
+                    this.LblProgress.Visible = false;
 
-                DTView_List.Enabled = true;
-                this.progressBar1.Visible = false;
-                this.LblProgress.Visible = false;
-
-                this.CancelButton = cancelbuttoncurrent;
-                this.CancelButton.DialogResult = DialogResult.None;
+                    this.CancelButton = cancelbuttoncurrent;
+                    this.CancelButton.DialogResult = DialogResult.None;
+                }
 
                 // If the service returns false, the form stays open with the data still in the
                 // grid.
@@ -1344,22 +1354,27 @@ namespace DorreLix.MyFormsScreen.Vouchers.Journal
                 this.progressBar1.Visible = true;
                 this.LblProgress.Visible = true;
 
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.JournalVoucher.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Delete);
 
                     Isdelete = JournalVocMain_Service.Delete(UpdateMainRecord);
                 });
+                }
+                finally
+                {
+                    this.BtnUpdate.Enabled = true;
+                    this.BtnDelete.Enabled = true;
 
-                this.BtnUpdate.Enabled = true;
-                this.BtnDelete.Enabled = true;
+                    DTView_List.Enabled = true;
+                    this.progressBar1.Visible = false;
+                    this.LblProgress.Visible = false;
 
-                DTView_List.Enabled = true;
-                this.progressBar1.Visible = false;
-                this.LblProgress.Visible = false;
-
-                this.CancelButton = cancelbuttoncurrent;
-                this.CancelButton.DialogResult = DialogResult.None;
+                    this.CancelButton = cancelbuttoncurrent;
+                    this.CancelButton.DialogResult = DialogResult.None;
+                }
 
                 if (Isdelete)
                 {
