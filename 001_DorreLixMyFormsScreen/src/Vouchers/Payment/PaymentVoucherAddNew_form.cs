@@ -943,24 +943,30 @@ namespace DorreLix.MyFormsScreen.Vouchers.Payment
                 IButtonControl cancelbuttoncurrent = CancelButton;
                 // While the save runs in the background, a dummy button with DialogResult.None
                 // stands in as CancelButton. This means pressing Escape does not reach BtnClose
-                // during the operation. The real button is put back once the awaited work returns.
+                // during the operation. The real button is put back once the awaited work returns or
+                // throws.
                 CancelButton = new Button() { DialogResult = DialogResult.None };
                 BtnSave.Enabled = false;
                 BtnClear.Enabled = false;
                 bool Isinsert = false;
 
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, (int)AllTablesNameEnum.Voucher_PaymentMain, UsersCompanyFormsActivity_EnumValues.SubmitInserted);
                     Isinsert = PaymentVocMain_Service.Insert(getdata, getdatalist);
                 });
-
-                BtnSave.Enabled = true;
-                BtnClear.Enabled = true;
-                CancelButton = cancelbuttoncurrent;
-                // The original cancel button is set back to DialogResult.None. Otherwise pressing
-                // Escape would close a modal form without asking for confirmation.
-                CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    BtnSave.Enabled = true;
+                    BtnClear.Enabled = true;
+                    CancelButton = cancelbuttoncurrent;
+                    // The original cancel button is set back to DialogResult.None. Otherwise pressing
+                    // Escape would close a modal form without asking for confirmation.
+                    CancelButton.DialogResult = DialogResult.None;
+                }
                 // After an insert, the next voucher number is fetched so the label does not keep
                 // the number just used.
                 GetVoucherNo();
@@ -1031,16 +1037,21 @@ namespace DorreLix.MyFormsScreen.Vouchers.Payment
                 BtnDelete.Enabled = false;
                 bool Isupdate = false;
 
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, (int)AllTablesNameEnum.Voucher_PaymentMain, UsersCompanyFormsActivity_EnumValues.SubmitUpdated);
                     Isupdate = PaymentVocMain_Service.Update(UpdateMainRecord.ID, getdata, getdatalist);
                 });
-
-                BtnUpdate.Enabled = true;
-                BtnDelete.Enabled = true;
-                CancelButton = cancelbuttoncurrent;
-                CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    BtnUpdate.Enabled = true;
+                    BtnDelete.Enabled = true;
+                    CancelButton = cancelbuttoncurrent;
+                    CancelButton.DialogResult = DialogResult.None;
+                }
 
                 if (Isupdate)
                 {
@@ -1106,16 +1117,21 @@ namespace DorreLix.MyFormsScreen.Vouchers.Payment
                 BtnDelete.Enabled = false;
                 bool Isdelete = false;
 
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, (int)AllTablesNameEnum.Voucher_PaymentMain, UsersCompanyFormsActivity_EnumValues.SubmitDeleted);
                     Isdelete = PaymentVocMain_Service.Delete(UpdateMainRecord);
                 });
-
-                BtnUpdate.Enabled = true;
-                BtnDelete.Enabled = true;
-                CancelButton = cancelbuttoncurrent;
-                CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    BtnUpdate.Enabled = true;
+                    BtnDelete.Enabled = true;
+                    CancelButton = cancelbuttoncurrent;
+                    CancelButton.DialogResult = DialogResult.None;
+                }
 
                 if (Isdelete)
                 {
