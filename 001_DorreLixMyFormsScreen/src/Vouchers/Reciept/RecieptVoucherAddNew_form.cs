@@ -1054,15 +1054,21 @@ namespace DorreLix.MyFormsScreen.Vouchers.Reciept
                 // The flag is reset before the background save. A failed or throwing insert then
                 // leaves it false and the form is not reset.
                 Isinsert = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.RecieptMain_D.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Name_UI_Save);
                     Isinsert = ReceiptVocMain_Service.Insert(maindata, detaildata);
                 });
-                BtnSave.Enabled = true;
-                BtnClear.Enabled = true;
-                this.CancelButton = cancelbuttoncurrent;
-                this.CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    BtnSave.Enabled = true;
+                    BtnClear.Enabled = true;
+                    this.CancelButton = cancelbuttoncurrent;
+                    this.CancelButton.DialogResult = DialogResult.None;
+                }
 
 
                 // Runs whether or not the save worked, so the label shows the next free number.
@@ -1146,15 +1152,21 @@ namespace DorreLix.MyFormsScreen.Vouchers.Reciept
                 BtnUpdate.Enabled = false;
                 BtnDelete.Enabled = false;
                 Isupdate = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.RecieptMain_D.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Name_UI_Update);
                     Isupdate = ReceiptVocMain_Service.Update(UpdateMainRecord.ID, maindata, detaildata);
                 });
-                BtnUpdate.Enabled = true;
-                BtnDelete.Enabled = true;
-                this.CancelButton = cancelbuttoncurrent;
-                this.CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    BtnUpdate.Enabled = true;
+                    BtnDelete.Enabled = true;
+                    this.CancelButton = cancelbuttoncurrent;
+                    this.CancelButton.DialogResult = DialogResult.None;
+                }
 
 
                 if (Isupdate)
@@ -1233,15 +1245,21 @@ namespace DorreLix.MyFormsScreen.Vouchers.Reciept
                 BtnUpdate.Enabled = false;
                 BtnDelete.Enabled = false;
                 Isdelete = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.RecieptMain_D.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Name_UI_Delete);
                     Isdelete = ReceiptVocMain_Service.Delete(UpdateMainRecord);
                 });
-                BtnUpdate.Enabled = true;
-                BtnDelete.Enabled = true;
-                this.CancelButton = cancelbuttoncurrent;
-                this.CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    BtnUpdate.Enabled = true;
+                    BtnDelete.Enabled = true;
+                    this.CancelButton = cancelbuttoncurrent;
+                    this.CancelButton.DialogResult = DialogResult.None;
+                }
 
 
                 if (Isdelete)
