@@ -266,24 +266,29 @@ namespace DorreLix.MyFormsScreen.Vouchers.InterstCalculater
                 // lambda writes isinsert, which is read only after the await, so the UI thread
                 // sees the final value. The activity row is written before the insert is
                 // attempted, so it is logged even if the insert fails.
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.InterestCalculator.GetHashCode(), UsersCompanyFormsActivity_EnumValues.NewEntry);
 
                     isinsert = InterstCalculationMain_Service.Insert(getdata, getdatalist);
                 });
+                }
+                finally
+                {
+                    // Controls are restored whether the await returns normally or Task.Run throws,
+                    // so CancelButton and the disabled controls are put back before the catch block
+                    // shows the error.
+                    this.CancelButton = currentclosebtn;
 
-                // Controls are restored only after the await returns normally. If Task.Run throws,
-                // the catch block does not restore them, so CancelButton and the disabled controls
-                // stay as they were set above.
-                this.CancelButton = currentclosebtn;
-
-                BtnSave.Enabled = true;
-                BtnClear.Enabled = true;
-                DTView_List.Enabled = true;
-                BtnClose.DialogResult = DialogResult.None;
-                GroupBoxInterstCalculate.Enabled = true;
-                PanelDrCrEnteriesMain.Enabled = true;
+                    BtnSave.Enabled = true;
+                    BtnClear.Enabled = true;
+                    DTView_List.Enabled = true;
+                    BtnClose.DialogResult = DialogResult.None;
+                    GroupBoxInterstCalculate.Enabled = true;
+                    PanelDrCrEnteriesMain.Enabled = true;
+                }
 
                 // On failure nothing is reset, so the user's entries stay on screen and can be
                 // corrected and saved again.
@@ -369,24 +374,29 @@ namespace DorreLix.MyFormsScreen.Vouchers.InterstCalculater
                 PanelDrCrEnteriesMain.Enabled = false;
 
                 bool isupdatenow = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.InterestCalculator.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Update);
 
                     isupdatenow = InterstCalculationMain_Service.Update(UpdateMainRecord.ID, getdata, getdatalist);
                 });
+                }
+                finally
+                {
+                    this.CancelButton = currentbuttoncancel;
 
-                this.CancelButton = currentbuttoncancel;
-
-                BtnClose.DialogResult = DialogResult.None;
-                // Save and Clear stay disabled after an update because this form instance is in
-                // edit mode. Only Update and Delete are re-enabled.
-                BtnSave.Enabled = false;
-                BtnClear.Enabled = false;
-                BtnUpdate.Enabled = true;
-                BtnDelete.Enabled = true;
-                GroupBoxInterstCalculate.Enabled = true;
-                PanelDrCrEnteriesMain.Enabled = true;
+                    BtnClose.DialogResult = DialogResult.None;
+                    // Save and Clear stay disabled after an update because this form instance is in
+                    // edit mode. Only Update and Delete are re-enabled.
+                    BtnSave.Enabled = false;
+                    BtnClear.Enabled = false;
+                    BtnUpdate.Enabled = true;
+                    BtnDelete.Enabled = true;
+                    GroupBoxInterstCalculate.Enabled = true;
+                    PanelDrCrEnteriesMain.Enabled = true;
+                }
 
                 if (isupdatenow)
                 {
@@ -464,22 +474,27 @@ namespace DorreLix.MyFormsScreen.Vouchers.InterstCalculater
                 PanelDrCrEnteriesMain.Enabled = false;
 
                 bool isdelete = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.InterestCalculator.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Delete);
 
                     isdelete = InterstCalculationMain_Service.Delete(UpdateMainRecord);
                 });
+                }
+                finally
+                {
+                    this.CancelButton = currentbuttoncancel;
 
-                this.CancelButton = currentbuttoncancel;
-
-                BtnClose.DialogResult = DialogResult.None;
-                BtnSave.Enabled = false;
-                BtnClear.Enabled = false;
-                BtnUpdate.Enabled = true;
-                BtnDelete.Enabled = true;
-                GroupBoxInterstCalculate.Enabled = true;
-                PanelDrCrEnteriesMain.Enabled = true;
+                    BtnClose.DialogResult = DialogResult.None;
+                    BtnSave.Enabled = false;
+                    BtnClear.Enabled = false;
+                    BtnUpdate.Enabled = true;
+                    BtnDelete.Enabled = true;
+                    GroupBoxInterstCalculate.Enabled = true;
+                    PanelDrCrEnteriesMain.Enabled = true;
+                }
 
                 if (isdelete)
                 {
