@@ -371,6 +371,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
                 bool Isinsert = false;
                 // The activity log and the insert run off the UI thread. Isinsert is read only
                 // after the await returns to the form's thread.
+                try
+                {
                 await Task.Run(() =>
                 {
                     //Insert data in Users_Form_information
@@ -379,12 +381,15 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
                     // are kept for another attempt.
                     Isinsert = ReceiptVocMain_Service.Insert(credit_main, credit_detail);
                 });
-
-                DtView_Jama.Enabled = true;
-                BtnCreditSave_JamaReceipt.Enabled = true;
-                // The saved button and grid are re-enabled only on the normal path. An exception
-                // in the Task lands in the catch below with both still disabled.
-                CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    DtView_Jama.Enabled = true;
+                    BtnCreditSave_JamaReceipt.Enabled = true;
+                    // The saved button and grid are re-enabled also when the Task throws, before the
+                    // exception lands in the catch below.
+                    CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
+                }
 
                 if (Isinsert)
                 {
@@ -460,16 +465,21 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
 
                 //Update Receipt Voucher
                 bool Isupdate = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     //Insert data in Users_Form_information
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.ReceiptVocMain.GetHashCode(), UsersCompanyFormsActivity_EnumValues.SAVE_INSERT);
                     Isupdate = ReceiptVocMain_Service.Update(primarykeymain, credit_main, credit_detail);
                 });
-
-                DtView_Jama.Enabled = true;
-                BtnCreditSave_JamaReceipt.Enabled = true;
-                CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    DtView_Jama.Enabled = true;
+                    BtnCreditSave_JamaReceipt.Enabled = true;
+                    CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
+                }
 
                 if (Isupdate)
                 {
@@ -545,17 +555,22 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
 
                 //Delete Receipt Voucher
                 bool Isdelete = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     //Insert data in Users_Form_information
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.ReceiptVocMain.GetHashCode(), UsersCompanyFormsActivity_EnumValues.SAVE_INSERT);
                     Isdelete = ReceiptVocMain_Service.Delete(objmain);
                 });
+                }
+                finally
+                {
+                    DtView_Jama.Enabled = true;
+                    BtnCreditSave_JamaReceipt.Enabled = true;
 
-                DtView_Jama.Enabled = true;
-                BtnCreditSave_JamaReceipt.Enabled = true;
-
-                CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
+                    CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
+                }
 
                 if (Isdelete)
                 {

@@ -290,7 +290,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
                 // While the save runs, Escape is routed to a throwaway button whose DialogResult
                 // is None, so pressing it can neither close the form nor cancel mid-save. The
                 // original cancel button is kept in a local and put back once the awaited work
-                // returns.
+                // returns or throws.
                 this.CancelButton = new Button { DialogResult = DialogResult.None };
                 BtnDebitSave_NaamPayment.Enabled = false;
                 DtView_Naam.Enabled = false;
@@ -299,20 +299,25 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
                 // The activity log and the insert run off the UI thread so the form keeps
                 // repainting. Anything touched inside the lambda must not be a control, which is
                 // why main and detail are built beforehand.
+                try
+                {
                 await System.Threading.Tasks.Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, (int)AllTablesNameEnum.Payment_Naam, UsersCompanyFormsActivity_EnumValues.Save_A);
 
                     Isinsert = PaymentVocMain_Service.Insert(main, detail);
                 });
-
-                DtView_Naam.Enabled = true;
-                BtnDebitSave_NaamPayment.Enabled = true;
-                this.CancelButton = cancelbuttoncurrent;
-                // The restored cancel button is forced to DialogResult.None, so Escape after a
-                // save still goes through the form's own handling rather than closing the dialog
-                // directly.
-                this.CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    DtView_Naam.Enabled = true;
+                    BtnDebitSave_NaamPayment.Enabled = true;
+                    this.CancelButton = cancelbuttoncurrent;
+                    // The restored cancel button is forced to DialogResult.None, so Escape after a
+                    // save still goes through the form's own handling rather than closing the dialog
+                    // directly.
+                    this.CancelButton.DialogResult = DialogResult.None;
+                }
 
                 if (Isinsert)
                 {
@@ -394,17 +399,22 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
                 DtView_Naam.Enabled = false;
 
                 bool Isupdate = false;
+                try
+                {
                 await System.Threading.Tasks.Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, (int)AllTablesNameEnum.Payment_Naam, UsersCompanyFormsActivity_EnumValues.Save_A);
 
                     Isupdate = PaymentVocMain_Service.Update(UpdateDelete_PaymentMain.ID, getdata, getdetaillist);
                 });
-
-                DtView_Naam.Enabled = true;
-                BtnDebitSave_NaamPayment.Enabled = true;
-                this.CancelButton = cancelbuttoncurrent;
-                this.CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    DtView_Naam.Enabled = true;
+                    BtnDebitSave_NaamPayment.Enabled = true;
+                    this.CancelButton = cancelbuttoncurrent;
+                    this.CancelButton.DialogResult = DialogResult.None;
+                }
 
                 if (Isupdate)
                 {
@@ -488,16 +498,21 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
                 DtView_Naam.Enabled = false;
 
                 bool Isdelete = false;
+                try
+                {
                 await System.Threading.Tasks.Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, (int)AllTablesNameEnum.Payment_Naam, UsersCompanyFormsActivity_EnumValues.Save_A);
                     Isdelete = PaymentVocMain_Service.Delete(objmain);
                 });
-
-                DtView_Naam.Enabled = true;
-                BtnDebitSave_NaamPayment.Enabled = true;
-                this.CancelButton = cancelbuttoncurrent;
-                this.CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    DtView_Naam.Enabled = true;
+                    BtnDebitSave_NaamPayment.Enabled = true;
+                    this.CancelButton = cancelbuttoncurrent;
+                    this.CancelButton.DialogResult = DialogResult.None;
+                }
 
                 if (Isdelete)
                 {

@@ -1020,14 +1020,19 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
                 GroupBoxInterstCalculate.Enabled = false;
 
                 bool isinsert = false;
+                try
+                {
                 await System.Threading.Tasks.Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.InterstCalculationMain.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Save);
                     isinsert = InterstCalculationMain_Service.Insert(maindata, detaillist);
                 });
-
-                CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
-                GroupBoxInterstCalculate.Enabled = true;
+                }
+                finally
+                {
+                    CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
+                    GroupBoxInterstCalculate.Enabled = true;
+                }
 
                 if (isinsert)
                 {

@@ -230,6 +230,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
 
                 // The activity log entry is written before the insert and in any case, so an
                 // insert that fails still leaves an Insert activity record.
+                try
+                {
                 await Task.Run(() => 
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name,
@@ -237,14 +239,17 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
                                                              UsersCompanyFormsActivity_EnumValues.Insert);
                     isinsert = Ledger_Service.Insert(getdata);
                 });
-
-                // The close button is restored as the cancel button, with DialogResult None so
-                // pressing it does not close the form through the dialog result.
-                this.CancelButton = BtnClose;
-                BtnClose.DialogResult = DialogResult.None;
-                BtnCustomer.Enabled = true;
-                BtnSuppliar.Enabled = true;
-                Cursor.Current = Cursors.Default;
+                }
+                finally
+                {
+                    // The close button is restored as the cancel button, with DialogResult None so
+                    // pressing it does not close the form through the dialog result.
+                    this.CancelButton = BtnClose;
+                    BtnClose.DialogResult = DialogResult.None;
+                    BtnCustomer.Enabled = true;
+                    BtnSuppliar.Enabled = true;
+                    Cursor.Current = Cursors.Default;
+                }
 
                 // The party list is reloaded whether or not the insert succeeded, so the combo box
                 // always reflects what is stored.
