@@ -49,6 +49,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                 this.BtnResetForm.Enabled = false;
 
                 Boolean Isinsert = false;
+                try
+                {
                 await System.Threading.Tasks.Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.PurchaseVocMain_D.GetHashCode(),
@@ -68,13 +70,16 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                     }
                 });
                 //------------------------
-
-                this.BtnSave.Enabled = true;
-                this.BtnResetForm.Enabled = true;
-                // Restoring this is skipped if the task throws, because the catch does not restore
-                // it. In that case the buttons also stay disabled.
-                this.CancelButton = cancelbuttoncurrent;
-                this.CancelButton.DialogResult = System.Windows.Forms.DialogResult.None;
+                }
+                finally
+                {
+                    this.BtnSave.Enabled = true;
+                    this.BtnResetForm.Enabled = true;
+                    // This is restored in the finally, so also when the task throws. In that case
+                    // the buttons are also enabled again.
+                    this.CancelButton = cancelbuttoncurrent;
+                    this.CancelButton.DialogResult = System.Windows.Forms.DialogResult.None;
+                }
 
                 // A fresh voucher number is fetched whether or not the insert succeeded.
                 this.GetVoucherNo();//Get New voucher no
@@ -156,6 +161,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
 
                 Boolean Isupdate = false;
 
+                try
+                {
                 await System.Threading.Tasks.Task.Run(() =>
                 {
                     //--------Clear _Editvouchperentrylist data--
@@ -199,11 +206,14 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                     //-----------------
                     Isupdate = PurchaseVocMain_Service.Update(this.UpdateMainRecord.ID, _Getdata, _Getdatalist);
                 });
-
-                this.BtnUpdate.Enabled = true;
-                this.BtnDelete.Enabled = true;
-                this.CancelButton = cancelbuttoncurrent;
-                this.CancelButton.DialogResult = System.Windows.Forms.DialogResult.None;
+                }
+                finally
+                {
+                    this.BtnUpdate.Enabled = true;
+                    this.BtnDelete.Enabled = true;
+                    this.CancelButton = cancelbuttoncurrent;
+                    this.CancelButton.DialogResult = System.Windows.Forms.DialogResult.None;
+                }
                 //--------Print Report---------
                 if (Isupdate)
                 {
@@ -303,6 +313,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
 
                 Boolean Isdelete = false;
 
+                try
+                {
                 await System.Threading.Tasks.Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.PurchaseVocMain_D.GetHashCode(),
@@ -323,11 +335,14 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase
                         //-----------------
                     }
                 });
-
-                this.BtnUpdate.Enabled = true;
-                this.BtnDelete.Enabled = true;
-                this.CancelButton = cancelbuttoncurrent;
-                this.CancelButton.DialogResult = System.Windows.Forms.DialogResult.None;
+                }
+                finally
+                {
+                    this.BtnUpdate.Enabled = true;
+                    this.BtnDelete.Enabled = true;
+                    this.CancelButton = cancelbuttoncurrent;
+                    this.CancelButton.DialogResult = System.Windows.Forms.DialogResult.None;
+                }
 
                 if (Isdelete)
                 {
