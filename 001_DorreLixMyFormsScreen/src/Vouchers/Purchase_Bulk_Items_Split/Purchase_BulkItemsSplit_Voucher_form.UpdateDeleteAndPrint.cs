@@ -68,6 +68,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
                 BtnDelete.Enabled = false;
 
                 bool Isupdate = false;
+                try
+                {
                 await Task.Run(() =>
                 {
 
@@ -119,12 +121,15 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
                     Isupdate = PurchaseBulkItemsSplitMain_Service.Update(UpdateMainRecord.ID, Maindata, DetailData);
 
                 });
-
-                // Runs only when the background work finishes without throwing; on an exception
-                // the catch below shows the message and the buttons stay disabled.
-                BtnUpdate.Enabled = true;
-                BtnDelete.Enabled = true;
-                CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    // Runs also when the background work throws; on an exception the catch below
+                    // shows the message and the buttons are enabled again.
+                    BtnUpdate.Enabled = true;
+                    BtnDelete.Enabled = true;
+                    CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
+                }
 
                 if (Isupdate)
                 {
@@ -208,6 +213,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
                 BtnDelete.Enabled = false;
 
                 bool Isdelete = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, (int)AllTablesNameEnum.PurchaseBillBulkStock_Split, UsersCompanyFormsActivity_EnumValues.Delete);
@@ -227,10 +234,13 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
                         }
                     }
                 });
-
-                BtnUpdate.Enabled = true;
-                BtnDelete.Enabled = true;
-                CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    BtnUpdate.Enabled = true;
+                    BtnDelete.Enabled = true;
+                    CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
+                }
 
                 if (Isdelete)
                 {
