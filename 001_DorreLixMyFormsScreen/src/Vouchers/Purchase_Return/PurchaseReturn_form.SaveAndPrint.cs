@@ -76,6 +76,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Return
                 BtnResetAllValues.Enabled = false;
                 var _isinsert = false;
 
+                try
+                {
                 // The activity log entry and the insert run off the UI thread. The log is written
                 // before the insert, so an insert that returns false still leaves an activity row.
                 await System.Threading.Tasks.Task.Run(() =>
@@ -87,16 +89,19 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Return
                     _isinsert = PurchaseReturnMain_Service.Insert(_getdata, _getdatalist);
 
                 });
+                }
+                finally
+                {
+                    // Save and Reset are re-enabled here only after the background work returns, to
+                    // block a second save of the same voucher.
+                    BtnSave.Enabled = true;
+                    BtnResetAllValues.Enabled = true;
 
-                // Save and Reset are re-enabled here only after the background work returns, to
-                // block a second save of the same voucher.
-                BtnSave.Enabled = true;
-                BtnResetAllValues.Enabled = true;
-
-                CancelButton = _cancelbuttoncurrent;
-                // The original cancel button is restored with DialogResult None, so Esc keeps
-                // whatever handling the form gives it rather than closing with a result.
-                CancelButton.DialogResult = DialogResult.None;
+                    CancelButton = _cancelbuttoncurrent;
+                    // The original cancel button is restored with DialogResult None, so Esc keeps
+                    // whatever handling the form gives it rather than closing with a result.
+                    CancelButton.DialogResult = DialogResult.None;
+                }
 
                 // The next voucher number is fetched whether or not the insert succeeded.
                 GetVoucherNo();
@@ -193,6 +198,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Return
 
                 var Isupdate = false;
 
+                try
+                {
                 // As with insert, the activity row is written before the update runs.
                 await System.Threading.Tasks.Task.Run(() =>
                 {
@@ -202,12 +209,15 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Return
 
                     Isupdate = PurchaseReturnMain_Service.Update(UpdateMainRecord.ID, _getdata, _getdatalist);
                 });
+                }
+                finally
+                {
+                    BtnUpdate.Enabled = true;
+                    BtnDelete.Enabled = true;
 
-                BtnUpdate.Enabled = true;
-                BtnDelete.Enabled = true;
-
-                CancelButton = _cancelbuttoncurrent;
-                CancelButton.DialogResult = DialogResult.None;
+                    CancelButton = _cancelbuttoncurrent;
+                    CancelButton.DialogResult = DialogResult.None;
+                }
 
                 if (Isupdate)
                 {
@@ -291,6 +301,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Return
 
                 var IsDelete = false;
 
+                try
+                {
                 // The activity row is logged before the delete call, as in insert and update.
                 await System.Threading.Tasks.Task.Run(() =>
                 {
@@ -300,12 +312,15 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Return
 
                     IsDelete = PurchaseReturnMain_Service.Delete(UpdateMainRecord);
                 });
+                }
+                finally
+                {
+                    BtnUpdate.Enabled = true;
+                    BtnDelete.Enabled = true;
 
-                BtnUpdate.Enabled = true;
-                BtnDelete.Enabled = true;
-
-                CancelButton = _cancelbuttoncurrent;
-                CancelButton.DialogResult = DialogResult.None;
+                    CancelButton = _cancelbuttoncurrent;
+                    CancelButton.DialogResult = DialogResult.None;
+                }
 
                 if (IsDelete)
                 {
