@@ -97,6 +97,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
                 BtnDelete.Enabled = false;
 
                 bool Isdelete = false;
+                try
+                {
                 // The activity log insert and the delete run off the UI thread so the form stays
                 // responsive; only Isdelete crosses back, read after the await.
                 await Task.Run(() =>
@@ -104,14 +106,16 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.SaleVoucher.GetHashCode(), UsersCompanyFormsActivity_EnumValues.DeleteRecord);
                     Isdelete = SaleVocMain_Service.Delete(UpdateMainRecord);
                 });
-
-
-                BtnUpdate.Enabled = true;
-                BtnDelete.Enabled = true;
-                // Restores the original CancelButton and clears its DialogResult so pressing it
-                // again does not end the form with a dialog result.
-                CancelButton = cancelbuttoncurrent;
-                CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    BtnUpdate.Enabled = true;
+                    BtnDelete.Enabled = true;
+                    // Restores the original CancelButton and clears its DialogResult so pressing it
+                    // again does not end the form with a dialog result.
+                    CancelButton = cancelbuttoncurrent;
+                    CancelButton.DialogResult = DialogResult.None;
+                }
                 // The form closes only after a successful delete; on failure it stays open with
                 // the buttons re-enabled.
                 if (Isdelete)
@@ -151,16 +155,21 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
                 BtnClear.Enabled = false;
 
                 bool Isinsert = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.SaleVoucherMain.GetHashCode(), UsersCompanyFormsActivity_EnumValues.VoucherInsert);
                     Isinsert = SaleVocMain_Service.Insert(getdata, getdatalist);
                 });
-
-                BtnSave.Enabled = true;
-                BtnClear.Enabled = true;
-                CancelButton = cancelbuttoncurrent;
-                CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    BtnSave.Enabled = true;
+                    BtnClear.Enabled = true;
+                    CancelButton = cancelbuttoncurrent;
+                    CancelButton.DialogResult = DialogResult.None;
+                }
 
                 // A fresh voucher number is fetched whether or not the insert succeeded.
                 GetVoucherNo();
@@ -214,16 +223,21 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale
                 BtnDelete.Enabled = false;
 
                 bool Isupdate = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.SaleVoucherMain.GetHashCode(), UsersCompanyFormsActivity_EnumValues.VoucherUpdate);
                     Isupdate = SaleVocMain_Service.Update(UpdateMainRecord.ID, getdata, getdatalist);
                 });
-
-                BtnUpdate.Enabled = true;
-                BtnDelete.Enabled = true;
-                CancelButton = cancelbuttoncurrent;
-                CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    BtnUpdate.Enabled = true;
+                    BtnDelete.Enabled = true;
+                    CancelButton = cancelbuttoncurrent;
+                    CancelButton.DialogResult = DialogResult.None;
+                }
                 if (Isupdate)
                 {
                     if (LogginInformation.SaleVoucher_Permit.PrintPermit &&
