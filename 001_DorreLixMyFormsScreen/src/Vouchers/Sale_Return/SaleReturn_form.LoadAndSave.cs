@@ -495,6 +495,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return
                 BtnSave.Enabled = false;
                 BtnResetAllValues.Enabled = false;
                 bool IsDataInsert = false;
+                try
+                {
                 // The activity log and the insert run off the UI thread. The log entry is written
                 // even if the insert then fails.
                 await Task.Run(() =>
@@ -502,10 +504,14 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return
                     UsersCompanyFormsActivity_Service.Insert(this.Name, (int)AllTablesNameEnum.SaleReturnMain, UsersCompanyFormsActivity_EnumValues.Save);
                     IsDataInsert = SaleReturnMain_Service.Insert(_MainData, _ListData);
                 });
-                BtnSave.Enabled = true;
-                BtnResetAllValues.Enabled = true;
-                this.CancelButton = cancelbuttoncurrent;
-                this.CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    BtnSave.Enabled = true;
+                    BtnResetAllValues.Enabled = true;
+                    this.CancelButton = cancelbuttoncurrent;
+                    this.CancelButton.DialogResult = DialogResult.None;
+                }
                 // The next voucher number is fetched again after either result, so the form shows
                 // a fresh number for the following entry.
                 GetVoucherNo();
@@ -587,15 +593,21 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return
                 BtnUpdate.Enabled = false;
                 BtnDelete.Enabled = false;
                 bool Isupdate = false;
+                try
+                {
                 await Task.Run(() =>
                 {
                     UsersCompanyFormsActivity_Service.Insert(this.Name, (int)AllTablesNameEnum.SaleReturnMain, UsersCompanyFormsActivity_EnumValues.Update);
                     Isupdate = SaleReturnMain_Service.Update(UpdateMainRecord.ID, _MainData, _ListData);
                 });
-                BtnUpdate.Enabled = true;
-                BtnDelete.Enabled = true;
-                this.CancelButton = cancelbuttoncurrent;
-                this.CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    BtnUpdate.Enabled = true;
+                    BtnDelete.Enabled = true;
+                    this.CancelButton = cancelbuttoncurrent;
+                    this.CancelButton.DialogResult = DialogResult.None;
+                }
                 if (Isupdate == true)
                 {
                     bool _isshownoti = true;

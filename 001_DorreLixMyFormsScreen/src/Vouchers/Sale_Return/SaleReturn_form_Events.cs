@@ -78,6 +78,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return
                     BtnUpdate.Enabled = false; BtnDelete.Enabled = false;
 
                     Isdelete = false;
+                    try
+                    {
                     // The activity log insert and the delete run off the UI thread, so the form
                     // stays responsive. Isdelete is written inside the lambda and read only after
                     // the await completes. Nothing inside the lambda may touch controls.
@@ -86,14 +88,17 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return
                         UsersCompanyFormsActivity_Service.Insert(this.Name, AllTablesNameEnum.SaleReturnMain.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Delete);
                         { Isdelete = SaleReturnMain_Service.Delete(UpdateMainRecord); } // delete
                     });
-
-                    BtnUpdate.Enabled = true; BtnDelete.Enabled = true;
+                    }
+                    finally
+                    {
+                        BtnUpdate.Enabled = true; BtnDelete.Enabled = true;
+                        // This restores the saved cancel button, also when the delete throws and
+                        // the method leaves through the catch. The assignment also dereferences
+                        // the restored value, so it relies on the form having had a CancelButton
+                        // before the delete.
+                        CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
+                    }
                 }
-                // This restores the saved cancel button, but only when the delete block finishes
-                // normally. If an exception leaves the method through the catch, the throwaway
-                // button stays assigned. The assignment also dereferences the restored value, so
-                // it relies on the form having had a CancelButton before the delete.
-                CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
 
                 if (Isdelete)
                 {
