@@ -530,6 +530,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
                 BtnSave.Enabled = false; BtnResetAllValues.Enabled = false;
 
                 bool isinsert = false;
+                try
+                {
                 // The activity log, the voucher insert and the barcode inserts run off the UI
                 // thread. None of them may touch controls, so all inputs are built before this
                 // point.
@@ -549,10 +551,14 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
 
                     }
                 });
-                BtnSave.Enabled = true; BtnResetAllValues.Enabled = true;
-                // The DialogResult of the restored CancelButton is forced back to None. Otherwise
-                // pressing it could end the form with a dialog result.
-                this.CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    BtnSave.Enabled = true; BtnResetAllValues.Enabled = true;
+                    // The DialogResult of the restored CancelButton is forced back to None. Otherwise
+                    // pressing it could end the form with a dialog result.
+                    this.CancelButton = cancelbuttoncurrent; CancelButton.DialogResult = DialogResult.None;
+                }
 
                 // The next voucher number is fetched again after every attempt, saved or not, so
                 // the label reflects the current sequence.
