@@ -952,8 +952,9 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
                             crystalReportViewer1 = { ReportSource = cryRpt }
                         }, this.BackColor, this.ForeColor);
 
-                        // The buttons are re-enabled only on the success path. An exception after
-                        // they were disabled leaves Print, Reload, Find and Search disabled.
+                        // The buttons are re-enabled here on the success path. An exception after
+                        // they were disabled is caught below, which enables Print, Reload, Find
+                        // and Search again.
                         BtnPrint.Enabled = true;
                         BtnReload.Enabled = true;
                         BtnFindData.Enabled = true;
@@ -967,6 +968,10 @@ namespace DorreLix.MyFormsScreen.Vouchers.Purchase_Bulk_Items_Split
             }
             catch (Exception ex)
             {
+                BtnPrint.Enabled = true;
+                BtnReload.Enabled = true;
+                BtnFindData.Enabled = true;
+                BtnSearch.Enabled = true;
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
