@@ -120,6 +120,8 @@ namespace DorreLix.MyFormsScreen.FinacialStatments
             }
             catch (Exception ex)
             {
+                BtnReload.Enabled = true;
+                BtnFindData.Enabled = true;
                 Cursor.Current = Cursors.Default;
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }

@@ -90,7 +90,7 @@ namespace DorreLix.MyFormsScreen.FinacialStatments
                 Cursor.Current = Cursors.WaitCursor;
 
                 // Buttons stay disabled during the load so that it cannot be started again. If an
-                // exception is thrown, they are not re-enabled here.
+                // exception is thrown, the catch enables them again before the message.
                 BtnReload.Enabled = false;
                 BtnFindData.Enabled = false;
                 BtnSearch.Enabled = false;
@@ -140,6 +140,9 @@ namespace DorreLix.MyFormsScreen.FinacialStatments
             }
             catch (Exception e)
             {
+                BtnReload.Enabled = true;
+                BtnFindData.Enabled = true;
+                BtnSearch.Enabled = true;
                 UsersUISettings_BAL.ExceptionMessage(e);
             }
         }

@@ -202,8 +202,8 @@ namespace DorreLix.MyFormsScreen.FinacialStatments.LedgerDetail
             {
                 Cursor.Current = Cursors.WaitCursor;
                 // Search and Reload are disabled during loading so the user cannot start a second
-                // load or search; if loading throws, they stay disabled until a later load
-                // finishes.
+                // load or search; if loading throws, the catch enables them again before the
+                // message.
                 BtnSearch.Enabled = false;
                 BtnReload.Enabled = false;
                 // The search box and group filter are cleared before the cache is replaced, so
@@ -229,6 +229,8 @@ namespace DorreLix.MyFormsScreen.FinacialStatments.LedgerDetail
             }
             catch (Exception ex)
             {
+                BtnSearch.Enabled = true;
+                BtnReload.Enabled = true;
                 UsersUISettings_BAL.ExceptionMessage(ex);
             }
         }
