@@ -127,14 +127,16 @@ namespace DorreLix.MyFormsScreen.Valnevex
                 TxtSearch.AutoCompleteCustomSource = searchdata;
                 AssignData_dataGridViewList(BarcodeDataList);
 
-                // These lines are skipped if the load throws. Both buttons then stay disabled, and
-                // Ctrl+R also stops working because it checks BtnReload.Enabled.
+                // These lines are skipped if the load throws. The catch then enables both buttons
+                // again, so Ctrl+R, which checks BtnReload.Enabled, still works.
                 this.BtnSearch.Enabled = true;
                 this.BtnReload.Enabled = true;
                 Cursor.Current = Cursors.Default;
             }
             catch (Exception ex)
             {
+                this.BtnSearch.Enabled = true;
+                this.BtnReload.Enabled = true;
                 Cursor.Current = Cursors.Default;
                 MessageBox.Show(ex.Message);
             }
@@ -321,6 +323,8 @@ namespace DorreLix.MyFormsScreen.Valnevex
             }
             catch (Exception ex)
             {
+                this.BtnSearch.Enabled = true;
+                this.BtnReload.Enabled = true;
                 Cursor.Current = Cursors.Default;
                 MessageBox.Show(ex.Message);
             }
