@@ -73,6 +73,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
 
 
                 bool Isupdate = false;
+                try
+                {
                 await Task.Run(() =>
 				   {
                        // The detail rows are reloaded from storage by voucher number so the
@@ -118,12 +120,15 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
                        // them updated while the voucher itself is not.
                        Isupdate = SaleReturnAddinStockMain_Service.Update(UpdateMainRecord.ID , getdata, getdatalist);
                    });
-                // This restore is skipped if the task throws, leaving the buttons disabled and the
-                // placeholder CancelButton in place.
-                BtnUpdate.Enabled = true;
-                BtnDelete.Enabled = true;
-                CancelButton = cancelbuttoncurrent;
-                CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    // Restored also when the task throws, so Update, Delete and Esc work again.
+                    BtnUpdate.Enabled = true;
+                    BtnDelete.Enabled = true;
+                    CancelButton = cancelbuttoncurrent;
+                    CancelButton.DialogResult = DialogResult.None;
+                }
                 if (Isupdate == true)
 					{
 						UI_UtilityMethods_Erp.ShowNotification(NotifiValueEnum.Update);
@@ -180,6 +185,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
                 BtnUpdate.Enabled = false;
                 BtnDelete.Enabled = false;
                 bool IsDelete=false;
+                try
+                {
 				await Task.Run(() =>
 					{
 						UsersCompanyFormsActivity_Service.Insert(this.Name, (int)AllTablesNameEnum.SaleReturnAddinStock, UsersCompanyFormsActivity_EnumValues.Delete);
@@ -198,11 +205,14 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return_Add_in_Stock
                             }
                         }
 					});
-
-                BtnUpdate.Enabled = true;
-                BtnDelete.Enabled = true;
-                CancelButton = cancelbuttoncurrent;
-                CancelButton.DialogResult = DialogResult.None;
+                }
+                finally
+                {
+                    BtnUpdate.Enabled = true;
+                    BtnDelete.Enabled = true;
+                    CancelButton = cancelbuttoncurrent;
+                    CancelButton.DialogResult = DialogResult.None;
+                }
                 if (IsDelete== true)
                 {
                     UI_UtilityMethods_Erp.ShowNotification(NotifiValueEnum.Delete);
