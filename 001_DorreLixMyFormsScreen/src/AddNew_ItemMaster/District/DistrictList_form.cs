@@ -495,7 +495,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.District
                     return;
                 }
 
-                // Only an explicit No cancels; any other dialog result goes on to the edit form.
+                // The confirmation answers Yes or No (Esc is No); No cancels, Yes goes on to the edit form.
                 DialogResult dr1 = UsersUISettings_BAL.Message_EditConfirmation();
                 if (dr1 == DialogResult.No) return;
 

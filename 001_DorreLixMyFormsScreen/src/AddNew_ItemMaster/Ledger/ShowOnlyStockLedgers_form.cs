@@ -297,8 +297,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Ledger
                     return;
                 }
 
-                // Only an explicit No cancels; any other result from the confirmation goes on to
-                // open the editor.
+                // The confirmation answers Yes or No (Esc is No); No cancels, Yes goes on to open
+                // the editor.
                 DialogResult dr = UsersUISettings_BAL.Message_EditConfirmation();
                 if (dr == DialogResult.No)
                 {

@@ -401,7 +401,7 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.State
                     return;
                 }
 
-                // Only an explicit No cancels. Any other dialog result goes on to open the form.
+                // The confirmation answers Yes or No (Esc is No); No cancels, Yes opens the form.
                 if (UsersUISettings_BAL.Message_EditConfirmation("", MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, true) == DialogResult.No)
                 {
                     return;

@@ -436,8 +436,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.Sale_Return
             try
             {
                 // Double-click and Enter/Space reach this path. Unlike the Edit button column, it
-                // asks for confirmation before opening the voucher, and it only stops on an
-                // explicit No.
+                // asks for confirmation before opening the voucher, and it stops on No (Esc is No
+                // too).
                 if (LogginInformation.SaleReturn_Permit.UpdatePermit)
                 {
                     int VoucherNO = UtilityMethods_BAL.Convert_ToInt32(row.Cells[this.ClmVocNo.Index].Value);

@@ -329,8 +329,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.Inventery.StockLocation
                     { UsersUISettings_BAL.MessageUpdate_PermissionDeniedOLD(""); return; }
 
                 DialogResult dd = UsersUISettings_BAL.Message_EditConfirmation("", MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, true);
-                // Only an explicit No cancels. Any other result from the confirmation goes on to
-                // the editor.
+                // The confirmation answers Yes or No (Esc is No); No cancels, Yes goes on to the
+                // editor.
                 if (dd == DialogResult.No) { return; }
 
                 OpenformEdit(data);

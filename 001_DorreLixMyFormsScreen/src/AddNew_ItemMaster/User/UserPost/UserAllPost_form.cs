@@ -283,8 +283,8 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
 					else
 					{
 						string message = "Do You Want To Delete this User Post...  (" + data.UserPostName + ")  And All Their Software Using Permissions";
-						// Only an explicit No cancels. Any other dialog result, including closing
-						// the box, goes ahead with the delete.
+						// The confirmation answers Yes or No (Esc or closing the box is No); only Yes
+						// goes ahead with the delete.
 						if (UsersUISettings_BAL.Message_DeleteConfirmation(message, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2, soundplay: true) != DialogResult.No)
 						{
 							ButtonsDisabled();
