@@ -293,14 +293,20 @@ namespace DorreLix.MyFormsScreen.AddNew_ItemMaster.User.UserPost
 							// the buttons disabled. Because the method is async void, any
 							// exception raised here is caught by the surrounding catch only after
 							// the await resumes.
+							try
+							{
 							await Task.Run(delegate
 							{
 								UsersCompanyFormsActivity_Service.Insert(base.Name, AllTablesNameEnum.UserPost.GetHashCode(), UsersCompanyFormsActivity_EnumValues.Delete);
 								isdelete = UserPost_Service.Delete(data);
 							});
+							}
+							finally
+							{
 							// Buttons are enabled again before the result is checked, so the
-							// screen is usable even when the delete returns false.
+							// screen is usable even when the delete returns false or throws.
 							ButtonsEnabled();
+							}
 							if (isdelete)
 							{
 								BasicUtility.UI_UtilityMethods_Erp.ShowNotification(BasicUtility.NotifiValueEnum.Delete);
