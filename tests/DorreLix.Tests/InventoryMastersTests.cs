@@ -469,7 +469,7 @@ namespace DorreLix.Tests
             }
         }
 
-        private static Control Control(Form form, string name) => form.Controls.Find(name, true).Single();
+        internal static Control Control(Form form, string name) => form.Controls.Find(name, true).Single();
 
         private static List<string> ItemTexts(Form form, string comboName)
         {

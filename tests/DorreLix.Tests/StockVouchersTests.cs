@@ -877,25 +877,21 @@ namespace DorreLix.Tests
         [Fact]
         public void SaleScreen_NetAmountTypedAtQuantityZero_LaterRateStillGivesTheAmount()
         {
+            // Any error box is closed as the user would close it.
+            using (new DialogAnswerer())
             using (var form = new DorreLix.MyFormsScreen.Vouchers.Sale.SaleVoucherAddNew_form { IsNewRecord = true })
-            using (var boxes = new System.Windows.Forms.Timer { Interval = 100 })
             {
-                // Any error box is closed as the user would close it.
-                boxes.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList().ForEach(f => f.Close());
-                boxes.Start();
                 form.Show();
-                Control(form, "TxtQuantity").Text = "0";
+                InventoryMastersTests.Control(form, "TxtQuantity").Text = "0";
                 Typed(form, "TxtNetAmount", "TxtFinalAmount_KeyPress", "100");
                 Handler(form, "TxtFinalAmount_Leave", EventArgs.Empty);
-                Control(form, "TxtQuantity").Text = "4";
+                InventoryMastersTests.Control(form, "TxtQuantity").Text = "4";
                 Typed(form, "TxtSaleRate", "TxtRate_KeyPress", "25");
 
-                Assert.Equal("100.00", Control(form, "TxtItemAmountReadOnly").Text);
+                Assert.Equal("100.00", InventoryMastersTests.Control(form, "TxtItemAmountReadOnly").Text);
                 form.Close();
             }
         }
-
-        private static System.Windows.Forms.Control Control(System.Windows.Forms.Form form, string name) => form.Controls.Find(name, true).Single();
 
         private static void Handler(System.Windows.Forms.Form form, string name, EventArgs e) =>
             form.GetType().GetMethod(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, e });
@@ -906,7 +902,7 @@ namespace DorreLix.Tests
         private static void Typed(System.Windows.Forms.Form form, string box, string keyPress, string text)
         {
             Handler(form, keyPress, new System.Windows.Forms.KeyPressEventArgs(text[0]));
-            Control(form, box).Text = text;
+            InventoryMastersTests.Control(form, box).Text = text;
         }
     }
 }

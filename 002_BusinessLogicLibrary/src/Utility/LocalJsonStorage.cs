@@ -44,25 +44,9 @@ namespace BusinessLogic_Library.Utility
 
         public static List<T> LoadList<T>(String fileName)
         {
-            try
-            {
-                var filePath = GetFilePath(fileName);
-                if (File.Exists(filePath))
-                {
-                    var json = File.ReadAllText(filePath);
-                    // A file holding the JSON literal null gives null, which is turned into an
-                    // empty list.
-                    return JsonConvert.DeserializeObject<List<T>>(json) ?? new List<T>();
-                }
-            }
-            catch (Exception ex)
-            {
-                // A missing file, an unreadable file and bad JSON all end as an empty list; the
-                // item operations below load through TryLoadList and do not save after a failure.
-                UsersUISettings_BAL.ExceptionMessage(ex.Message);
-            }
-
-            return new List<T>();
+            // A missing file, an unreadable file and bad JSON all end as an empty list; the item
+            // operations below load through TryLoadList and do not save after a failure.
+            return TryLoadList(fileName, out List<T> list) ? list : new List<T>();
         }
 
         private static bool TryLoadList<T>(String fileName, out List<T> list)
@@ -70,6 +54,8 @@ namespace BusinessLogic_Library.Utility
             try
             {
                 var filePath = GetFilePath(fileName);
+                // A file holding the JSON literal null gives null, which is turned into an empty
+                // list.
                 list = File.Exists(filePath)
                     ? (JsonConvert.DeserializeObject<List<T>>(File.ReadAllText(filePath)) ?? new List<T>())
                     : new List<T>();
