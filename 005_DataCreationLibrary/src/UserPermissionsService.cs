@@ -595,8 +595,8 @@ ViewPermit=true,
                 PrintPermit=true,
                                },
            };
-            // User 2 gets one row per form with every permission false. Only UserID and the flags
-            // differ from the source row; the creator fields are copied from the admin row.
+            // User 2 gets one row per form with every permission true, as its Admin post gives.
+            // Only UserID differs from the source row; the creator fields are copied from the admin row.
             List<UserPermissions> list1_BranchAdminAllPermission =
 list1_AdminAllOK.Select(x => new UserPermissions
 {
@@ -607,11 +607,11 @@ list1_AdminAllOK.Select(x => new UserPermissions
     UserID = 2,
     VoucherForm_ID = x.VoucherForm_ID,
     VoucherForm_Name = x.VoucherForm_Name,
-    ViewPermit = false,
-    SavePermit = false,
-    UpdatePermit = false,
-    DeletePermit = false,
-    PrintPermit = false,
+    ViewPermit = true,
+    SavePermit = true,
+    UpdatePermit = true,
+    DeletePermit = true,
+    PrintPermit = true,
 }).ToList();
 
             // User 3 gets the same all-true flags as user 1, differing only in UserID.

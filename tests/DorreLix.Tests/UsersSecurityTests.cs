@@ -249,6 +249,16 @@ namespace DorreLix.Tests
             Assert.Equal(38, UserPermissions_Service.GetUserPermitionsData(user.ID).Count);
         }
 
+        [Fact]
+        public void SecondDashboardAdmin_NewCompanyGivesItTheRightsOfItsAdminPost()
+        {
+            User_D second = User_Service.GetAdminDuplicate_fullData();
+            Assert.Equal((int)UserPostEnum_DefaultValues.Admin, second.UserPostID);
+            List<UserPermissions_D> rights = UserPermissions_Service.GetUserPermitionsData(second.ID);
+            Assert.Equal(38, rights.Count);
+            Assert.All(rights, x => Assert.True(x.ViewPermit && x.SavePermit && x.UpdatePermit && x.DeletePermit && x.PrintPermit, x.VoucherForm_Name));
+        }
+
         [Theory]
         [InlineData(true)]
         [InlineData(false)]
