@@ -16,7 +16,8 @@ namespace DataCreation_Library
                 if (prop.CanRead && prop.CanWrite)
                 {
                     var value = prop.GetValue(item);
-                    var encryptedValue = EncryptValue(value, prop.PropertyType);
+                    // Only a string property can hold the encrypted text; other values are copied as they are.
+                    var encryptedValue = prop.PropertyType == typeof(string) ? EncryptValue(value, prop.PropertyType) : value;
                     prop.SetValue(encryptedItem, encryptedValue);
                 }
             }
@@ -34,7 +35,7 @@ namespace DataCreation_Library
                 if (prop.CanRead && prop.CanWrite)
                 {
                     var value = prop.GetValue(item);
-                    var decryptedValue = DecryptValue(value, prop.PropertyType);
+                    var decryptedValue = prop.PropertyType == typeof(string) ? DecryptValue(value, prop.PropertyType) : value;
                     prop.SetValue(decryptedItem, decryptedValue);
                 }
             }
