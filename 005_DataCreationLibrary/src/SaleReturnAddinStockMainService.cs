@@ -6,7 +6,8 @@ using System.Linq;
 namespace DataCreation_Library
 {
     /// <summary>
-    /// Header counterpart of the detail service; every public method swallows all exceptions.
+    /// Header counterpart of the detail service; every public method swallows all exceptions,
+    /// except that insert and delete pass on a database error.
     /// </summary>
     internal class SaleReturnAddinStockMainService : IDataAccessor<SaleReturnAddinStockMain>
     {
@@ -126,7 +127,7 @@ namespace DataCreation_Library
                     LogSaleReturnAddinStockMainService.InsertOnSubmit(DatabaseName_AndPath, lastdata, LogEnumValue.Insert);
                 }
             }
-            catch (SQLiteException) { }
+            catch (SQLiteException) { throw; }
             catch (Exception) { }
         }
 
@@ -189,7 +190,7 @@ namespace DataCreation_Library
                     }
                 }
             }
-            catch (SQLiteException) { }
+            catch (SQLiteException) { throw; }
             catch (Exception) { }
         }
     }
