@@ -7,7 +7,7 @@ namespace DataCreation_Library
 {
     /// <summary>
     /// Header counterpart of the detail service; every public method swallows all exceptions,
-    /// except that insert and delete pass on a database error.
+    /// except that insert, update and delete pass on a database error.
     /// </summary>
     internal class SaleReturnAddinStockMainService : IDataAccessor<SaleReturnAddinStockMain>
     {
@@ -167,7 +167,7 @@ namespace DataCreation_Library
                     }
                 }
             }
-            catch (SQLiteException) { }
+            catch (SQLiteException) { throw; }
             catch (Exception) { }
         }
 
