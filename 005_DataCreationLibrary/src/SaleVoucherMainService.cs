@@ -249,7 +249,7 @@ namespace DataCreation_Library
         /// <summary>
         /// A voucher is saved only when it has a positive voucher number, party ledger, sales
         /// ledger and party amount. Otherwise the call does nothing, with no error reported.
-        /// Failures are swallowed too.
+        /// A database error is passed on.
         /// </summary>
         public void InsertOnSubmit(string DatabaseName_AndPath, SaleVoucherMain data)
         {
@@ -285,7 +285,7 @@ namespace DataCreation_Library
             }
             catch (SQLiteException)
             {
-
+                throw;
             }
             catch (Exception)
             {
@@ -351,7 +351,7 @@ namespace DataCreation_Library
             }
             catch (SQLiteException)
             {
-
+                throw;
             }
             catch (Exception)
             {
@@ -381,7 +381,7 @@ namespace DataCreation_Library
             }
             catch (SQLiteException)
             {
-
+                throw;
             }
             catch (Exception)
             {
