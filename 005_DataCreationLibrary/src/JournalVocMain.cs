@@ -297,7 +297,7 @@ namespace DataCreation_Library
             }
             catch (SQLiteException)
             {
-
+                throw;
             }
             catch (Exception)
             {
@@ -330,6 +330,7 @@ namespace DataCreation_Library
             }
             catch (SQLiteException)
             {
+                throw;
             }
             catch (Exception)
             {
