@@ -202,13 +202,13 @@ namespace DataCreation_Library
                     }
                 }
             }
-            catch (SQLiteException) { }
+            catch (SQLiteException) { throw; }
             catch (Exception) { }
         }
 
         /// <summary>
-        /// Unlike the other members this one has no try block, so SQLite exceptions reach the
-        /// caller.
+        /// It has no try block, so SQLite exceptions reach the caller, as they do from the
+        /// insert.
         /// </summary>
         public void DeleteOnSubmit(string DatabaseName_AndPath, int primarykey)
         {
