@@ -241,9 +241,11 @@ namespace DataCreation_Library
             }
             catch (SQLiteException)
             {
+                throw;
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -321,9 +323,11 @@ namespace DataCreation_Library
             }
             catch (SQLiteException)
             {
+                throw;
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }
