@@ -296,9 +296,11 @@ namespace DataCreation_Library
             }
             catch (SQLiteException)
             {
+                throw;
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
