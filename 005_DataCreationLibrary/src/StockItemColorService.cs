@@ -5,8 +5,8 @@ using System.Linq;
 namespace DataCreation_Library
 {
     /// <summary>
-    /// Reads and writes stock item colours in Tb40 and logs every change to Tbl40. Every public
-    /// write swallows exceptions.
+    /// Reads and writes stock item colours in Tb40 and logs every change to Tbl40. Every
+    /// insert, update and delete passes exceptions on; the other public methods swallow them.
     /// </summary>
     internal class StockItemColorService : IDataAccessor<StockItemColors>
     {
@@ -162,7 +162,7 @@ namespace DataCreation_Library
 
         #region InserOnSubmit
         /// <summary>
-        /// An empty ColorName or path silently drops the insert, and errors are swallowed.
+        /// An empty ColorName or path silently drops the insert; errors are passed on.
         /// </summary>
         public void InsertOnSubmit(string DatabaseName_AndPath, StockItemColors data)
         {
@@ -191,9 +191,11 @@ namespace DataCreation_Library
             }
             catch (SQLite.SQLiteException)
             {
+                throw;
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -240,9 +242,11 @@ namespace DataCreation_Library
             }
             catch (SQLite.SQLiteException)
             {
+                throw;
             }
             catch (Exception)
             {
+                throw;
             }
         }
         #endregion
@@ -272,9 +276,11 @@ namespace DataCreation_Library
             }
             catch (SQLite.SQLiteException)
             {
+                throw;
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
