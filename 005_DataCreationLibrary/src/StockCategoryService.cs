@@ -299,9 +299,11 @@ namespace DataCreation_Library
             }
             catch (SQLiteException ex)
             {
+                throw;
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -329,9 +331,11 @@ namespace DataCreation_Library
             }
             catch (SQLiteException ex)
             {
+                throw;
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
         #endregion
