@@ -324,6 +324,24 @@ namespace DorreLix.Tests
         }
 
         [Fact]
+        public void MasterWrites_WhileAnotherConnectionHoldsTheWriteLock_PassTheErrorOn()
+        {
+            // A second connection holds the write lock, as a second copy of the program saving at
+            // the same moment would; reads still work, so each save reaches its write and fails.
+            using (var other = new SQLite.SQLiteConnection(DataAccess_Library.MainMethods.GetDatabaseFullNameAndPath()))
+            {
+                other.Execute("BEGIN IMMEDIATE");
+                Assert.ThrowsAny<SQLite.SQLiteException>(() => StockGroup_Service.Insert(new StockGroup_D { StockGroupName = "Locked Group", StockGroupPrintName = "Locked Group", ParentID = InventoryCompanyFixture.Primary }));
+                Assert.ThrowsAny<SQLite.SQLiteException>(() => StockItemColors_Service.Insert(new StockItemColors_D { ColorName = "Locked Colour" }));
+                Assert.ThrowsAny<SQLite.SQLiteException>(() => StockCategory_Service.Update(shop.Category.ID, new StockCategory_D { ID = shop.Category.ID, TableID = shop.Category.TableID, StockCategoryName = "Locked Wear", StockCategoryPrintName = "Locked Wear", ParentID = InventoryCompanyFixture.Primary }));
+                other.Execute("ROLLBACK");
+            }
+            Assert.DoesNotContain(LogginInformation.StockGroupList, x => x.StockGroupName == "Locked Group");
+            Assert.DoesNotContain(LogginInformation.StockItemColorsList, x => x.ColorName == "Locked Colour");
+            Assert.Equal("Winter Wear", LogginInformation.StockCategoryList.Single(x => x.ID == shop.Category.ID).StockCategoryName);
+        }
+
+        [Fact]
         public void ItemSize_SavedListedUpdatedAndDeleted()
         {
             Assert.True(StockItemSizes_Service.Insert(new StockItemSizes_D { SizeName = "Medium" }));
