@@ -361,10 +361,11 @@ namespace DorreLix.Tests
         }
 
         /// <summary>
-        /// Opens the list, presses its Print and returns what the report preview shows: each row
-        /// after its Sr, then the lines of the report's text objects.
+        /// Opens the list, presses its Print (or calls the given print method with the given
+        /// arguments) and returns what the report preview shows: each row after its Sr, then the
+        /// lines of the report's text objects.
         /// </summary>
-        internal static List<string> PrintedThroughTheReportPreview(Form list)
+        internal static List<string> PrintedThroughTheReportPreview(Form list, string print = "BtnPrint_Click", params object[] arguments)
         {
             // The reporting-software check looks for this Windows path: under Mono one file name in
             // the working folder, where start.sh puts the Crystal stand-in.
@@ -394,7 +395,7 @@ namespace DorreLix.Tests
                         preview.Close();
                     };
                     timer.Start();
-                    list.GetType().GetMethod("BtnPrint_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { null, EventArgs.Empty });
+                    list.GetType().GetMethod(print, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, arguments.Length > 0 ? arguments : new object[] { null, EventArgs.Empty });
                 }
             }
             finally

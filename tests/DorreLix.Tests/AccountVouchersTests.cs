@@ -484,6 +484,37 @@ namespace DorreLix.Tests
         }
 
         /// <summary>
+        /// The party's statement on the Naam Jama screen printed in its third layout: each row
+        /// has the other ledger's name in LedgerName and the line's narration in Narration.
+        /// </summary>
+        [Fact]
+        public void NaamJama_StatementPrintedInLayout6_HasLedgerNameAndNarrationInTheirColumns()
+        {
+            DateTime day = new DateTime(2024, 4, 15);
+            int no = PaymentVocMain_Service.GetVoucherNo_New();
+            Assert.True(PaymentVocMain_Service.Insert(PaymentMain(0, 0, no, day, books.Cash, 1200), new List<PaymentVocDetail_D> { PaymentLine(no, day, books.Supplier, 1200, "Seed advance") }));
+            try
+            {
+                using (new DialogAnswerer())
+                {
+                    var form = new DorreLix.MyFormsScreen.Vouchers.AadatUI.NaamJamaDirect_form();
+                    form.Show();
+                    ((System.Windows.Forms.ComboBox)InventoryMastersTests.Control(form, "CmbSelectParty")).SelectedValue = books.Supplier.ID;
+                    form.GetType().GetMethod("ShowCustomerAllDetail", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                    form.GetType().GetMethod("CalculateInterest", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                    ((System.Windows.Forms.ComboBox)InventoryMastersTests.Control(form, "CmbPrintFormats")).SelectedIndex = 2;
+
+                    List<string> shown = AccountMastersTests.PrintedThroughTheReportPreview(form, "BtnPrintAllData_Click");
+                    Assert.Contains(shown, x => x.Contains(", " + books.Cash.LedgerName + ", Seed advance, "));
+                }
+            }
+            finally
+            {
+                Assert.True(PaymentVocMain_Service.Delete(PaymentVocMain_Service.GetaDataWithVocherNo(no)));
+            }
+        }
+
+        /// <summary>
         /// Each configuration form changes its settings in memory and, once the administrator has
         /// settings kept, saves them under its form number; opening the company reads them back.
         /// </summary>

@@ -214,9 +214,6 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
 
                 foreach (DorreLix.MyFormsScreen.Reporting.ReportBasicClasses.LedgerDetail_report_D rdr in reportData)
                 {
-                    // In this layout Narration comes before LedgerName in the value list. Because
-                    // columns are matched by position, each value lands in whichever column sits
-                    // at that index.
                     dt.Rows.Add(rdr.SrNo,
 
                                rdr.VoucherTableID,
@@ -224,8 +221,8 @@ namespace DorreLix.MyFormsScreen.Vouchers.AadatUI
                                rdr.VoucherNo,
                                rdr.VoucherDate,
                                rdr.LedgerID,
-                               rdr.Narration,
                                rdr.LedgerName,
+                               rdr.Narration,
                                rdr.DebitAmount,
                                rdr.CreditAmount,
                                rdr.InterstAmount,
