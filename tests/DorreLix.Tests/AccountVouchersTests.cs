@@ -358,6 +358,23 @@ namespace DorreLix.Tests
             Assert.Equal(sales, Balance(books.Sales));
         }
 
+        /// <summary>
+        /// A journal voucher printed from its entry screen after the save: each line's narration
+        /// is in the Narration column of its row.
+        /// </summary>
+        [Fact]
+        public void JournalVoucher_PrintedFromItsEntryScreen_ShowsEachLinesNarration()
+        {
+            DateTime day = new DateTime(2024, 8, 21);
+            var lines = new List<JournalVocDetail_D> { JournalLine(1, day, books.Customer, DrCrEnum.Dr, 800), JournalLine(1, day, books.Sales, DrCrEnum.Cr, 800) };
+            lines[0].Narration = "Bill 22 on credit";
+            using (new DialogAnswerer())
+            {
+                List<string> shown = AccountMastersTests.PrintedThroughTheReportPreview(new DorreLix.MyFormsScreen.Vouchers.Journal.JournalVoucherAddNew_form { IsNewRecord = true }, "PrintReport", lines);
+                Assert.Contains(shown, x => x.Contains("Mohan Lal, 800.00, , Bill 22 on credit, "));
+            }
+        }
+
         [Fact]
         public void InterestCalculator_SavedWithItsEntries_ListedWithTheInterest_UpdatedAndDeleted()
         {

@@ -1117,6 +1117,7 @@ namespace DorreLix.MyFormsScreen.FinacialStatments
                             VoucherNo = item.VoucherNo.ToString(),
                             VoucherDate = item.VoucherDate.ToString(UsersUISettings_BAL.ShortFormat),
                             Party = item.LedgerName,
+                            Narration = item.Narration,
                             DebitTotal = totalDebit,
                             CreditTotal = totalCredit,
                             DebitAmount = "",
@@ -1146,7 +1147,7 @@ namespace DorreLix.MyFormsScreen.FinacialStatments
                     foreach (var item in PrintList)
                     {
                         // The values are added by position and must follow the property order of
-                        // JournalVoc_report_D. Narration is never set above, so it goes in empty.
+                        // JournalVoc_report_D.
                         dt.Rows.Add(item.VoucherNo,
                             item.VoucherDate,
                             item.Party,

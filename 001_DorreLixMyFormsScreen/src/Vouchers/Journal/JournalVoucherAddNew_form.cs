@@ -1419,6 +1419,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Journal
                         VoucherNo = item.VoucherNo.ToString(),
                         VoucherDate = item.VoucherDate.ToString("d"),
                         Party = item.LedgerName,
+                        Narration = item.Narration,
                         DebitTotal = UtilityMethods_BAL.SetValue_WithDecimal_2(drTotal),
                         CreditTotal = UtilityMethods_BAL.SetValue_WithDecimal_2(crTotal),
                     };

@@ -659,6 +659,7 @@ namespace DorreLix.MyFormsScreen.Vouchers.Journal
                             VoucherNo = obj.VoucherNo.ToString(),
                             VoucherDate = obj.VoucherDate.ToString(UsersUISettings_BAL.ShortFormat),
                             Party = obj.LedgerName,
+                            Narration = obj.Narration,
                             DebitTotal = DebitTotal,
                             CreditTotal = CreditTotal
                         };
