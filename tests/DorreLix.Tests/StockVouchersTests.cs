@@ -387,6 +387,23 @@ namespace DorreLix.Tests
             Assert.False(PurchaseVocMain_Service.IsThisPurchaseitemSold(PurchaseVocDetail_Service.GetaDataWithVocherNo(bill.VoucherNo).Single()));
         }
 
+        [Fact]
+        public void OpeningStockRow_IsInUseOnlyWhileItsOwnBarcodeIsSold()
+        {
+            // Two opening stock rows of soap entered in one go; 5 pieces of the first are sold.
+            List<OpeningStock_D> rows = InventoryCompanyFixture.OpeningRows(shop.Soap, (20, 30m, 45m), (10, 30m, 45m));
+            Assert.True(OpeningStock_Service.Insert(rows));
+            List<OpeningStock_D> saved = rows.Select(r => LogginInformation.OpeningStockList.Single(x => x.UserBarcodeNumber == r.UserBarcodeNumber)).ToList();
+            SaleVocMain_D sale = SaveSale(SaleDay, 0, (Stocked(saved[0].UserBarcodeNumber), 5, 45, StockVouchersFixture.Pc, 0));
+
+            // The sold row refuses its delete; the other row deletes.
+            Assert.Equal(new[] { 1, 0 }, saved.Select(x => CheckRowisUsed_Service.UsedRowCounts(x.TableID, x.ID)));
+            Assert.True(OpeningStock_Service.Delete(saved[1]));
+            Assert.True(SaleVocMain_Service.Delete(sale));
+            Assert.Equal(0, CheckRowisUsed_Service.UsedRowCounts(saved[0].TableID, saved[0].ID));
+            Assert.True(OpeningStock_Service.Delete(saved[0]));
+        }
+
         /// <summary>
         /// The sale return screen: the sale is taken by its number, each returned line is priced at
         /// the sale's rate brought to the item's unit and its discount percent, and the sale's bill

@@ -477,16 +477,17 @@ namespace BusinessLogic_Library.TablesLogic
                 #endregion
 
                 #region 2-Sales
-                // Every sale line whose barcode came from opening stock entry is recorded against
-                // the requested rowID itself. Which opening stock row produced the barcode is not
-                // checked, so the count equals the number of such sale lines.
+                // A sale line whose barcode came from opening stock entry counts when both barcode
+                // fields equal those of the requested opening stock row, as in the purchase case,
+                // so the count is the number of sale lines that sold that row's barcode.
                 case (int)AllTablesNameEnum.OpeningStockNewAdd:
                     #region 
                     List<SaleVocDetail_D> Dt1 = LogginInformation.SaleVoucher_DetailList.Where(x => x.BarcodeMainID > 0).ToList();
                     foreach (var theTable in Dt1)
                     {
                         bool isFound = false;
-                        if (theTable.BarcodeGenrateFormsID == (int)BarcodeComeFrom.OpeningStockEnter)
+                        if (theTable.BarcodeGenrateFormsID == (int)BarcodeComeFrom.OpeningStockEnter
+                            && LogginInformation.OpeningStockList.Exists(x => x.ID == rowID && x.BarcodeMainNumber_ID == theTable.BarcodeMainID && x.UserBarcodeNumber == theTable.UserBarcode))
                         {
                             isFound = true;
                         }
