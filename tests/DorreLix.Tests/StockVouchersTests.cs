@@ -388,6 +388,27 @@ namespace DorreLix.Tests
         }
 
         [Fact]
+        public void ProfitAndLoss_ForAPeriod_TakesNoBillDiscountOfALaterSale()
+        {
+            PurchaseVocMain_D bill = SavePurchase(PurchaseDay, 0, SoapLine(20, 30));
+            Barcode_D soap = Stocked(PurchaseVocDetail_Service.GetaDataWithVocherNo(bill.VoucherNo).Single().UserBarcodeNumber);
+            // 4 pieces at 45 on 10 June; 2 pieces at 45 with 5 off the bill on 20 June.
+            SaleVocMain_D june10 = SaveSale(new DateTime(2024, 6, 10), 0, (soap, 4, 45, StockVouchersFixture.Pc, 0));
+            SaleVocMain_D june20 = SaveSale(new DateTime(2024, 6, 20), 5, (soap, 2, 45, StockVouchersFixture.Pc, 0));
+            DateTime from = new DateTime(2024, 6, 1), to = new DateTime(2024, 6, 15);
+
+            // 1 to 15 June: the sales head, its breakup and the sales ledger's line show the 180 posted.
+            List<AVT_DataModel> entries = ProfitLoss_ReportService.GetAllVoucher_Enteries();
+            Assert.Equal(180, ProfitLoss_ReportService.GetProfitLoass_Income(entries, from, to).Single(x => x.ID == (int)AcGroupHeadValuesEnum.Sales_Account).Credit);
+            Assert.Equal(180, ProfitLoss_ReportService.GetAllDataBreakup_GroupHead((int)AcGroupHeadValuesEnum.Sales_Account, entries, from, to).Single(x => x.ID == shop.SalesLedger.ID).Credit);
+            Assert.Equal(180, ProfitLoss_ReportService.GetAllLedgersData_AcGroupforLedgerID(shop.SalesLedger.AcGroupforLedgerID, entries, from, to).Single(x => x.ID == shop.SalesLedger.ID).Credit);
+
+            Assert.True(SaleVocMain_Service.Delete(june20));
+            Assert.True(SaleVocMain_Service.Delete(june10));
+            Assert.True(PurchaseVocMain_Service.Delete(bill));
+        }
+
+        [Fact]
         public void OpeningStockRow_IsInUseOnlyWhileItsOwnBarcodeIsSold()
         {
             // Two opening stock rows of soap entered in one go; 5 pieces of the first are sold.

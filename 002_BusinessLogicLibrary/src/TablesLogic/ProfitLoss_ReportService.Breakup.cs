@@ -107,15 +107,15 @@ namespace BusinessLogic_Library.TablesLogic
             {
                 // Each ledger scans the whole purchase and sale voucher lists, so the work grows
                 // with ledgers times vouchers.
-                decimal PurchaseBilldiscount = LogginInformation.PurchaseVoucher_MainList.ToList().Where(buc => buc.PurchaseLedgerID == item.key).Sum(x => x.BillDiscountAmount);
+                decimal PurchaseBilldiscount = LogginInformation.PurchaseVoucher_MainList.ToList().Where(buc => buc.PurchaseLedgerID == item.key && Datalist.Exists(d => d.VoucherTableID == buc.TableID && d.VoucherNo == buc.VoucherNo)).Sum(x => x.BillDiscountAmount);
 
-                decimal SaleBillDiscountAmount = LogginInformation.SaleVoucher_MainList.ToList().Where(bud => bud.SalesLedgerID == item.key).Sum(x => x.BillDiscountAmount);
+                decimal SaleBillDiscountAmount = LogginInformation.SaleVoucher_MainList.ToList().Where(bud => bud.SalesLedgerID == item.key && Datalist.Exists(d => d.VoucherTableID == bud.TableID && d.VoucherNo == bud.VoucherNo)).Sum(x => x.BillDiscountAmount);
 
 
 
                 // Purchase bill discounts are taken off this ledger's debit and sale bill
-                // discounts off its credit, so the balance reflects net amounts. Both sums run
-                // over the full voucher lists, not only the date range used for DataList.
+                // discounts off its credit, so the balance reflects net amounts. Both sums take
+                // only the bills posted in Datalist, that is, in its date range.
                 ReportBalancesBreakup_D myData = new ReportBalancesBreakup_D()
                 {
                     ID = item.key,

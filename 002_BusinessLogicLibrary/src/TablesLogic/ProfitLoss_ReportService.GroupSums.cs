@@ -121,7 +121,7 @@ namespace BusinessLogic_Library.TablesLogic
                 if (acLedger != null && acLedger.AcGroupHeadID == (int)AcGroupHeadValuesEnum.Purchase_Account)
                 {
                     decimal PurchaseSumAmount = 0;
-                    List<PurchaseVocMain_D> PurList = LogginInformation.PurchaseVoucher_MainList;
+                    List<PurchaseVocMain_D> PurList = LogginInformation.PurchaseVoucher_MainList.Where(x => Datalist.Exists(d => d.VoucherTableID == x.TableID && d.VoucherNo == x.VoucherNo)).ToList();
                     // When the group has children, discounts come from vouchers posted to the
                     // child groups. Otherwise, the branch below takes only vouchers posted
                     // directly to this group.
@@ -158,7 +158,7 @@ namespace BusinessLogic_Library.TablesLogic
                 else if (acLedger != null && acLedger.AcGroupHeadID == (int)AcGroupHeadValuesEnum.Sales_Account)
                 {
                     decimal SaleSumAmount = 0;
-                    List<SaleVocMain_D> SaleList = LogginInformation.SaleVoucher_MainList;
+                    List<SaleVocMain_D> SaleList = LogginInformation.SaleVoucher_MainList.Where(x => Datalist.Exists(d => d.VoucherTableID == x.TableID && d.VoucherNo == x.VoucherNo)).ToList();
                     List<AcGroupforLedger_D> AcgroupMatchingList = AcGroupforLedger_Service.FindAll_ChildNodes(item.ID);
                     if (AcgroupMatchingList.Count > 0)
                     {

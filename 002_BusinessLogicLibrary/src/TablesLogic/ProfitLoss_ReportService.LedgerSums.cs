@@ -44,9 +44,10 @@ namespace BusinessLogic_Library.TablesLogic
             foreach (var item in GroupedData)
             {
                 // Purchase bill discounts reduce the debit side and sale bill discounts reduce the
-                // credit side, e.g. debit 1000 with purchase discount 50 gives 950.
-                decimal PurDiscount = LogginInformation.PurchaseVoucher_MainList.Where(x1 => x1.PurchaseLedgerID == item.Key).ToList().Sum(x => x.BillDiscountAmount);
-                decimal SaleDiscount = LogginInformation.SaleVoucher_MainList.Where(x1 => x1.SalesLedgerID == item.Key).ToList().Sum(x => x.BillDiscountAmount);
+                // credit side, e.g. debit 1000 with purchase discount 50 gives 950. Only the bills
+                // posted in Datalist count, so those of the period reported.
+                decimal PurDiscount = LogginInformation.PurchaseVoucher_MainList.Where(x1 => x1.PurchaseLedgerID == item.Key && Datalist.Exists(d => d.VoucherTableID == x1.TableID && d.VoucherNo == x1.VoucherNo)).ToList().Sum(x => x.BillDiscountAmount);
+                decimal SaleDiscount = LogginInformation.SaleVoucher_MainList.Where(x1 => x1.SalesLedgerID == item.Key && Datalist.Exists(d => d.VoucherTableID == x1.TableID && d.VoucherNo == x1.VoucherNo)).ToList().Sum(x => x.BillDiscountAmount);
                 ReportBalancesBreakup_D obj = new ReportBalancesBreakup_D() { ID = item.Key, Debit = item.Debit - PurDiscount, Credit = item.Credit - SaleDiscount, ISGroup = false, ISLedger = true };
                 // Balance is debit minus credit, so a positive value means a net debit.
                 obj.Balance = obj.Debit - obj.Credit;

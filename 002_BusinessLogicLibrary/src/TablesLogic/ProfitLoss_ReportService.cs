@@ -88,9 +88,9 @@ namespace BusinessLogic_Library.TablesLogic
 
                             });
 
-            // find total discount
-            decimal pr1 = LogginInformation.PurchaseVoucher_MainList.Sum(x => x.BillDiscountAmount);
-            decimal pr2 = LogginInformation.SaleVoucher_MainList.Sum(x => x.BillDiscountAmount);
+            // find total discount of the bills dated in the period
+            decimal pr1 = LogginInformation.PurchaseVoucher_MainList.Where(x => x.VoucherDate >= fromdate && x.VoucherDate <= todate).Sum(x => x.BillDiscountAmount);
+            decimal pr2 = LogginInformation.SaleVoucher_MainList.Where(x => x.VoucherDate >= fromdate && x.VoucherDate <= todate).Sum(x => x.BillDiscountAmount);
 
             #region Banking Group List
             List<ReportBalance_this_D> BackingGroupList = new List<ReportBalance_this_D>();
@@ -120,10 +120,9 @@ namespace BusinessLogic_Library.TablesLogic
                         Debit = item.debit,
                         Credit = item.credit
                     };
-                    // Bill discounts are summed over the whole purchase and sale voucher lists,
-                    // not only the chosen period. They reduce the purchase debit and the sales
-                    // credit. For example, purchases with a debit of 10000 and discounts of 300
-                    // leave a debit of 9700.
+                    // Bill discounts of the purchase and sale bills dated in the chosen period
+                    // reduce the purchase debit and the sales credit. For example, purchases with
+                    // a debit of 10000 and discounts of 300 leave a debit of 9700.
                     if (ss.ID == (int)AcGroupHeadValuesEnum.Purchase_Account)
                     {
                         ss.Debit = ss.Debit - pr1;
