@@ -716,6 +716,27 @@ namespace DorreLix.Tests
         }
 
         [Fact]
+        public void Restore_FromAnArchiveThatCannotBeRead_KeepsTheCompanyFolder()
+        {
+            string workingFolder = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = workFolder;
+            try
+            {
+                string bill = Path.Combine("Data", UtilitiesCompanyFixture.CompanyName, "Bills", "May.txt");
+                Directory.CreateDirectory(Path.GetDirectoryName(bill));
+                File.WriteAllText(bill, "bill 2: 800.00");
+                File.WriteAllText("spoilt.zip", "not an archive");
+
+                Assert.ThrowsAny<InvalidDataException>(() => RestoreService.RestoreBackupZip("spoilt.zip", UtilitiesCompanyFixture.CompanyName));
+                Assert.Equal("bill 2: 800.00", File.ReadAllText(bill));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = workingFolder;
+            }
+        }
+
+        [Fact]
         public void ExportToExcel_WritesWorkbooksThatReadBack()
         {
             var assets = new List<ReportBalance_this_D>
