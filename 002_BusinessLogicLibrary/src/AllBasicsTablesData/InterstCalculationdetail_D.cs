@@ -273,10 +273,12 @@ namespace BusinessLogic_Library.AllBasicsTablesData
 
         
         /// <summary>
-        /// The year length comes from the dashboard setting, and both branches give the same result
-        /// because dividing by 12 and then multiplying by 12 cancels out. For example, 1000 at a
-        /// rate of 1 with a divisor of 360 over 30 days gives 1000 × 1/100 × 12/360 × 30 = 10. Any
-        /// exception is shown to the user and gives 0 interest.
+        /// The rate is per month; the callers turn a yearly rate into a monthly one first. With the
+        /// dashboard's yearly setting the monthly rate times 12 is spread over the 365 days of a
+        /// year, otherwise the monthly rate over the days of a month set there (the / 12 * 12 of
+        /// that branch cancels out). For example, 1000 at a rate of 1 over 30 days gives
+        /// 1000 × 1/100 × 12/365 × 30 = 9.86 yearly, or 1000 × 1/100 / 30 × 30 = 10 with 30 days
+        /// a month. Any exception is shown to the user and gives 0 interest.
         /// </summary>
         public static decimal GetInterstByDays(decimal enteryAmount, decimal interestRate, decimal days)
         {
