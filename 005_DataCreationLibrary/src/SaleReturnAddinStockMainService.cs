@@ -162,8 +162,8 @@ namespace DataCreation_Library
                         oldata.R7 = _data.R7;
                         oldata.R8 = _data.R8;
                         //logs
-                        LogSaleReturnAddinStockMainService.InsertOnSubmit(DatabaseName_AndPath, oldata, LogEnumValue.Update);
                         db.Update(oldata);
+                        LogSaleReturnAddinStockMainService.InsertOnSubmit(DatabaseName_AndPath, oldata, LogEnumValue.Update);
                     }
                 }
             }

@@ -277,10 +277,10 @@ namespace DataCreation_Library
                                 MainDataFromDatabase.E1 = updatedvalue.E1;
                                 MainDataFromDatabase.R5 = updatedvalue.R5;
                                 MainDataFromDatabase.R6 = updatedvalue.R6;
-                                // The log row is written before the update, so a failed update can
-                                // still leave an Update entry in the log.
-                                LogStockCategoryService.InsertOnSubmit(DatabaseName_AndPath, MainDataFromDatabase, LogEnumValue.Update);
+                                // The log row is written after the update, so a failed update
+                                // leaves no Update entry in the log.
                                 conn.Update(MainDataFromDatabase);
+                                LogStockCategoryService.InsertOnSubmit(DatabaseName_AndPath, MainDataFromDatabase, LogEnumValue.Update);
                             }
                             else if (data.ParentID > 0)
                             {
@@ -290,8 +290,8 @@ namespace DataCreation_Library
                                 MainDataFromDatabase.R5 = updatedvalue.R5;
                                 MainDataFromDatabase.R6 = updatedvalue.R6;
                                 MainDataFromDatabase.E2 = updatedvalue.E2;
-                                LogStockCategoryService.InsertOnSubmit(DatabaseName_AndPath, MainDataFromDatabase, LogEnumValue.Update);
                                 conn.Update(MainDataFromDatabase);
+                                LogStockCategoryService.InsertOnSubmit(DatabaseName_AndPath, MainDataFromDatabase, LogEnumValue.Update);
                             }
                         }
                     }
