@@ -204,7 +204,7 @@ namespace DataCreation_Library
         #region UpdateOnSubmit
 
         /// <summary>
-        /// TableID is kept from the stored row. The log is written before the update and records
+        /// TableID is kept from the stored row. The log is written after the update and records
         /// the new values.
         /// </summary>
         public void UpdateOnSubmit(string DatabaseName_AndPath, int primarykey, StockItemColors data)
@@ -233,8 +233,8 @@ namespace DataCreation_Library
                         Prev_Copy.E1 = item.E1;
 
                         Prev_Copy.R5 = item.R5;
-                        LogStockItemColorService.InsertOnSubmit(DatabaseName_AndPath, Prev_Copy, LogEnumValue.Update);
                         conn.Update(Prev_Copy);
+                        LogStockItemColorService.InsertOnSubmit(DatabaseName_AndPath, Prev_Copy, LogEnumValue.Update);
 
                     }
 

@@ -123,8 +123,8 @@ namespace DataCreation_Library
         /// <summary>
         /// Returns true only if the table exists with exactly as many columns as the model has
         /// properties. Any other count rebuilds the store and log tables, and existing rows are
-        /// then refilled with defaults. Every failure returns false, so callers skip their work
-        /// without an error.
+        /// then refilled with defaults. A missing database returns false; any other failure is
+        /// passed on to the caller.
         /// </summary>
         private static bool ISTablePresent(string DatabaseName_AndPath)
         {
@@ -145,9 +145,9 @@ namespace DataCreation_Library
                 return true;
             }
             catch (SQLiteException)
-            { return false; }
+            { throw; }
             catch (Exception)
-            { return false; }
+            { throw; }
         }
 
 
@@ -300,10 +300,10 @@ namespace DataCreation_Library
                         thisrecord.E16 = UpdatedWOStaticValue.E16;
                         thisrecord.E17 = UpdatedWOStaticValue.E17;
                         thisrecord.E18 = UpdatedWOStaticValue.E18;
+                        _ = SQLDB.Update(thisrecord);
                         //..................................Insert In Log.................................
                         LogStockItemService.InsertOnSubmit(DatabaseName_AndPath, thisrecord, LogEnumValue.Update);
                         //...............................................................................
-                        _ = SQLDB.Update(thisrecord);
                     }
                 }
             }

@@ -339,6 +339,15 @@ namespace DorreLix.Tests
             Assert.DoesNotContain(LogginInformation.StockGroupList, x => x.StockGroupName == "Locked Group");
             Assert.DoesNotContain(LogginInformation.StockItemColorsList, x => x.ColorName == "Locked Colour");
             Assert.Equal("Winter Wear", LogginInformation.StockCategoryList.Single(x => x.ID == shop.Category.ID).StockCategoryName);
+
+            // An exclusive lock stops reads too, so the stock item's table check itself fails.
+            using (var other = new SQLite.SQLiteConnection(DataAccess_Library.MainMethods.GetDatabaseFullNameAndPath()))
+            {
+                other.Execute("BEGIN EXCLUSIVE");
+                Assert.ThrowsAny<SQLite.SQLiteException>(() => shop.AddItem("Locked Cap", 1, 10));
+                other.Execute("ROLLBACK");
+            }
+            Assert.DoesNotContain(LogginInformation.StockItemList, x => x.ItemName == "Locked Cap");
         }
 
         [Fact]

@@ -381,7 +381,7 @@ namespace BusinessLogic_Library.TablesLogic
 
             var leftjoin2 = incomejoinAR.Join(joinAR12, p => p.ID, r => r.ledger.AcGroupforLedgerID, (p, r) => new { p, r = r.column });
 
-            // The balance goes into the third slot, so ranking and SearchingColumn use Item3 here,
+            // The balance goes into the third slot, so ranking uses Item3 here,
             // unlike the purchase and sales lists.
             var FinaliRptBalances = leftjoin2.Select(a => a.r).GroupBy(i => i.LedgerID).Select(a => new Tuple<int, decimal, decimal>(a.Key, 0, a.Sum(p => p.DebitAmount - p.CreditAmount))).OrderByDescending(a => a.Item3).Take(10);
 
