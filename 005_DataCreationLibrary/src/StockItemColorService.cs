@@ -87,11 +87,11 @@ namespace DataCreation_Library
             }
             catch (SQLite.SQLiteException)
             {
-                return false;
+                throw;
             }
             catch (Exception)
             {
-                return false;
+                throw;
             }
         }
         /// <summary>

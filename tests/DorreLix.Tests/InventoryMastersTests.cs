@@ -340,14 +340,16 @@ namespace DorreLix.Tests
             Assert.DoesNotContain(LogginInformation.StockItemColorsList, x => x.ColorName == "Locked Colour");
             Assert.Equal("Winter Wear", LogginInformation.StockCategoryList.Single(x => x.ID == shop.Category.ID).StockCategoryName);
 
-            // An exclusive lock stops reads too, so the stock item's table check itself fails.
+            // An exclusive lock stops reads too, so the table check itself fails.
             using (var other = new SQLite.SQLiteConnection(DataAccess_Library.MainMethods.GetDatabaseFullNameAndPath()))
             {
                 other.Execute("BEGIN EXCLUSIVE");
                 Assert.ThrowsAny<SQLite.SQLiteException>(() => shop.AddItem("Locked Cap", 1, 10));
+                Assert.ThrowsAny<SQLite.SQLiteException>(() => StockItemColors_Service.Insert(new StockItemColors_D { ColorName = "Locked Colour" }));
                 other.Execute("ROLLBACK");
             }
             Assert.DoesNotContain(LogginInformation.StockItemList, x => x.ItemName == "Locked Cap");
+            Assert.DoesNotContain(LogginInformation.StockItemColorsList, x => x.ColorName == "Locked Colour");
         }
 
         [Fact]
