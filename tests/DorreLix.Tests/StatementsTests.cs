@@ -253,6 +253,10 @@ namespace DorreLix.Tests
             Assert.Equal(books.ShopExpenses.ID, grouped[head + 1].ID);
             Assert.Equal(2, grouped[head + 1].Depth);
             Assert.Equal(3000, grouped[head + 1].ChildBalance);
+
+            // The ten largest expense ledgers: each ledger's own balance, whatever else stands in
+            // its group (Purchase Ac, which every new company has, beside Grocery Purchases).
+            Assert.Equal(new decimal[] { 15000, 3000, 0 }, ProfitLoss_ReportService.Report_GetDataList_ExpenseAGAgaisnt(null, StatementBooksFixture.AprilEnd).Select(x => x.Balance));
         }
 
         [Fact]

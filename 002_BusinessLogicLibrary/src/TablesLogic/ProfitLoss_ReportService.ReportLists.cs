@@ -103,9 +103,8 @@ namespace BusinessLogic_Library.TablesLogic
                                     ledger
                                 }).ToList();
 
-            // Each distinct ledger gives one group entry, so a group can appear several times
-            // here. The later join then repeats that group's balance rows once per copy.
-            var updateSerialNo_ForAglist = innerjoinAR2.Select(a => a.ledger).Distinct().Select(cloumn => new AcGroupforLedger_D { ID = cloumn.AcGroupforLedgerID, AcGroupforLedgerName = cloumn.AcGroupforLedgerName }).ToList();
+            // One entry per group, so the later join takes each balance row once.
+            var updateSerialNo_ForAglist = innerjoinAR2.Select(a => a.ledger).GroupBy(ledger => ledger.AcGroupforLedgerID).Select(group => group.First()).Select(cloumn => new AcGroupforLedger_D { ID = cloumn.AcGroupforLedgerID, AcGroupforLedgerName = cloumn.AcGroupforLedgerName }).ToList();
 
             // Only groups of income or expense nature are kept. Balance-sheet groups never reach
             // this report.
@@ -253,7 +252,7 @@ namespace BusinessLogic_Library.TablesLogic
                                     ledger
                                 }).ToList();
 
-            var updateSerialNo_ForAglist = innerjoinAR2.Select(a => a.ledger).Distinct().Select(cloumn => new AcGroupforLedger_D { ID = cloumn.AcGroupforLedgerID, AcGroupforLedgerName = cloumn.AcGroupforLedgerName }).ToList();
+            var updateSerialNo_ForAglist = innerjoinAR2.Select(a => a.ledger).GroupBy(ledger => ledger.AcGroupforLedgerID).Select(group => group.First()).Select(cloumn => new AcGroupforLedger_D { ID = cloumn.AcGroupforLedgerID, AcGroupforLedgerName = cloumn.AcGroupforLedgerName }).ToList();
 
             var incomejoinAR = updateSerialNo_ForAglist.Join(LogginInformation.AcGroupforLedgerList, column => column.ID, r => r.ID, (column, r) => new { column, r }).Where(a => (a.r.AcNatureID == (int)AcNatureValuesEnum.Income || a.r.AcNatureID == (int)AcNatureValuesEnum.Expenses)).Select(a => a.column).ToList();
 
@@ -314,7 +313,7 @@ namespace BusinessLogic_Library.TablesLogic
                                     ledger
                                 }).ToList();
 
-            var updateSerialNo_ForAglist = innerjoinAR2.Select(a => a.ledger).Distinct().Select(cloumn => new AcGroupforLedger_D { ID = cloumn.AcGroupforLedgerID, AcGroupforLedgerName = cloumn.AcGroupforLedgerName }).ToList();
+            var updateSerialNo_ForAglist = innerjoinAR2.Select(a => a.ledger).GroupBy(ledger => ledger.AcGroupforLedgerID).Select(group => group.First()).Select(cloumn => new AcGroupforLedger_D { ID = cloumn.AcGroupforLedgerID, AcGroupforLedgerName = cloumn.AcGroupforLedgerName }).ToList();
 
             var incomejoinAR = updateSerialNo_ForAglist.Join(LogginInformation.AcGroupforLedgerList, column => column.ID, r => r.ID, (column, r) => new { column, r }).Where(a => (a.r.AcNatureID == (int)AcNatureValuesEnum.Income || a.r.AcNatureID == (int)AcNatureValuesEnum.Expenses)).Select(a => a.column).ToList();
 
@@ -368,7 +367,7 @@ namespace BusinessLogic_Library.TablesLogic
             var joinAR12 = TrialBalanacesList.OrderBy(ordderby).Join(LogginInformation.LedgerList
             , column => column.LedgerID, ledger => ledger.ID, (column, ledger) => new { column, ledger }).ToList();
 
-            var updateSerialNo_ForAglist = joinAR12.Select(a => a.ledger).Distinct().Select(cloumn => new AcGroupforLedger_D { ID = cloumn.AcGroupforLedgerID, AcGroupforLedgerName = cloumn.AcGroupforLedgerName }).ToList();
+            var updateSerialNo_ForAglist = joinAR12.Select(a => a.ledger).GroupBy(ledger => ledger.AcGroupforLedgerID).Select(group => group.First()).Select(cloumn => new AcGroupforLedger_D { ID = cloumn.AcGroupforLedgerID, AcGroupforLedgerName = cloumn.AcGroupforLedgerName }).ToList();
 
 
 
@@ -433,7 +432,7 @@ namespace BusinessLogic_Library.TablesLogic
                                     ledger
                                 }).ToList();
 
-            var updateSerialNo_ForAglist = innerjoinAR2.Select(a => a.ledger).Distinct().Select(cloumn => new AcGroupforLedger_D { ID = cloumn.AcGroupforLedgerID, AcGroupforLedgerName = cloumn.AcGroupforLedgerName }).ToList();
+            var updateSerialNo_ForAglist = innerjoinAR2.Select(a => a.ledger).GroupBy(ledger => ledger.AcGroupforLedgerID).Select(group => group.First()).Select(cloumn => new AcGroupforLedger_D { ID = cloumn.AcGroupforLedgerID, AcGroupforLedgerName = cloumn.AcGroupforLedgerName }).ToList();
 
             var incomejoinAR = updateSerialNo_ForAglist.Join(LogginInformation.AcGroupforLedgerList, column => column.ID, r => r.ID, (column, r) => new { column, r }).Where(a => (a.r.AcNatureID == (int)AcNatureValuesEnum.Income || a.r.AcNatureID == (int)AcNatureValuesEnum.Expenses)).Select(a => a.column).ToList();
 
